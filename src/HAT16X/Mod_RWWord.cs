@@ -1,0 +1,683 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace HAT16X
+{
+    internal static class Mod_RWWord
+    {
+        public struct ZK
+        {
+            public static string ByteNum = "";
+            public static bool WriteZiKuFlag = true;
+            public static string MenuString;
+            public static string StrWord;
+            public static string StrWordUcode;
+            public static int ZK_Num_FixedHZ;
+            public static int ZK_Num_CountHZ;
+            public const ulong ChineseUcodeRead_Addr = 20000UL;
+            public const ulong StringPosition_Addr = 134447104UL;
+            public const ulong ChineseUcodeWrite_Addr = 134463488UL;
+            public const ulong ChinesePoint_Addr = 134465536UL;
+            public const ulong OtherChar_Addr = 134473728UL;
+            public static bool WStrWordUcodeFlag;
+            public static bool WriteNewChinese;
+            public static bool WriteOther;
+            public static bool WritingLang;
+            public static bool WritingZK;
+            public static string LanguagePath;
+            public static string LanguageNameStr;
+            public static bool NowWriteZK;
+            public int Reserve;
+        }
+
+        public static void ClrFlashZK()
+        {
+            if (!ZK.WriteNewChinese)
+            {
+                if (!ZK.WriteOther)
+                    return;
+                if (!ReadWriteZiKu(0, 9, 134473728UL, 0, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+
+                if (!ReadWriteZiKu(0, 9, 134473728UL, 1, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+            }
+            else
+            {
+                if (!ReadWriteZiKu(0, 9, 134465536UL, 0, "0"))
+                {
+                    Define.WorkNum = 0;
+                }
+                else
+                {
+                    var num = 0;
+                    do
+                    {
+                        if (!ReadWriteZiKu(0, 9, Convert.ToUInt64(134471680.0 + 1024.0 * 2.0 * num), 1, "0"))
+                        {
+                            Define.WorkNum = 0;
+                            break;
+                        }
+
+                        ++num;
+                    } while (num <= 2);
+                }
+            }
+        }
+
+        public static void WriteFlashZK()
+        {
+            ZK.NowWriteZK = true;
+            if (ZK.WriteNewChinese)
+            {
+                ZK.ByteNum = "";
+                var num = 257;
+                ushort index1 = checked((ushort) Strings.Len(ZK.StrWord));
+                for (var index2 = (ushort) num;
+                    index2 <= (int) index1;
+                    index2 = checked((ushort)(index2 + 1)))
+                    ZK.ByteNum += GetZiku((ushort)Strings.AscW(Strings.Mid(ZK.StrWord, (int) index2, 1)));
+                if (!ReadWriteZiKu(0, 10, 134471680UL, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+
+                if (!ReadWriteZiKu(0, 9, 134471680UL, 2, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+            }
+            else if (ZK.WriteOther)
+            {
+                if (!ReadWriteZiKu(0, 10, 134473728UL, Strings.Len(ZK.ByteNum), ZK.ByteNum))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+
+                if (!ReadWriteZiKu(0, 9, 134473728UL, 2, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+            }
+            ZK.ByteNum = "";
+            ZK.NowWriteZK = false;
+        }
+
+        public static string GetZiku(ushort StrUcode)
+        {
+            StringBuilder stringBuilder = new StringBuilder();
+            byte[] numArray3 = new byte[24];
+            var num3 = 0;
+            if (StrUcode < 12288)
+                return "000000000000000000000000000000000000000000000000";
+            var index1 = (uint)checked ((StrUcode - 12288L) * 24L);
+            string path = Application.StartupPath + "\\hzk12f.dat";
+            byte[] numArray1;
+            if (File.Exists(path))
+            {
+                var fileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
+                long length = fileStream.Length;
+                numArray1 = new byte[checked ((int) unchecked (length - 1L) + 1)];
+                fileStream.Read(numArray1, 0, numArray1.Length);
+                fileStream.Close();
+                if (index1 >= numArray1.Length)
+                    return "000000000000000000000000000000000000000000000000";
+            }
+            else
+            {
+                Interaction.MsgBox(Common.Info(Parameter.info_Text.缺少字库文件_请与厂家联系));
+                return "000000000000000000000000000000000000000000000000";
+            }
+            byte[] numArray2 = new byte[24];
+            do
+            {
+                numArray3[num3] = numArray1[checked ((int) unchecked ((long) index1 + num3))];
+                checked { ++num3; }
+            } while (num3 <= 23);
+
+            byte index2 = 0;
+            do
+            {
+                numArray2[(int) index2] = 0;
+                var num6 = 0;
+                do
+                {
+                    numArray2[(int) index2] = checked ((byte) Math.Round(numArray2[(int) index2] * 2.0 +
+                                             (unchecked ((long) numArray3[
+                                                            checked ((int) unchecked ((5 - num6) *
+                                                                                      2L))]) &
+                                              (long) Math.Round(Math.Pow(2.0, 7 - (int) index2))) /
+                                             Math.Pow(2.0, 7 - (int) index2)));
+                    ++num6;
+                } while (num6 <= 5);
+                numArray2[(int) index2] = checked ((byte) (numArray2[(int) index2] * 4));
+                checked { index2 = (byte)unchecked(index2 + (byte) 1); };
+            } while (index2 <= 7U);
+            int index3 = 8;
+            do
+            {
+                numArray2[index3] = 0;
+                var num6 = 0;
+                do
+                {
+                    numArray2[index3] = checked ((byte) Math.Round(numArray2[index3] * 2.0 +
+                                                                   (unchecked ((long) numArray3[
+                                                                                    checked ((int) unchecked ((5 - num6) *
+                                                                                                              2L + 1L))]) &
+                                                                    (long) Math.Round(Math.Pow(2.0, 15 - index3))) /
+                                                                   Math.Pow(2.0, 15 - index3)));
+                    ++num6;
+                } while (num6 <= 5);
+                numArray2[index3] = checked ((byte) (numArray2[index3] * 4));
+                checked { index3 = (int)unchecked(index3 + 1); };
+            } while (index3 <= 11);
+            int index4 = 12;
+            do
+            {
+                numArray2[index4] = 0;
+                var num6 = 0;
+                do
+                {
+                    numArray2[index4] = checked ((byte) Math.Round(numArray2[index4] * 2.0 +
+                                                                   (unchecked ((long) numArray3[
+                                                                                    checked ((int) unchecked ((3 - num6) *
+                                                                                                              2L + 16L))]) &
+                                                                    (long) Math.Round(Math.Pow(2.0, 19 - index4))) /
+                                                                   Math.Pow(2.0, 19 - index4)));
+                    ++num6;
+                } while (num6 <= 5);
+                checked { index4 = (int)unchecked(index4 + 1); };
+            } while (index4 <= 19);
+            int index5 = 20;
+            do
+            {
+                numArray2[index5] = 0;
+                var num6 = 0;
+                do
+                {
+                    numArray2[index5] = checked ((byte) Math.Round(numArray2[index5] * 2.0 +
+                                                                   (unchecked ((long) numArray3[
+                                                                                    checked ((int) unchecked ((3 - num6) *
+                                                                                                              2L + 17L))]) &
+                                                                    (long) Math.Round(Math.Pow(2.0, 27 - index5))) /
+                                                                   Math.Pow(2.0, 27 - index5)));
+                    ++num6;
+                } while (num6 <= 5);
+                checked { index5 = (int)unchecked(index5 + 1); };
+            } while (index5 <= 23);
+            byte index6 = 0;
+            do
+            {
+                if (Strings.Len(Conversion.Hex(numArray2[index6])) == 1)
+                    stringBuilder.Append("0" + Conversion.Hex(numArray2[index6]));
+                else if (Strings.Len(Conversion.Hex(numArray2[index6])) == 2)
+                    stringBuilder.Append(Conversion.Hex(numArray2[index6]));
+                checked { index6 = (byte)unchecked(index6 + 1); };
+            } while (index6 <= 23U);
+            return stringBuilder.ToString();
+        }
+
+        public static void WriteUcode()
+        {
+            Common.ReadWriteData(0, 6, 20001,
+                checked ((ushort) Strings.Len(ZK.StrWord)), 0);
+            ZK.StrWordUcode = "";
+            string Left = "";
+            int startIndex1 = 1;
+            int length = Strings.Len(ZK.StrWord);
+            for (int index = startIndex1; index <= length; index = checked(index + 1))
+            {
+                Left = Strings.Right("0000" + Conversion.Hex(Strings.AscW(Strings.Mid(ZK.StrWord, index, 1))), 4);
+                Left = Strings.Right(Left, 2) + Strings.Left(Left, 2);
+                ZK.StrWordUcode += Left;
+            }
+            if (Strings.Len(ZK.StrWordUcode) > 0)
+            {
+                int num = checked((int) ((long) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)/2048L));
+                if (Strings.Len(ZK.StrWordUcode)/2.0%2048.0 != 0.0)
+                    num = checked(num + 1);
+                if (!ReadWriteZiKu(0, 9, 134463488UL, 0, "0"))
+                {
+                    Define.WorkNum = 0;
+                }
+                else
+                {
+                    int startIndex2 = 0;
+                    int num2 = checked (num - 1);
+                    for (int index = startIndex2; index <= num2; index = checked(index + 1))
+                    {
+                        if (!ReadWriteZiKu(0, 9,
+                            Convert.ToUInt64(decimal.Add(134463488, new decimal(checked (2048*index)))), 1, "0"))
+                        {
+                            Define.WorkNum = 0;
+                            return;
+                        }
+                    }
+                    if (!ReadWriteZiKu(0, 10, 134463488UL,
+                        checked ((int) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)), ZK.StrWordUcode))
+                    {
+                        Interaction.MsgBox(Common.Info(Parameter.info_Text.写入数据失败));
+                        Define.WorkNum = 0;
+                    }
+                    else if (!ReadWriteZiKu(0, 9, 134463488UL, 2, "0"))
+                        Define.WorkNum = 0;
+                    else
+                    {
+                        ZK.WStrWordUcodeFlag = false;
+                        Define.ComCmd.ReadUcode = true;
+                    }
+                }
+            }
+            else
+            {
+                ZK.WStrWordUcodeFlag = false;
+                Define.ComCmd.ReadUcode = true;
+            }
+        }
+
+        public static void WriteFlashString()
+        {
+            int num = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0/2048.0));
+            if (Strings.Len(ZK.MenuString)/2.0%2048.0 == 0.0)
+            {
+                if (!ReadWriteZiKu(0, 9, 134447104UL, 0, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+                else
+                {
+                    int startIndex = 0;
+                    int num2 = checked (num - 1);
+                    for (int index = startIndex; index <= num2; index = checked(index + 1))
+                    {
+                        if (!ReadWriteZiKu(0, 9,
+                            Convert.ToUInt64(decimal.Add(134447104, new decimal(checked (2048*index)))),
+                            1, "0"))
+                        {
+                            Define.WorkNum = 0;
+                            return;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                if (!ReadWriteZiKu(0, 9, 134447104UL, 0, "0"))
+                {
+                    Define.WorkNum = 0;
+                    return;
+                }
+                else
+                {
+                    int startIndex = 0;
+                    int num2 = checked (num - 1);
+                    for (int index = startIndex; index <= num2; index = checked(index + 1))
+                    {
+                        if (!ReadWriteZiKu(0, 9,
+                            Convert.ToUInt64(decimal.Add(134447104, new decimal(checked (2048*index)))),
+                            1, "0"))
+                        {
+                            Define.WorkNum = 0;
+                            return;
+                        }
+                    }
+                    if (!ReadWriteZiKu(0, 9,
+                        Convert.ToUInt64(decimal.Add(134447104, new decimal(checked ((num - 0)*2048)))),
+                        1, "0"))
+                    {
+                        Define.WorkNum = 0;
+                        return;
+                    }
+                }
+            }
+
+            int intLen = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0));
+            if (!ReadWriteZiKu(0, 10, 134447104UL, intLen, ZK.MenuString))
+            {
+                Interaction.MsgBox(Common.Info(Parameter.info_Text.写入数据失败));
+                Define.WorkNum = 0;
+                return;
+            }
+
+            Main_Work.SetProgressBarValue(-1);
+            Interaction.MsgBox(Common.Info(Parameter.info_Text.模块配置写入完成));
+            ZK.ByteNum = "";
+        }
+
+        public static void Config_string_Conversion_A()
+        {
+        }
+
+        public static void WriteZiKu(string DataGridstr, bool LabelStr = false)
+        {
+            if (Strings.Len(DataGridstr) > 0)
+            {
+                int index;
+                if (Encoding.Default.GetBytes(DataGridstr).Length > 22)
+                {
+                    index = 11;
+                    while (true)
+                    {
+                        int length = Encoding.Default.GetBytes(Strings.Left(DataGridstr, index)).Length;
+                        if (length == 22)
+                        {
+                            DataGridstr = Strings.Left(DataGridstr, index);
+                            break;
+                        }
+
+                        if (length > 22)
+                        {
+                            DataGridstr = Strings.Left(DataGridstr, checked (index - 1));
+                            break;
+                        }
+
+                        checked { ++index; }
+                        if (index <= 22) continue;
+                        break;
+                    }
+                }
+                else if (!LabelStr)
+                {
+                    for (index = Encoding.Default.GetBytes(DataGridstr).Length;
+                        index <= 21;
+                        index = checked(index + 1))
+                        DataGridstr += " ";
+                }
+
+                int startIndex = 1;
+                int length1 = Strings.Len(DataGridstr);
+                for (int idx = startIndex; idx <= length1; idx = checked(idx + 1))
+                {
+                    string stringValue1 = Strings.Mid(DataGridstr, idx, 1);
+                    if (((Strings.Asc(stringValue1) < 0 ? 1 : 0) | (Strings.AscW(stringValue1) >= 128 ? 1 : 0)) != 0 && (Strings.Asc(stringValue1) != 128 & Strings.AscW(stringValue1) >= 247))
+                    {
+                        if (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) == 0)
+                        {
+                            ZK.StrWord += stringValue1;
+                            ZK.WriteNewChinese = true;
+                        }
+                    }
+
+                    if (!LabelStr)
+                    {
+                        if (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) > 0)
+                            ZK.MenuString += Conversion.Hex(checked (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) + 64000 - 1));
+                        else
+                            ZK.MenuString += Strings.Right("0" + Conversion.Hex(Strings.Asc(stringValue1)), 2);
+                    }
+                }
+            }
+            else
+            {
+                if (LabelStr)
+                    return;
+                int index;
+                for (index = 1; index <= 22; index = checked (index + 1))
+                    ZK.MenuString += "20";
+            }
+        }
+
+        /// <param name="inString">需要分析的字符串</param>
+        /// <param name="N">需要存储分析后16进制代码的行地址</param>
+        public static void string_Conversion_A(string inString, ushort N)
+        {
+            string str1 = "";
+            int startIndex1;
+            int num;
+            if (Strings.Len(inString) > 0)
+            {
+                int startIndex2 = 1;
+                int length = Strings.Len(inString);
+                for (int index1 = startIndex2; index1 <= length; index1 = checked(index1 + 1))
+                {
+                    string Expression = Strings.Mid(inString, index1, 1);
+                    if (((Strings.AscW(Expression) >= 250 ? 1 : 0) | (Strings.Asc(Expression) < 0 ? 1 : 0)) != 0)
+                    {
+                        int num1 = Strings.InStr(ZK.StrWord, Expression, CompareMethod.Text);
+                        if (num1 > 0)
+                            str1 += Conversion.Hex(checked (64000 + num1 - 1));
+                        else
+                        {
+                            ZK.StrWord += Expression;
+                            int num2 = Strings.InStr(ZK.StrWord, Expression, CompareMethod.Text);
+                            str1 += Conversion.Hex(checked (64000 + num2 - 1));
+                            ZK.WriteNewChinese = true;
+                        }
+                    }
+                    else
+                        str1 += Strings.Right("0" + Conversion.Hex(Strings.Asc(Expression)), 2);
+                }
+
+                if (Strings.Len(str1)/2.0 < 20.0)
+                {
+                    startIndex1 = checked ((int) Math.Round(Strings.Len(str1)/2.0 + 1.0));
+                    for (int index2 = startIndex1; index2 <= 20; index2 = checked(index2 + 1))
+                        str1 += "20";
+                }
+
+                startIndex1 = 0;
+                do
+                {
+                    Define.IndataConfig[checked ((int) N + startIndex1)] =
+                        checked ((ushort)
+                                 Math.Round(Conversion.Val("&H" + Strings.Mid(str1, startIndex1*4 + 1 + 2, 2))*256.0 +
+                                            Conversion.Val("&H" + Strings.Mid(str1, startIndex1*4 + 1, 2))));
+                    num = startIndex1;
+                    startIndex1 = checked ((int) unchecked ((long) num + 1L));
+                } while (num != 9);
+            }
+            else
+            {
+                startIndex1 = 0;
+                do
+                {
+                    Define.IndataConfig[checked (N + startIndex1)] = 8224;
+                    num = startIndex1;
+                    startIndex1 = checked ((int) unchecked ((long) num + 1L));
+                } while (num != 9);
+            }
+        }
+
+        public static void Config_string_Conversion_B()
+        {
+        }
+
+        public static string string_Conversion_B(short N)
+        {
+            if (Operators.CompareString(ZK.StrWord, "", false) == 0)
+                return "***";
+            var numArray = new byte[20];
+            var num1 = 0;
+            do
+            {
+                numArray[num1*2] = checked ((byte) (Define.IndataConfig[checked ((int) N + num1)] & 255));
+                numArray[num1*2 + 1] = checked ((byte) (Define.IndataConfig[checked ((int) N + num1)] >> 8));
+                checked { ++num1; }
+            } while (num1 <= 9);
+            string str1 = "";
+            int num2;
+            num1 = 0;
+            do
+            {
+                if (numArray[num1] >= 250)
+                {
+                    num2 = checked ((int) Math.Round((numArray[num1] - 250)*256.0 + numArray[num1 + 1] + 1.0));
+                    str1 += num2 <= Strings.Len(ZK.StrWord) ? Strings.Mid(ZK.StrWord, num2, 1) : " ";
+                    checked { ++num1; }
+                }
+                else
+                    str1 += Conversions.ToString(Strings.Chr(numArray[num1]));
+                checked { ++num1; }
+            } while (num1 <= 19);
+            return Strings.Trim(str1);
+        }
+
+        public static bool ReadWriteZiKu(byte Addr, byte FunNum, ulong StartAddr, int ByteLen, string ByteStr = "0")
+        {
+            byte[] buffer = new byte[1];
+            const int num1 = 1000;
+            ushort index1 = 0;
+            ushort num2 = 0;
+            ushort num3 = 0;
+            const int num4 = 240;
+            byte num7 = 3;
+            const int num9 = 2000;
+            long Ticks;
+            var flag = false;
+            var stop = false;
+            Define.Com_Hold = true;
+            while (true)
+            {
+                if (Main_Work.ProBarCurrentValue < 95)
+                {
+                    if (Define.ComCmd.WriteLangString)
+                        Main_Work.SetProgressBarValue(checked (Main_Work.ProBarCurrentValue + 3));
+                    else
+                        Main_Work.SetProgressBarValue(checked (Main_Work.ProBarCurrentValue + 5));
+                }
+                if (ByteLen > num4)
+                    num2 = num4;
+                else
+                    num2 = checked ((ushort) ByteLen);
+                while (true)
+                {
+                    flag = false;
+                    if (Define.Com_Err)
+                    {
+                        stop = true;
+                        break;
+                    }
+                    if (FunNum == 9)
+                    {
+                        buffer = new byte[10];
+                        buffer[0] = Addr;
+                        buffer[1] = FunNum;
+                        buffer[2] = checked ((byte) (StartAddr >> 24));
+                        buffer[3] = checked ((byte) ((long) (StartAddr >> 16) & byte.MaxValue));
+                        buffer[4] = checked ((byte) ((long) (StartAddr >> 8) & byte.MaxValue));
+                        buffer[5] = checked ((byte) ((long) StartAddr & byte.MaxValue));
+                        buffer[6] = checked ((byte) (num2 >> 8));
+                        buffer[7] = checked ((byte) (num2 & byte.MaxValue));
+                        Define.CRCH = byte.MaxValue;
+                        Define.CRCL = byte.MaxValue;
+                        index1 = 0;
+                        do
+                        {
+                            Common.Calc_CRC(buffer[index1]);
+                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                        } while (index1 <= 7U);
+                        buffer[8] = Define.CRCL;
+                        buffer[9] = Define.CRCH;
+                    }
+                    else if (FunNum == 10)
+                    {
+                        buffer = new byte[checked ((int) unchecked ((uint) (7 + num2 + 1) + 1U))];
+                        buffer[0] = Addr;
+                        buffer[1] = FunNum;
+                        buffer[2] = checked ((byte) unchecked (StartAddr + num3 >> 24));
+                        buffer[3] = checked ((byte) ((long) unchecked (StartAddr + num3 >> 16) & byte.MaxValue));
+                        buffer[4] = checked ((byte) ((long) unchecked (StartAddr + num3 >> 8) & byte.MaxValue));
+                        buffer[5] = checked ((byte) ((long) unchecked (StartAddr + num3) & byte.MaxValue));
+                        buffer[6] = checked ((byte) num2);
+                        int num11 = 0;
+                        ushort num12 = checked ((ushort) unchecked ((int) num2 - 1));
+                        index1 = (ushort) num11;
+                        while (index1 <= num12)
+                        {
+                            buffer[7 + index1] = Conversions.ToByte("&h" +
+                                                                    ByteStr.Substring(
+                                                                        checked (2*index1 + num3*2),
+                                                                        2));
+                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                        }
+                        Define.CRCH = byte.MaxValue;
+                        Define.CRCL = byte.MaxValue;
+                        int num13 = 0;
+                        ushort num14 = checked ((ushort) unchecked ((int) num2 + 6));
+                        index1 = (ushort) num13;
+                        while (index1 <= num14)
+                        {
+                            Common.Calc_CRC(buffer[index1]);
+                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                        }
+                        buffer[7 + num2] = Define.CRCL;
+                        buffer[checked ((int) unchecked ((long) num2 + 8L))] = Define.CRCH;
+                    }
+                    Define.COM.WriteTimeout = num1;
+                    Define.COM.ReadTimeout = num9;
+                    Define.COM.DiscardOutBuffer();
+                    Define.COM.DiscardInBuffer();
+                    Define.COM.Write(buffer, 0, buffer.Length);
+                    if (FunNum == 9)
+                        buffer = new byte[10];
+                    else if (FunNum == 10)
+                        buffer = new byte[9];
+                    Ticks = DateAndTime.Now.Ticks;
+                    while (Define.COM.BytesToRead != buffer.Length &&
+                           checked (DateAndTime.Now.Ticks - Ticks) <= 20000000L)
+                    {
+                    }
+                    if (Define.COM.BytesToRead == buffer.Length)
+                    {
+                        Define.COM.Read(buffer, 0, buffer.Length);
+                    }
+                    else
+                    {
+                        num7 = checked ((byte) (num7 - 1));
+                        if (num7 <= 0)
+                        {
+                            stop = true;
+                            break;
+                        }
+                        continue;
+                    }
+                    Define.CRCH = byte.MaxValue;
+                    Define.CRCL = byte.MaxValue;
+                    ushort num15 = checked ((ushort) (buffer.Length - 3));
+                    index1 = 0;
+                    while (index1 <= num15)
+                    {
+                        Common.Calc_CRC(buffer[index1]);
+                        checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                    }
+                    if (buffer[buffer.Length - 2] == Define.CRCL & buffer[buffer.Length - 1] == Define.CRCH)
+                    {
+                        flag = true;
+                        break;
+                    }
+                    num7 = checked ((byte) (num7 - 1));
+                    if (num7 <= 0)
+                    {
+                        stop = true;
+                        break;
+                    }
+                }
+                if (stop || ByteLen <= num4)
+                    break;
+                num3 = checked ((ushort) (num3 + num4));
+                ByteLen = checked (ByteLen - num4);
+            }
+            if (!flag)
+                Define.ComData_Err = true;
+            else
+                Define.ComData_Err = false;
+            Define.Com_Hold = false;
+            return flag;
+        }
+    }
+}

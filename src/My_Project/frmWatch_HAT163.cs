@@ -1,0 +1,626 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace HAT16X
+{
+    public partial class frmWatch_HAT163 : Form
+    {
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (Define.ComData_Err | Define.Com_Err)
+            {
+                Panel1.Enabled = false;
+                pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_OverVolt1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_OverVolt2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_UnderVolt1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_UnderVolt2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_ON1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_ON2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led_Test.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led_Auto.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_S1_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_S2_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                Panel3.Visible = false;
+                Panel4.Visible = false;
+                Label66.Text = "---";
+                Label58.Text = "---";
+                Label54.Text = "---";
+                PictureBox7.Visible = false;
+                lbl_Status_S1.Text =Conversions.ToString(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, 0));
+                lbl_Status_S2.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, 0));
+                lbl_Status_ATS.Text = "";
+                Pic_Input_S1.Visible = false;
+                Pic_Input_S2.Visible = false;
+                pic_Output_S1.Visible = false;
+                pic_Output_S2.Visible = false;
+                pic_OpenOutput.Visible = false;
+                Pic_QZFD.Visible = false;
+                Lbl_LONO.Text = "";
+                Lbl_Value_Ua1.Text = "---";
+                Lbl_Value_Ub1.Text = "---";
+                Lbl_Value_Uc1.Text = "---";
+                Lbl_Value_Ua2.Text = "---";
+                Lbl_Value_Ub2.Text = "---";
+                Lbl_Value_Uc2.Text = "---";
+            }
+            else
+            {
+                Panel1.Enabled = true;
+                if (Common.BitState(Define.BitData[1], 1))
+                {
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else if (Define.RealTimeData[3] == 0 & Define.RealTimeData[4] == 0 & Define.RealTimeData[5] == 0 & Define.RealTimeData[0] == 0 & Define.RealTimeData[1] == 0 & Define.RealTimeData[2] == 0)
+                {
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (S1flag)
+                {
+                    S1flag = false;
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    S1flag = true;
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 3))
+                {
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else if (Define.RealTimeData[14] == 0 & Define.RealTimeData[15] == 0 & Define.RealTimeData[16] == 0 & Define.RealTimeData[11] == 0 & Define.RealTimeData[12] == 0 & Define.RealTimeData[13] == 0)
+                {
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (S2flag)
+                {
+                    S2flag = false;
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    S2flag = true;
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 0))
+                {
+                    pic_ON1.Visible = false;
+                    pic_Left_red.Visible = true;
+                }
+                else
+                {
+                    pic_ON1.Visible = true;
+                    pic_Left_red.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[1], 2))
+                {
+                    pic_ON2.Visible = false;
+                    pic_Right_red.Visible = true;
+                }
+                else
+                {
+                    pic_ON2.Visible = true;
+                    pic_Right_red.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[4], 7)) // 保护动作告警
+                {
+                    if (Alarmflag)
+                    {
+                        Alarmflag = false;
+                        pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                    }
+                    else
+                    {
+                        Alarmflag = true;
+                        pic_Alarm.Image = HAT16X.My.Resources.Resources.LED亮;
+                    }
+                }
+                else
+                {
+                    pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+
+                if (Common.BitState(Define.BitData[1], 4)) // 手动方式下
+                {
+                    pic_Led_Auto.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    pic_Led_Auto.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 7)) // 切换试验
+                {
+                    pic_Led_Test.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else
+                {
+                    pic_Led_Test.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+
+                if (Common.BitState(Define.BitData[1], 5)) // 优先选电源1
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (Common.BitState(Define.BitData[1], 6)) // 优先选电源2
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                switch (Define.RealTimeData[26])
+                {
+                    case 0:
+                    case 2:
+                        {
+                            lbl_Status_S1.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, Define.RealTimeData[26]));
+                            break;
+                        }
+
+                    case 1:
+                    case 3:
+                        {
+                            lbl_Status_S1.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, Define.RealTimeData[26]), "    "), Common.DisplayTime_sec(Define.RealTimeData[27])));
+                            break;
+                        }
+
+                    default:
+                        {
+                            lbl_Status_S1.Text = "++++ ----";
+                            break;
+                        }
+                }
+
+                switch (Define.RealTimeData[28])
+                {
+                    case 0:
+                    case 2:
+                        {
+                            lbl_Status_S2.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, Define.RealTimeData[28]));
+                            break;
+                        }
+
+                    case 1:
+                    case 3:
+                        {
+                            lbl_Status_S2.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, Define.RealTimeData[28]), "    "), Common.DisplayTime_sec(Define.RealTimeData[29])));
+                            break;
+                        }
+
+                    default:
+                        {
+                            lbl_Status_S2.Text = "++++ ----";
+                            break;
+                        }
+                }
+
+                if (!Common.BitState(Define.BitData[1], 4))
+                {
+                    lbl_Status_ATS.Visible = true;
+                    if (Define.RealTimeData[24] == 255 | Define.RealTimeData[24] == 0)
+                    {
+                        lbl_Status_ATS.Text = "";
+                    }
+                    else if (Define.RealTimeData[25] == 0)
+                    {
+                        lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1));
+                    }
+                    else
+                    {
+                        lbl_Status_ATS.Text =Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1), " "), Common.DisplayTime_sec(Define.RealTimeData[25])));
+                    }
+                }
+                else
+                {
+                    lbl_Status_ATS.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[1], 7))
+                {
+                    PictureBox7.Visible = true;
+                }
+                else
+                {
+                    PictureBox7.Visible = false;
+                }
+
+                Pic_Input_S1.Visible = true;
+                Pic_Input_S2.Visible = true;
+                Pic_QZFD.Visible = true;
+                if (Common.BitState(Define.BitData[1], 9))
+                {
+                    Pic_Input_S1.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_Input_S1.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                if (Common.BitState(Define.BitData[1], 10))
+                {
+                    Pic_Input_S2.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_Input_S2.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                if (Common.BitState(Define.BitData[1], 11))
+                {
+                    Pic_QZFD.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_QZFD.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                pic_Output_S1.Visible = true;
+                pic_Output_S2.Visible = true;
+                pic_OpenOutput.Visible = true;
+                {
+                    ushort withBlock = (ushort)(3);
+                    ushort withBlock1 = (ushort)(0);
+                    var pimg =  pic_Output_S1;
+                    Common.SetLed(withBlock, withBlock1, ref pimg, true);
+                    pic_Output_S1 = pimg;
+                }
+                {
+                    ushort withBlock2 = (ushort)(3);
+                    ushort withBlock3 = (ushort)(1);
+                    var pimg2 = pic_Output_S2;
+                    Common.SetLed(withBlock2, withBlock3, ref pimg2, true);
+                    pic_Output_S2 = pimg2;
+                }
+                {
+                    ushort withBlock4 = (ushort)(3);
+                    ushort withBlock5 = (ushort)(2);
+                    var pimg3 = pic_OpenOutput;
+                    Common.SetLed(withBlock4, withBlock5, ref pimg3, true);
+                    pic_OpenOutput = pimg3;
+                }
+                Lbl_LONO.Visible = true;
+                if (Common.BitState(Define.BitData[3], 4))
+                {
+                    if (Define.LanguageSoft == Define.Language.简体中文)
+                    {
+                        Lbl_LONO.Text = "二路供电";
+                    }
+                    else
+                    {
+                        Lbl_LONO.Text = "2# Power Supply";
+                    }
+                }
+                else if (Define.LanguageSoft == Define.Language.简体中文)
+                {
+                    Lbl_LONO.Text = "一路供电";
+                }
+                else
+                {
+                    Lbl_LONO.Text = "1# Power Supply";
+                }
+
+                Panel3.Visible = true;
+                Panel4.Visible = true;
+                {
+                    ushort withBlock6 = (ushort)(2);
+                    ushort withBlock7 = (ushort)(3);
+                    PictureBox picimg = PictureBox3;
+                    Common.SetLed(withBlock6, withBlock7, ref picimg, false);
+                    PictureBox3 = picimg;
+                }
+                {
+                    ushort withBlock8 = (ushort)(2);
+                    ushort withBlock9 = (ushort)(4);
+                    PictureBox picimg2 = PictureBox1;
+                    Common.SetLed(withBlock8, withBlock9, ref picimg2, false);
+                    PictureBox1 = picimg2;
+                }
+                {
+                    ushort withBlock10 = (ushort)(2);
+                    ushort withBlock11 = (ushort)(5);
+                    PictureBox picimg3 = PictureBox5;
+                    Common.SetLed(withBlock10, withBlock11, ref picimg3, false);
+                    PictureBox5 = picimg3;
+                }
+                {
+                    ushort withBlock12 = (ushort)(2);
+                    ushort withBlock13 = (ushort)(6);
+                    PictureBox picimg4 = PictureBox6;
+                    Common.SetLed(withBlock12, withBlock13, ref picimg4, false);
+                    PictureBox6 = picimg4;
+                }
+                {
+                    ushort withBlock14 = (ushort)(2);
+                    ushort withBlock15 = (ushort)(1);
+                    PictureBox picimg5 = pic_OverVolt1;
+                    Common.SetLed(withBlock14, withBlock15, ref picimg5, false);
+                    pic_OverVolt1 = picimg5;
+                }
+                {
+                    ushort withBlock16 = (ushort)(2);
+                    ushort withBlock17 = (ushort)(2);
+                    PictureBox picimg6 = pic_UnderVolt1;
+                    Common.SetLed(withBlock16, withBlock17, ref picimg6, false);
+                    pic_UnderVolt1 = picimg6;
+                }
+                {
+                    ushort withBlock18 = (ushort)(2);
+                    ushort withBlock19 = (ushort)(11);
+                    PictureBox picimg7 = PictureBox15;
+                    Common.SetLed(withBlock18, withBlock19, ref picimg7, false);
+                    PictureBox15 = picimg7;
+                }
+                {
+                    ushort withBlock20 = (ushort)(2);
+                    ushort withBlock21 = (ushort)(12);
+                    PictureBox picimg8 = PictureBox2;
+                    Common.SetLed(withBlock20, withBlock21, ref picimg8, false);
+                    PictureBox2 = picimg8;
+                }
+                {
+                    ushort withBlock22 = (ushort)(2);
+                    ushort withBlock23 = (ushort)(13);
+                    PictureBox picimg9 = PictureBox13;
+                    Common.SetLed(withBlock22, withBlock23, ref picimg9, false);
+                    PictureBox13 = picimg9;
+                }
+                {
+                    ushort withBlock24 = (ushort)(2);
+                    ushort withBlock25 = (ushort)(14);
+                    PictureBox picimg10 =  PictureBox12;
+                    Common.SetLed(withBlock24, withBlock25, ref picimg10, false);
+                    PictureBox12 = picimg10;
+                }
+                {
+                    ushort withBlock26 = (ushort)(2);
+                    ushort withBlock27 = (ushort)(9);
+                    PictureBox picimg11 =  pic_OverVolt2;
+                    Common.SetLed(withBlock26, withBlock27, ref picimg11, false);
+                    pic_OverVolt2 = picimg11;
+                }
+                {
+                    ushort withBlock28 = (ushort)(2);
+                    ushort withBlock29 = (ushort)(10);
+                    PictureBox picimg12 =  pic_UnderVolt2;
+                    Common.SetLed(withBlock28, withBlock29, ref picimg12, false);
+                    pic_UnderVolt2 = picimg12;
+                }
+                if (Define.RealTimeData[37] == 0)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = true;
+                    Meters_S1_Uc.PEnabled = true;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = true;
+                    Meters_S1_Uca.PEnabled = true;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = true;
+                    Meters_S2_Uc.PEnabled = true;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = true;
+                    Meters_S2_Uca.PEnabled = true;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_Ub.PValue = Define.RealTimeData[4];
+                    Meters_S1_Uc.PValue = Define.RealTimeData[5];
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+                    Meters_S1_Uca.PValue = Define.RealTimeData[2];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_Ub.PValue = Define.RealTimeData[15];
+                    Meters_S2_Uc.PValue = Define.RealTimeData[16];
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+                    Meters_S2_Uca.PValue = Define.RealTimeData[13];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Text =SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text = SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 1)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = false;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = false;
+                    Meters_S1_Ubc.PEnabled = false;
+                    Meters_S1_Uca.PEnabled = false;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = false;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = false;
+                    Meters_S2_Ubc.PEnabled = false;
+                    Meters_S2_Uca.PEnabled = false;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = false;
+                    Lbl_View_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = false;
+                    Lbl_Value_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = false;
+                    Lbl_View_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = false;
+                    Lbl_Value_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Text =SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text =SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 2)
+                {
+                    Meters_S1_Ua.PEnabled = false;
+                    Meters_S1_Ub.PEnabled = false;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = true;
+                    Meters_S1_Uca.PEnabled = true;
+                    Meters_S2_Ua.PEnabled = false;
+                    Meters_S2_Ub.PEnabled = false;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = true;
+                    Meters_S2_Uca.PEnabled = true;
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+                    Meters_S1_Uca.PValue = Define.RealTimeData[2];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+                    Meters_S2_Uca.PValue = Define.RealTimeData[13];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text = SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 3)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = true;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = false;
+                    Meters_S1_Uca.PEnabled = false;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = true;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = false;
+                    Meters_S2_Uca.PEnabled = false;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_Ub.PValue = Define.RealTimeData[4];
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_Ub.PValue = Define.RealTimeData[15];
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text =  SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text =  SetPhase(Define.JZMonitor1[5]);
+                }
+
+                Label66.Text = Strings.Format(Define.RealTimeData[31] / 10d, "0.0");
+                Label58.Text = Strings.Format(Define.RealTimeData[32] / 10d, "0.0");
+                Label54.Text = "20" + Strings.Format(Define.RealTimeData[33], "00") + "-" + Strings.Format(Define.RealTimeData[34], "00") + "-" + Strings.Format(Define.RealTimeData[35], "00");
+            }
+        }
+
+        private string SetPhase(ushort data)
+        {
+            if (data == 32766)
+            {
+                return "####";
+            }
+            else if (data == 32767)
+            {
+                return "++++";
+            }
+            else
+            {
+                return Conversions.ToString(Common.Cint16(data)) + "°";
+            }
+        }
+
+        private void frmWatch_Load(object sender, EventArgs e)
+        {
+            pic_Auto.Image = null;
+            PictureBox8.Controls.Add(pic_Left_red);
+            PictureBox8.Controls.Add(pic_Right_red);
+            PictureBox8.Controls.Add(pic_Auto);
+            PictureBox8.Controls.Add(pic_Close_1);
+            PictureBox8.Controls.Add(pic_Test);
+            PictureBox8.Controls.Add(pic_Close_2);
+            PictureBox8.Controls.Add(pic_Open);
+            PictureBox8.Controls.Add(pic_Led1);
+            PictureBox8.Controls.Add(pic_ON1);
+            PictureBox8.Controls.Add(pic_Alarm);
+            PictureBox8.Controls.Add(pic_Led2);
+            PictureBox8.Controls.Add(pic_ON2);
+            PictureBox8.Controls.Add(pic_Led_Auto);
+            PictureBox8.Controls.Add(pic_Led_Test);
+            PictureBox8.Controls.Add(pic_S1_Main);
+            PictureBox8.Controls.Add(pic_S2_Main);
+            pic_S1_Main.BringToFront();
+            pic_S2_Main.BringToFront();
+            Timer1.Enabled = true;
+            Linguister();
+        }
+    }
+}

@@ -1,0 +1,635 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Timers;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace HAT16X
+{
+	[StandardModule]
+	internal sealed class Common
+	{
+		[AccessedThroughProperty("Tmr_Rxd")]
+		private static System.Timers.Timer _Tmr_Rxd;
+
+		static Common()
+		{
+			Tmr_Rxd = new System.Timers.Timer();
+		}
+
+		public static System.Timers.Timer Tmr_Rxd
+		{
+			get
+			{
+				return _Tmr_Rxd;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				ElapsedEventHandler value2 = Tmr_Rxd_Tick;
+				if (_Tmr_Rxd != null)
+				{
+					_Tmr_Rxd.Elapsed -= value2;
+				}
+				_Tmr_Rxd = value;
+				if (_Tmr_Rxd != null)
+				{
+					_Tmr_Rxd.Elapsed += value2;
+				}
+			}
+		}
+
+		public static void SysInit()
+		{
+			ToolStripComboBox modAddrToolStripComboBox = My.MyProject.Forms.FrmMain.ModAddrToolStripComboBox;
+			modAddrToolStripComboBox.BeginUpdate();
+			for (short num = 1; num <= 254; num++)
+			{
+				ComboBox.ObjectCollection items = modAddrToolStripComboBox.Items;
+				items.Add(num);
+			}
+			modAddrToolStripComboBox.EndUpdate();
+			try
+			{
+				Define.ModName = My.MySettingsProperty.Settings.ModName;
+				if (Operators.CompareString(Define.ModName, Define.Contype.HAT160_Name, false) != 0 && Operators.CompareString(Define.ModName, Define.Contype.HAT162_Name, false) != 0 && Operators.CompareString(Define.ModName, Define.Contype.HAT163_Name, false) != 0)
+				{
+					Define.ModName = Define.Contype.HAT160_Name;
+				}
+				Define.ModAddr = checked((byte)My.MySettingsProperty.Settings.ModAddr);
+				Define.LanguageSoft = (Define.Language)My.MySettingsProperty.Settings.Language;
+				Define.ComPort = My.MySettingsProperty.Settings.ComPort;
+				Define.OperatePW[0, 0] = My.MySettingsProperty.Settings.User1;
+				Define.OperatePW[0, 1] = My.MySettingsProperty.Settings.User2;
+				Define.OperatePW[1, 0] = My.MySettingsProperty.Settings.Admin;
+				Define._BaudRate = My.MySettingsProperty.Settings.波特率;
+			}
+			catch (Exception e2)
+			{
+				ProjectData.SetProjectError(e2);
+				Define.ModName = Define.Contype.HAT160_Name;
+				Define.ModAddr = 1;
+				Define.ComPort = "COM1";
+				Define._BaudRate = 9600;
+				if (Operators.CompareString(Strings.Mid(System.Threading.Thread.CurrentThread.CurrentUICulture.CompareInfo.Name, 1, 2), "zh", false) == 0)
+				{
+					Define.LanguageSoft = Define.Language.简体中文;
+				}
+				else
+				{
+					Define.LanguageSoft = Define.Language.英文;
+				}
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		public static void SaveConfig()
+		{
+			My.MySettingsProperty.Settings.ModName = Define.ModName;
+			My.MySettingsProperty.Settings.ModAddr = Define.ModAddr;
+			My.MySettingsProperty.Settings.Language = (byte)Define.LanguageSoft;
+			My.MySettingsProperty.Settings.ComPort = Define.ComPort;
+			My.MySettingsProperty.Settings.User1 = Define.OperatePW[0, 0];
+			My.MySettingsProperty.Settings.User2 = Define.OperatePW[0, 1];
+			My.MySettingsProperty.Settings.Admin = Define.OperatePW[1, 0];
+			My.MySettingsProperty.Settings.波特率 = Define.COM.BaudRate;
+			My.MySettingsProperty.Settings.Save();
+		}
+
+		public static bool SaveFile(string FileName)
+		{
+			checked
+			{
+				int num2 = Strings.Len(FileName) - 3;
+				bool result = default(bool);
+				if (Strings.Len(FileName) >= 5 && Operators.CompareString(Strings.LCase(Strings.Mid(FileName, num2, 4)), ".hgm", false) == 0)
+				{
+					Define.ReadValueFlag = false;
+					Main_Work.UI_Set_fr_From();
+					XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+					xmlWriterSettings.Indent = true;
+					using (XmlWriter xmlWriter = XmlWriter.Create(FileName, xmlWriterSettings))
+					{
+						xmlWriter.WriteStartElement("Controller");
+						xmlWriter.WriteStartElement("Info");
+						xmlWriter.WriteElementString("Version", Application.ProductVersion);
+						xmlWriter.WriteElementString("ConName", Define.ModName);
+						xmlWriter.WriteEndElement();
+						xmlWriter.WriteStartElement("Config");
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), 0, 17);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), 18, 22);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), 41, 3);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), 45, 9);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), 55, 3);
+						xmlWriter.WriteEndElement();
+						xmlWriter.WriteEndElement();
+						xmlWriter.Flush();
+						result = true;
+					}
+				}
+				return result;
+			}
+		}
+
+		private static void WriteConfig(XmlWriter writer, string strName, short PY, int Count)
+		{
+			writer.WriteStartElement(strName);
+			checked
+			{
+				int num = Count;
+				for (int i = 0; i <= num; i++)
+				{
+					writer.WriteStartElement("N" + Strings.Format(i, "0000"));
+					writer.WriteAttributeString("Value", Conversions.ToString((uint)Define.IndataConfig[PY + i]));
+					writer.WriteEndElement();
+				}
+				writer.WriteEndElement();
+			}
+		}
+
+		public static bool LoadConfigs(string FileName)
+		{
+			checked
+			{
+				XmlDocument xmlDocument = new XmlDocument();
+				xmlDocument.XmlResolver = null;
+				bool result;
+				try
+				{
+					xmlDocument.Load(FileName);
+					XmlNode xmlNode = xmlDocument.SelectSingleNode("//ConName");
+					string text = Strings.Trim(xmlNode.InnerText);
+					string text2 = text;
+					if (Operators.CompareString(text2, Define.Contype.HAT160_Name, false) == 0 || Operators.CompareString(text2, Define.Contype.HAT162_Name, false) == 0 || Operators.CompareString(text2, Define.Contype.HAT163_Name, false) == 0)
+					{
+						if (Operators.CompareString(text, Define.ModName, false) != 0)
+						{
+							Define.ModName = text;
+							My.MyProject.Forms.FrmMain.ChangeLanguage();
+							My.MyProject.Forms.FrmMain.Text = Define.ModName + " V" + Application.ProductVersion;
+							My.MyProject.Forms.FrmMain.Label2.Text = Define.ModName;
+							My.MyProject.Forms.FrmMain.TreeView1.SelectedNode = My.MyProject.Forms.FrmMain.TreeView1.Nodes[0];
+						}
+					}
+					else
+					{
+						Interaction.MsgBox(Common.Info(Parameter.info_Text.文件类型错误), MsgBoxStyle.Exclamation, Common.Info(Parameter.info_Text.提示));
+						result = false;
+						return result;
+					}
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), 0, 17);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), 18, 22);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), 41, 3);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), 45, 9);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), 55, 3);
+					result = true;
+					return result;
+				}
+				catch (Exception e)
+				{
+					ProjectData.SetProjectError(e);
+					Interaction.MsgBox(Common.Info(Parameter.info_Text.打开文件时出错), MsgBoxStyle.Exclamation, Common.Info(Parameter.info_Text.提示));
+					result = false;
+					ProjectData.ClearProjectError();
+					return result;
+				}
+			}
+		}
+
+		private static void RConfig(XmlDocument xmlDoc, string strName, short PY, int Count)
+		{
+			checked
+			{
+				int num = 0;
+				XmlNode xmlNode = xmlDoc.SelectSingleNode("//" + strName);
+				if (xmlNode != null)
+				{
+					IEnumerator enumerator = default(IEnumerator);
+					try
+					{
+						enumerator = xmlNode.ChildNodes.GetEnumerator();
+						while (enumerator.MoveNext())
+						{
+							XmlNode xmlNode2 = (XmlNode)enumerator.Current;
+							Define.IndataConfig[PY + num] = (ushort)Math.Round(Conversion.Val(xmlNode2.Attributes["Value"].Value));
+							num++;
+							if (num > Count)
+							{
+								break;
+							}
+						}
+					}
+					finally
+					{
+						if (enumerator is IDisposable)
+						{
+							(enumerator as IDisposable).Dispose();
+						}
+					}
+				}
+			}
+		}
+
+		public static string Info(Parameter.info_Text inftxt)
+		{
+			if (Define.LanguageSoft == Define.Language.简体中文)
+			{
+				return Parameter.info_Text_C[(int)inftxt];
+			}
+			return Parameter.info_Text_E[(int)inftxt];
+		}
+
+		public static bool OpenCom()
+		{
+			ProjectData.ClearProjectError();
+			bool result = default(bool);
+			try
+			{
+				if (Operators.CompareString(Define.ComPort, "USB", false) == 0)
+				{
+					if (Define.COM.IsOpen)
+					{
+						Define.COM.Close();
+					}
+					Define.Com_Err = false;
+					result = true;
+				}
+				else
+				{
+					if (Define.COM.IsOpen)
+					{
+						if (Operators.CompareString(Define.COM.PortName, Define.ComPort, false) != 0)
+						{
+							Define.COM.Close();
+						}
+						else
+						{
+							Define.Com_Err = false;
+							result = true;
+							return result;
+						}
+					}
+					else
+					{
+						if (Define.Com_Err && Operators.CompareString(Define.COM.PortName, Define.ComPort, false) == 0)
+						{
+							result = false;
+							return result;
+						}
+					}
+					Define.COM.PortName = Define.ComPort;
+					Define.COM.Open();
+					Define.Com_Err = false;
+					result = true;
+				}
+			}
+			catch (Exception e)
+			{
+				ProjectData.SetProjectError(e);
+				Define.COM.Close();
+				Interaction.MsgBox(Information.Err().Description, MsgBoxStyle.Exclamation);
+				Define.Com_Err = true;
+				result = false;
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+		public static void Calc_CRC(byte Va)
+		{
+			checked
+			{
+				Define.CRCL = (byte)((uint)Define.CRCL ^ (uint)Va);
+				int num = 0;
+				do
+				{
+					if ((Define.CRCL & 1) == 1)
+					{
+						ShiftR(ref Define.CRCH, ref Define.CRCL);
+						byte b = (byte)(Define.CRCH ^ 0xA0);
+						Define.CRCH = b;
+						b = (byte)(Define.CRCL ^ 1);
+						Define.CRCL = b;
+					}
+					else
+					{
+						ShiftR(ref Define.CRCH, ref Define.CRCL);
+					}
+					num++;
+				}
+				while (num <= 7);
+			}
+		}
+
+		public static void ShiftR(ref byte VH, ref byte VL)
+		{
+			checked
+			{
+				byte b = (byte)(VL / 2);
+				VL = b;
+				if ((VH & 1) == 1)
+				{
+					b = (byte)(VL | 0x80);
+					VL = b;
+				}
+				b = (byte)((uint)VH / 2u);
+				VH = b;
+			}
+		}
+
+		public static void Tmr_Rxd_Tick(object sender, EventArgs e)
+		{
+			Define.Tmr_Rxd_Flag = true;
+			Tmr_Rxd.Enabled = false;
+		}
+
+		public static int Cint32(uint Data)
+		{
+			checked
+			{
+				int result;
+				if (Data >= 2147483648u)
+				{
+					result = (int)Math.Round(Data - 4294967296.0);
+				}
+				else
+				{
+					result = (int)Data;
+				}
+				return result;
+			}
+		}
+
+		public static short Cint16(ushort Data)
+		{
+			checked
+			{
+				short result;
+				if (Data >= 32768)
+				{
+					result = (short)((int)Data - 65536);
+				}
+				else
+				{
+					result = (short)Data;
+				}
+				return result;
+			}
+		}
+
+		public static ushort Cuint16(short Data)
+		{
+			checked
+			{
+				ushort result;
+				if (Data < 0)
+				{
+					result = (ushort)(65536 + Data);
+				}
+				else
+				{
+					result = (ushort)Data;
+				}
+				return result;
+			}
+		}
+
+		public static string Calc_Current(ushort Data)
+		{
+			checked
+			{
+				string result;
+				if (Data < 32768)
+				{
+					result = Strings.Format(Data / 100.0, "0.00");
+				}
+				else
+				{
+					result = Strings.Format((int)(Data & 0x7FFF) / 10.0, "0.0");
+				}
+				return result;
+			}
+		}
+
+		public static bool BitState(ushort Data, ushort D)
+		{
+			return Conversions.ToBoolean(Interaction.IIf(((Data >> (D % 16)) & 1) == 1, true, false));
+		}
+
+		public static void SetLed(ushort N, ushort N1, ref PictureBox Pic, bool IsShow = false)
+		{
+			if (BitState(Define.BitData[(int)N], N1))
+			{
+				Pic.Visible = true;
+				Pic.Image = My.Resources.Resources.LED亮;
+			}
+			else if (IsShow)
+			{
+				Pic.Image = My.Resources.Resources.Green_Ulight;
+			}
+			else
+			{
+				Pic.Visible = false;
+			}
+		}
+
+		public static void SetInput(ushort N, ushort N1, ref PictureBox Pic)
+		{
+			if (BitState(Define.BitData[(int)N], N1))
+			{
+				Pic.Image = My.Resources.Resources.开关_合;
+			}
+			else
+			{
+				Pic.Image = My.Resources.Resources.开关_断;
+			}
+		}
+
+		public static string Calc_Point(ushort Data)
+		{
+			checked
+			{
+				if (Data <= 999)
+				{
+					return Strings.Format(Data / 100.0, "0.00");
+				}
+				if (Data <= 9999)
+				{
+					return Strings.Format(Data / 100.0, "0.0");
+				}
+				if (Data <= 99999)
+				{
+					return Conversions.ToString(Data / 100);
+				}
+				return "--";
+			}
+		}
+
+		public static void SetCombobox_DroplistWidth(ComboBox Com)
+		{
+			checked
+			{
+				int num = Com.DropDownWidth;
+				Font font = Com.Font;
+				Graphics graphics = Com.CreateGraphics();
+				int num2 = Conversions.ToInteger(Interaction.IIf(Com.Items.Count > Com.MaxDropDownItems, SystemInformation.VerticalScrollBarWidth, 0));
+				try
+				{
+					foreach (object item in Com.Items)
+					{
+						string text = Conversions.ToString(item);
+						if (text == null)
+						{
+							continue;
+						}
+						int num3 = (int)Math.Round((double)(graphics.MeasureString(text.Trim(), font).Width + (float)num2));
+						if (num < num3)
+						{
+							num = num3;
+						}
+					}
+					Com.DropDownWidth = num;
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Com.DropDownWidth = num;
+					ProjectData.ClearProjectError();
+				}
+			}
+		}
+
+		public static string DisplayTime_min(int mins)
+		{
+			if (mins == 0)
+			{
+				return "0min";
+			}
+			int value = mins % 60;
+			int value2 = mins / 60 % 24;
+			int value3 = mins / 1440;
+			string text = "";
+			if (value3 > 0)
+			{
+				text = Conversions.ToString(value3) + "d ";
+			}
+			if (value2 > 0)
+			{
+				text = text + Conversions.ToString(value2) + "h ";
+			}
+			if (value > 0)
+			{
+				text = text + Conversions.ToString(value) + "min ";
+			}
+			return text;
+		}
+
+		public static string DisplayTime_sec(int secs)
+		{
+			if (secs == 0)
+			{
+				return "0s";
+			}
+			int value = secs % 60;
+			int value2 = secs / 60 % 60;
+			int value3 = secs / 3600 % 24;
+			int value4 = secs / 86400;
+			string text = "";
+			if (value4 > 0)
+			{
+				text = Conversions.ToString(value4) + "d ";
+			}
+			if (value3 > 0)
+			{
+				text = text + Conversions.ToString(value3) + "h ";
+			}
+			if (value2 > 0)
+			{
+				text = text + Conversions.ToString(value2) + "min ";
+			}
+			if (value > 0)
+			{
+				text = text + Conversions.ToString(value) + "s ";
+			}
+			return text;
+		}
+
+		public static object GetDisplayStr(string[] Str_C, string[] Str_E, int Index)
+		{
+			if (Index > Str_C.Length - 1)
+			{
+				return "";
+			}
+			if (Define.LanguageSoft == Define.Language.简体中文)
+			{
+				return Str_C[Index];
+			}
+			return Str_E[Index];
+		}
+
+		public static void SetMenuTypeVisible(string ContrName)
+		{
+			IEnumerator enumerator = default(IEnumerator);
+			try
+			{
+				enumerator = My.MyProject.Forms.FrmMain.NewToolStripMenuItem.DropDownItems.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					ToolStripItem toolStripItem = (ToolStripItem)enumerator.Current;
+					if (toolStripItem is ToolStripMenuItem)
+					{
+						((ToolStripMenuItem)toolStripItem).Checked = false;
+					}
+				}
+			}
+			finally
+			{
+				if (enumerator is IDisposable)
+				{
+					(enumerator as IDisposable).Dispose();
+				}
+			}
+			IEnumerator enumerator2 = default(IEnumerator);
+			try
+			{
+				enumerator2 = My.MyProject.Forms.FrmMain.NewToolStripButton.DropDownItems.GetEnumerator();
+				while (enumerator2.MoveNext())
+				{
+					ToolStripItem toolStripItem2 = (ToolStripItem)enumerator2.Current;
+					if (toolStripItem2 is ToolStripMenuItem)
+					{
+						((ToolStripMenuItem)toolStripItem2).Checked = false;
+					}
+				}
+			}
+			finally
+			{
+				if (enumerator2 is IDisposable)
+				{
+					(enumerator2 as IDisposable).Dispose();
+				}
+			}
+			string text = ContrName;
+			string text2 = text;
+			if (Operators.CompareString(text2, Define.Contype.HAT160_Name, false) == 0)
+			{
+				My.MyProject.Forms.FrmMain.HAT160ToolStripMenuItem.Checked = true;
+				My.MyProject.Forms.FrmMain.HAT160ToolStripMenuItem1.Checked = true;
+			}
+			else if (Operators.CompareString(text2, Define.Contype.HAT162_Name, false) == 0)
+			{
+				My.MyProject.Forms.FrmMain.HAT162ToolStripMenuItem.Checked = true;
+				My.MyProject.Forms.FrmMain.HAT162ToolStripMenuItem1.Checked = true;
+			}
+			else if (Operators.CompareString(text2, Define.Contype.HAT163_Name, false) == 0)
+			{
+				My.MyProject.Forms.FrmMain.HAT163ToolStripMenuItem.Checked = true;
+				My.MyProject.Forms.FrmMain.HAT163ToolStripMenuItem1.Checked = true;
+			}
+		}
+	}
+}
