@@ -299,6 +299,112 @@ namespace HAT16X
 			return result;
 		}
 
+		// Modbus RTU master over Define.COM: function 3 reads Data registers from StartAddr into Define.InData,
+		// functions 5 (a coil: 0 or 0xFF00) and 6 (one register) write Data and expect their echo.
+		public static bool ReadWriteData(byte Addr, byte FunNum, ushort StartAddr, ushort Data, int Reserve = 0)
+		{
+			const int MaxRegisters = 100;
+			checked
+			{
+				if (FunNum == 3 && Data > MaxRegisters)
+				{
+					ushort[] array = new ushort[Data];
+					for (int i = 0; i < Data; i += MaxRegisters)
+					{
+						if (!ReadWriteData(Addr, FunNum, (ushort)(StartAddr + i), (ushort)Math.Min(MaxRegisters, Data - i)))
+						{
+							return false;
+						}
+						Define.InData.CopyTo(array, i);
+					}
+					Define.InData = array;
+					return true;
+				}
+				byte[] buffer = new byte[8];
+				buffer[0] = Addr;
+				buffer[1] = FunNum;
+				buffer[2] = (byte)(StartAddr >> 8);
+				buffer[3] = (byte)(StartAddr & 0xFF);
+				buffer[4] = (byte)(Data >> 8);
+				buffer[5] = (byte)(Data & 0xFF);
+				Define.CRCH = byte.MaxValue;
+				Define.CRCL = byte.MaxValue;
+				for (int i = 0; i <= 5; i++)
+				{
+					Calc_CRC(buffer[i]);
+				}
+				buffer[6] = Define.CRCL;
+				buffer[7] = Define.CRCH;
+				int replyLength = FunNum == 3 ? 5 + 2 * Data : 8;
+				bool flag = false;
+				Define.Com_Hold = true;
+				try
+				{
+					for (int retry = 1; retry <= 3 && !flag && !Define.Com_Err; retry++)
+					{
+						Define.COM.DiscardOutBuffer();
+						Define.COM.DiscardInBuffer();
+						Define.COM.Write(buffer, 0, buffer.Length);
+						byte[] reply = new byte[replyLength];
+						int count = 0;
+						long ticks = DateAndTime.Now.Ticks;
+						long timeout = 3000000L + unchecked((long)replyLength * 110000000L / Define.COM.BaudRate);
+						while (count < replyLength && DateAndTime.Now.Ticks - ticks <= timeout)
+						{
+							if (Define.COM.BytesToRead > 0)
+							{
+								count += Define.COM.Read(reply, count, Math.Min(Define.COM.BytesToRead, replyLength - count));
+							}
+							else
+							{
+								System.Threading.Thread.Sleep(1);
+							}
+						}
+						if (count < replyLength || reply[0] != Addr || reply[1] != FunNum)
+						{
+							continue;
+						}
+						Define.CRCH = byte.MaxValue;
+						Define.CRCL = byte.MaxValue;
+						for (int i = 0; i <= replyLength - 3; i++)
+						{
+							Calc_CRC(reply[i]);
+						}
+						if (reply[replyLength - 2] != Define.CRCL || reply[replyLength - 1] != Define.CRCH)
+						{
+							continue;
+						}
+						if (FunNum == 3)
+						{
+							if (reply[2] != 2 * Data)
+							{
+								continue;
+							}
+							Define.InData = new ushort[Data];
+							for (int i = 0; i < Data; i++)
+							{
+								Define.InData[i] = (ushort)((reply[3 + 2 * i] << 8) | reply[4 + 2 * i]);
+							}
+						}
+						else if (reply[2] != buffer[2] || reply[3] != buffer[3] || reply[4] != buffer[4] || reply[5] != buffer[5])
+						{
+							continue;
+						}
+						flag = true;
+					}
+				}
+				catch (Exception e)
+				{
+					ProjectData.SetProjectError(e);
+					flag = false;
+					ProjectData.ClearProjectError();
+				}
+				Define.ComData_Err = !flag;
+				Define.Com_Hold = false;
+				return flag;
+			}
+		}
+
 		public static void Calc_CRC(byte Va)
 		{
 			checked

@@ -14,15 +14,15 @@ namespace HAT16X
 			public string tempStr;
 			public static ushort HAT160 = 160;
 
-			public static string HAT160_Name = "HAT160";
+			public const string HAT160_Name = "HAT160";
 
 			public static ushort HAT162 = 162;
 
-			public static string HAT162_Name = "HAT162";
+			public const string HAT162_Name = "HAT162";
 
 			public static ushort HAT163 = 163;
 
-			public static string HAT163_Name = "HAT163";
+			public const string HAT163_Name = "HAT163";
 		}
 
 		public struct Cmd

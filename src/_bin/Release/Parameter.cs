@@ -263,6 +263,17 @@ namespace HAT16X
         "Waiting Sync", "Sync Closing S1", "Sync Closing S2", "Waiting PF Input S1", "Waiting PF Input S2",
         "Elevator Delay", "S1 On Load", "S2 On Load", "Off Load"  };
 
+        /// <summary>
+        /// 主窗口的页面树: 节点名(中文)与显示文字
+        /// </summary>
+        public static string[] Tree_HAT160_C = { "实时监控", "模块设置", "交流电设置", "开关设置", "电力监控", "历史记录", "日期/时间及累计数据", "数据校准" };
+
+        public static string[] Tree_HAT160_E = { "Real-time Monitor", "Module Setting", "AC Setting", "Switch Setting", "Power Monitor", "Event Log", "Date/Time", "Calibration" };
+
+        public static string[] Tree_HAT16X_C = { "实时监控", "模块设置", "交流电设置", "开关设置", "定时试机", "电力监控", "历史记录", "日期/时间", "数据校准" };
+
+        public static string[] Tree_HAT16X_E = { "Real-time Monitor", "Module Setting", "AC Setting", "Switch Setting", "Scheduled Test", "Power Monitor", "Event Log", "Date/Time", "Calibration" };
+
         public enum info_Text
         {
             通讯失败 = 0,

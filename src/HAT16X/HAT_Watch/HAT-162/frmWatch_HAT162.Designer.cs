@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.Devices;
 namespace HAT16X
 {
 	public partial class frmWatch_HAT162 : System.Windows.Forms.Form
