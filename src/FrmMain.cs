@@ -29,6 +29,7 @@ namespace HAT16X
 			ChangeLanguage();
 			Text = Define.ModName + " V" + Application.ProductVersion;
 			Label2.Text = Define.ModName;
+			ShowPage();
 			Main_Work.Ev_MsgboxShow += Main_Work_Ev_MsgboxShow;
 			Main_Work.Ev_ProgressBarShow += Main_Work_Ev_ProgressBarShow;
 			Main_Work.Ev_Set_fr_From += Main_Work_Ev_Set_fr_From;
@@ -136,6 +137,12 @@ namespace HAT16X
 			{
 				before.Close();
 			}
+			ShowPage();
+		}
+
+		// Shows Define.fr inside the window, filling its area.
+		private void ShowPage()
+		{
 			Define.fr.TopLevel = false;
 			Define.fr.FormBorderStyle = FormBorderStyle.None;
 			Define.fr.Dock = DockStyle.Fill;
@@ -231,7 +238,10 @@ namespace HAT16X
 		private void Language_Click(object sender, EventArgs e)
 		{
 			Define.LanguageSoft = sender == EnglishToolStripMenuItem ? Define.Language.英文 : Define.Language.简体中文;
-			Define.fr.Close();
+			if (TreeView1.SelectedNode != null)
+			{
+				Define.fr.Close();
+			}
 			ChangeLanguage();
 		}
 
