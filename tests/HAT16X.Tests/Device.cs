@@ -11,7 +11,7 @@ namespace HAT16X.Tests
 	{
 		public static readonly string Root = FindRoot();
 		public readonly string Port;
-		private readonly string devPort;
+		public readonly string DevPort;
 		private readonly int model;
 		private readonly Process socat;
 		private Process sim;
@@ -22,9 +22,9 @@ namespace HAT16X.Tests
 			this.model = model;
 			string name = Path.Combine(Path.GetTempPath(), "hat16x-" + Guid.NewGuid().ToString("N").Substring(0, 8));
 			Port = name + "-hat";
-			devPort = name + "-dev";
-			socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link={devPort}") { UseShellExecute = false });
-			for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(devPort)); i++)
+			DevPort = name + "-dev";
+			socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link={DevPort}") { UseShellExecute = false });
+			for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(DevPort)); i++)
 			{
 				Thread.Sleep(50);
 			}
@@ -38,7 +38,7 @@ namespace HAT16X.Tests
 
 		public void Start()
 		{
-			ProcessStartInfo info = new ProcessStartInfo("mono", $"{Path.Combine(Root, "stubs/DeviceSim/bin/Debug/net48/DeviceSim.exe")} --port {devPort} --model {model}")
+			ProcessStartInfo info = new ProcessStartInfo("mono", $"{Path.Combine(Root, "stubs/DeviceSim/bin/Debug/net48/DeviceSim.exe")} --port {DevPort} --model {model}")
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,

@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace HAT16X.Tests
+{
+	// Answers the next modal dialog the code under test shows on this thread, as a user would.
+	public static class Dialogs
+	{
+		public static void Answer(string button, Action before = null)
+		{
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					Button target = Buttons(form).FirstOrDefault(b => b.Text.Replace("&", "").StartsWith(button));
+					if (form.Modal && target != null)
+					{
+						timer.Dispose();
+						before?.Invoke();
+						target.PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+
+		private static System.Collections.Generic.IEnumerable<Button> Buttons(Control control)
+		{
+			foreach (Control child in control.Controls)
+			{
+				if (child is Button button) yield return button;
+				foreach (Button inner in Buttons(child)) yield return inner;
+			}
+		}
+	}
+}
