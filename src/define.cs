@@ -60,6 +60,18 @@ namespace HAT16X
 			public bool ReadUcode;
 		}
 
+		// Remote commands for ComCmd.RemoteControl; Main_Cycle writes coil RemoteControl - 1 (Enums.Fun_05).
+		public struct RemoteControlCmd
+		{
+			public const byte 联络开关分闸 = 1;
+
+			public const byte 一路开关分闸 = 3;
+
+			public const byte 联络开关合闸 = 4;
+
+			public const byte 自动 = 5;
+		}
+
 		public enum Language
 		{
 			简体中文,

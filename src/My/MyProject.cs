@@ -26,6 +26,12 @@ namespace HAT16X.My
 
 			private Frm_Rewrite m_Frm_Rewrite;
 			public Frm_Rewrite Frm_Rewrite { get { return Create(ref m_Frm_Rewrite); } }
+
+			private frmWatch m_frmWatch;
+			public frmWatch frmWatch { get { return Create(ref m_frmWatch); } }
+
+			private frmWatch_HAT162 m_frmWatch_HAT162;
+			public frmWatch_HAT162 frmWatch_HAT162 { get { return Create(ref m_frmWatch_HAT162); } }
 		}
 	}
 }
