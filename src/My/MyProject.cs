@@ -26,6 +26,9 @@ namespace HAT16X.My
 
 			private Frm_Rewrite m_Frm_Rewrite;
 			public Frm_Rewrite Frm_Rewrite { get { return Create(ref m_Frm_Rewrite); } }
+
+			private frmWatch_HAT163 m_frmWatch_HAT163;
+			public frmWatch_HAT163 frmWatch_HAT163 { get { return Create(ref m_frmWatch_HAT163); } }
 		}
 	}
 }

@@ -622,5 +622,154 @@ namespace HAT16X
             Timer1.Enabled = true;
             Linguister();
         }
+
+        private void Linguister()
+        {
+            if (Define.LanguageSoft == Define.Language.简体中文)
+            {
+                Label3.Text = "缺相";
+                Label33.Text = "逆相";
+                Label5.Text = "过频";
+                Label6.Text = "欠频";
+                Label38.Text = "过压";
+                Label39.Text = "欠压";
+                Label16.Text = "缺相";
+                Label34.Text = "逆相";
+                Label14.Text = "过频";
+                Label13.Text = "欠频";
+                Label51.Text = "过压";
+                Label52.Text = "欠压";
+                Label24.Text = "状态";
+                lbl_Status_S1.Text = Parameter.ACS1_Action_C[0];
+                lbl_Status_S2.Text = Parameter.ACS2_Action_C[0];
+                Label4.Text = "ATS状态";
+                lbl_Status_Gen.Text = "发电机组开机状态";
+                Label25.Text = "版本信息";
+                Label77.Text = "软件版本：";
+                Label53.Text = "硬件版本：";
+                Label9.Text = "发布日期：";
+                Meters_S1_CloseVolt.PName = "合闸电压";
+                Meters_S1_Hz.PName = "频率";
+                Meters_S2_CloseVolt.PName = "合闸电压";
+                Meters_S2_Hz.PName = "频率";
+                Label35.Text = "相序";
+                Label1.Text = "S1合闸输入";
+                Label2.Text = "S2合闸输入";
+                Label37.Text = "消防复位报警";
+                Label30.Text = "S1合闸输出";
+                Label31.Text = "S2合闸输出";
+                Label32.Text = "分闸输出";
+                Label36.Text = "LO/NO输出状态";
+            }
+            else
+            {
+                Label3.Text = "Loss of Phase";
+                Label33.Text = "Phase Sequence Wrong";
+                Label5.Text = "Over Freq";
+                Label6.Text = "Under Freq";
+                Label38.Text = "Over Volt";
+                Label39.Text = "Under Volt";
+                Label16.Text = "Loss of Phase";
+                Label34.Text = "Phase Sequence Wrong";
+                Label14.Text = "Over Freq";
+                Label13.Text = "Under Freq";
+                Label51.Text = "Over Volt";
+                Label52.Text = "Under Volt";
+                Label24.Text = "Status";
+                lbl_Status_S1.Text = Parameter.ACS1_Action_E[0];
+                lbl_Status_S2.Text = Parameter.ACS2_Action_E[0];
+                Label4.Text = "ATS Status";
+                lbl_Status_Gen.Text = "Genset Start Status";
+                Label25.Text = "Version Information";
+                Label77.Text = "Software:";
+                Label53.Text = "Hardware:";
+                Label9.Text = "Issue Date:";
+                Meters_S1_CloseVolt.PName = "Close Volt";
+                Meters_S1_Hz.PName = "Freq";
+                Meters_S2_CloseVolt.PName = "Close Volt";
+                Meters_S2_Hz.PName = "Freq";
+                Label35.Text = "Phase";
+                Label1.Text = "S1 Close Input";
+                Label2.Text = "S2 Close Input";
+                Label37.Text = "Fire Reset Alarm";
+                Label30.Text = "S1 Close Output";
+                Label31.Text = "S2 Close Output";
+                Label32.Text = "Open Output";
+                Label36.Text = "LO/NO Output";
+            }
+        }
+
+        private void Set_Pic_Nothing(object sender, MouseEventArgs e)
+        {
+            var _PictureBox = (PictureBox)sender;
+            _PictureBox.Image = null;
+        }
+
+        private void Set_Pic_Nothing_MouseEnter(object sender, EventArgs e)
+        {
+            Set_Pic_bk(sender, null);
+        }
+
+        private void Set_Pic_Nothing_MouseLeave(object sender, EventArgs e)
+        {
+            Set_Pic_Nothing(sender, null);
+        }
+
+        private void Set_Pic_bk(object sender, MouseEventArgs e)
+        {
+            var _PictureBox = (PictureBox)sender;
+            _PictureBox.Image = HAT16X.My.Resources.Resources.bk;
+        }
+
+        private void pic_Auto_Click_1(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 5;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Close_1_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 1;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Open_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 4;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Close_2_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 3;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Test_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 6;
+            Define.WorkNum = 8;
+        }
+
+        private void lbl_Status_ATS_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void frmWatch_HAT163_Resize(object sender, EventArgs e)
+        {
+            if (Width > Panel1.Width)
+            {
+                Panel1.Left = checked((int)Math.Round((Width - Panel1.Width) / 2d));
+            }
+            else
+            {
+                Panel1.Left = 0;
+            }
+        }
     }
 }

@@ -1254,5 +1254,572 @@ namespace HAT16X
                 this._Label30 = value;
             }
         }
+
+        internal virtual PictureBox pic_OpenOutput
+        {
+            get
+            {
+                return this._pic_OpenOutput;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_OpenOutput = value;
+            }
+        }
+
+        internal virtual PictureBox pic_Output_S2
+        {
+            get
+            {
+                return this._pic_Output_S2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_Output_S2 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_Output_S1
+        {
+            get
+            {
+                return this._pic_Output_S1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_Output_S1 = value;
+            }
+        }
+
+        internal virtual PictureBox Pic_Input_S2
+        {
+            get
+            {
+                return this._Pic_Input_S2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Pic_Input_S2 = value;
+            }
+        }
+
+        internal virtual PictureBox Pic_Input_S1
+        {
+            get
+            {
+                return this._Pic_Input_S1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Pic_Input_S1 = value;
+            }
+        }
+
+        internal virtual Label Label36
+        {
+            get
+            {
+                return this._Label36;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label36 = value;
+            }
+        }
+
+        internal virtual PictureBox Pic_QZFD
+        {
+            get
+            {
+                return this._Pic_QZFD;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Pic_QZFD = value;
+            }
+        }
+
+        internal virtual Label Label37
+        {
+            get
+            {
+                return this._Label37;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label37 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_Open
+        {
+            get
+            {
+                return this._pic_Open;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                MouseEventHandler handler = new MouseEventHandler(this.Set_Pic_bk);
+                EventHandler handler2 = new EventHandler(this.Set_Pic_Nothing_MouseEnter);
+                MouseEventHandler handler3 = new MouseEventHandler(this.Set_Pic_Nothing);
+                EventHandler handler4 = new EventHandler(this.pic_Open_Click);
+                EventHandler handler5 = new EventHandler(this.Set_Pic_Nothing_MouseLeave);
+                if (this._pic_Open != null)
+                {
+                    this._pic_Open.MouseUp -= handler;
+                    this._pic_Open.MouseEnter -= handler2;
+                    this._pic_Open.MouseDown -= handler3;
+                    this._pic_Open.Click -= handler4;
+                    this._pic_Open.MouseLeave -= handler5;
+                }
+                this._pic_Open = value;
+                if (this._pic_Open != null)
+                {
+                    this._pic_Open.MouseUp += handler;
+                    this._pic_Open.MouseEnter += handler2;
+                    this._pic_Open.MouseDown += handler3;
+                    this._pic_Open.Click += handler4;
+                    this._pic_Open.MouseLeave += handler5;
+                }
+            }
+        }
+
+        internal virtual Label Lbl_LONO
+        {
+            get
+            {
+                return this._Lbl_LONO;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Lbl_LONO = value;
+            }
+        }
+
+        internal virtual PictureBox pic_S2_Main
+        {
+            get
+            {
+                return this._pic_S2_Main;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_S2_Main = value;
+            }
+        }
+
+        internal virtual PictureBox pic_S1_Main
+        {
+            get
+            {
+                return this._pic_S1_Main;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_S1_Main = value;
+            }
+        }
+
+        internal virtual Panel Panel4
+        {
+            get
+            {
+                return this._Panel4;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Panel4 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox12
+        {
+            get
+            {
+                return this._PictureBox12;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox12 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox2
+        {
+            get
+            {
+                return this._PictureBox2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox2 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox13
+        {
+            get
+            {
+                return this._PictureBox13;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox13 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_UnderVolt2
+        {
+            get
+            {
+                return this._pic_UnderVolt2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_UnderVolt2 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox15
+        {
+            get
+            {
+                return this._PictureBox15;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox15 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_OverVolt2
+        {
+            get
+            {
+                return this._pic_OverVolt2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_OverVolt2 = value;
+            }
+        }
+
+        internal virtual Panel Panel3
+        {
+            get
+            {
+                return this._Panel3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Panel3 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_UnderVolt1
+        {
+            get
+            {
+                return this._pic_UnderVolt1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_UnderVolt1 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox6
+        {
+            get
+            {
+                return this._PictureBox6;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox6 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox1
+        {
+            get
+            {
+                return this._PictureBox1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox1 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox5
+        {
+            get
+            {
+                return this._PictureBox5;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox5 = value;
+            }
+        }
+
+        internal virtual PictureBox PictureBox3
+        {
+            get
+            {
+                return this._PictureBox3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._PictureBox3 = value;
+            }
+        }
+
+        internal virtual PictureBox pic_OverVolt1
+        {
+            get
+            {
+                return this._pic_OverVolt1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._pic_OverVolt1 = value;
+            }
+        }
+
+        internal virtual Label Label39
+        {
+            get
+            {
+                return this._Label39;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label39 = value;
+            }
+        }
+
+        internal virtual Label Label52
+        {
+            get
+            {
+                return this._Label52;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label52 = value;
+            }
+        }
+
+        internal virtual Label Label13
+        {
+            get
+            {
+                return this._Label13;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label13 = value;
+            }
+        }
+
+        internal virtual Label Label27
+        {
+            get
+            {
+                return this._Label27;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label27 = value;
+            }
+        }
+
+        internal virtual Label Label38
+        {
+            get
+            {
+                return this._Label38;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label38 = value;
+            }
+        }
+
+        internal virtual Label Label51
+        {
+            get
+            {
+                return this._Label51;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label51 = value;
+            }
+        }
+
+        internal virtual Label Label29
+        {
+            get
+            {
+                return this._Label29;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label29 = value;
+            }
+        }
+
+        internal virtual Label Label14
+        {
+            get
+            {
+                return this._Label14;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label14 = value;
+            }
+        }
+
+        internal virtual Label Label6
+        {
+            get
+            {
+                return this._Label6;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label6 = value;
+            }
+        }
+
+        internal virtual Label Label16
+        {
+            get
+            {
+                return this._Label16;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label16 = value;
+            }
+        }
+
+        internal virtual Label Label26
+        {
+            get
+            {
+                return this._Label26;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label26 = value;
+            }
+        }
+
+        internal virtual Label Label28
+        {
+            get
+            {
+                return this._Label28;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label28 = value;
+            }
+        }
+
+        internal virtual Label Label34
+        {
+            get
+            {
+                return this._Label34;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label34 = value;
+            }
+        }
+
+        internal virtual Label Label33
+        {
+            get
+            {
+                return this._Label33;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label33 = value;
+            }
+        }
+
+        internal virtual Label Label5
+        {
+            get
+            {
+                return this._Label5;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label5 = value;
+            }
+        }
+
+        internal virtual Label Label3
+        {
+            get
+            {
+                return this._Label3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label3 = value;
+            }
+        }
     }
 }
