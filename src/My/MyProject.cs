@@ -32,6 +32,8 @@ namespace HAT16X.My
 
 			private frmWatch_HAT162 m_frmWatch_HAT162;
 			public frmWatch_HAT162 frmWatch_HAT162 { get { return Create(ref m_frmWatch_HAT162); } }
+			private frmWatch_HAT163 m_frmWatch_HAT163;
+			public frmWatch_HAT163 frmWatch_HAT163 { get { return Create(ref m_frmWatch_HAT163); } }
 		}
 	}
 }
