@@ -7,6 +7,8 @@ namespace HAT16X
 {
 	public partial class Frm_Power : System.Windows.Forms.Form
 	{
+		[AccessedThroughProperty("Label164")]
+		private System.Windows.Forms.Label _Label164;
 		internal virtual System.Windows.Forms.Label Label164
 		{
 			get
@@ -20,6 +22,8 @@ namespace HAT16X
 				_Label164 = value;
 			}
 		}
+		[AccessedThroughProperty("Label10")]
+		private System.Windows.Forms.Label _Label10;
 		internal virtual System.Windows.Forms.Label Label10
 		{
 			get
@@ -34,6 +38,8 @@ namespace HAT16X
 			}
 		}
 		
+		[AccessedThroughProperty("Label14")]
+		private System.Windows.Forms.Label _Label14;
 		internal virtual System.Windows.Forms.Label Label14
 		{
 			get
@@ -47,6 +53,8 @@ namespace HAT16X
 				_Label14 = value;
 			}
 		}
+		[AccessedThroughProperty("Label20")]
+		private System.Windows.Forms.Label _Label20;
 		internal virtual System.Windows.Forms.Label Label20
 		{
 			get
@@ -60,6 +68,8 @@ namespace HAT16X
 				_Label20 = value;
 			}
 		}
+		[AccessedThroughProperty("Label22")]
+		private System.Windows.Forms.Label _Label22;
 		internal virtual System.Windows.Forms.Label Label22
 		{
 			get
@@ -73,6 +83,8 @@ namespace HAT16X
 				_Label22 = value;
 			}
 		}
+		[AccessedThroughProperty("Label47")]
+		private System.Windows.Forms.Label _Label47;
 		internal virtual System.Windows.Forms.Label Label47
 		{
 			get
@@ -86,6 +98,8 @@ namespace HAT16X
 				_Label47 = value;
 			}
 		}
+		[AccessedThroughProperty("Label46")]
+		private System.Windows.Forms.Label _Label46;
 		internal virtual System.Windows.Forms.Label Label46
 		{
 			get
@@ -99,6 +113,8 @@ namespace HAT16X
 				_Label46 = value;
 			}
 		}
+		[AccessedThroughProperty("Label72")]
+		private System.Windows.Forms.Label _Label72;
 		internal virtual System.Windows.Forms.Label Label72
 		{
 			get
@@ -112,6 +128,8 @@ namespace HAT16X
 				_Label72 = value;
 			}
 		}
+		[AccessedThroughProperty("Label153")]
+		private System.Windows.Forms.Label _Label153;
 		internal virtual System.Windows.Forms.Label Label153
 		{
 			get
@@ -125,6 +143,8 @@ namespace HAT16X
 				_Label153 = value;
 			}
 		}
+		[AccessedThroughProperty("Label151")]
+		private System.Windows.Forms.Label _Label151;
 		internal virtual System.Windows.Forms.Label Label151
 		{
 			get
@@ -138,6 +158,8 @@ namespace HAT16X
 				_Label151 = value;
 			}
 		}
+		[AccessedThroughProperty("Label149")]
+		private System.Windows.Forms.Label _Label149;
 		internal virtual System.Windows.Forms.Label Label149
 		{
 			get
@@ -151,6 +173,8 @@ namespace HAT16X
 				_Label149 = value;
 			}
 		}
+		[AccessedThroughProperty("Label147")]
+		private System.Windows.Forms.Label _Label147;
 		internal virtual System.Windows.Forms.Label Label147
 		{
 			get
@@ -164,6 +188,8 @@ namespace HAT16X
 				_Label147 = value;
 			}
 		}
+		[AccessedThroughProperty("Label74")]
+		private System.Windows.Forms.Label _Label74;
 		internal virtual System.Windows.Forms.Label Label74
 		{
 			get
@@ -177,6 +203,8 @@ namespace HAT16X
 				_Label74 = value;
 			}
 		}
+		[AccessedThroughProperty("Label75")]
+		private System.Windows.Forms.Label _Label75;
 		internal virtual System.Windows.Forms.Label Label75
 		{
 			get
@@ -190,6 +218,8 @@ namespace HAT16X
 				_Label75 = value;
 			}
 		}
+		[AccessedThroughProperty("Label76")]
+		private System.Windows.Forms.Label _Label76;
 		internal virtual System.Windows.Forms.Label Label76
 		{
 			get
@@ -203,6 +233,8 @@ namespace HAT16X
 				_Label76 = value;
 			}
 		}
+		[AccessedThroughProperty("Label77")]
+		private System.Windows.Forms.Label _Label77;
 		internal virtual System.Windows.Forms.Label Label77
 		{
 			get
@@ -216,6 +248,8 @@ namespace HAT16X
 				_Label77 = value;
 			}
 		}
+		[AccessedThroughProperty("Label78")]
+		private System.Windows.Forms.Label _Label78;
 		internal virtual System.Windows.Forms.Label Label78
 		{
 			get
@@ -229,6 +263,8 @@ namespace HAT16X
 				_Label78 = value;
 			}
 		}
+		[AccessedThroughProperty("Label25")]
+		private System.Windows.Forms.Label _Label25;
 		internal virtual System.Windows.Forms.Label Label25
 		{
 			get
@@ -242,6 +278,8 @@ namespace HAT16X
 				_Label25 = value;
 			}
 		}
+		[AccessedThroughProperty("Label155")]
+		private System.Windows.Forms.Label _Label155;
 		internal virtual System.Windows.Forms.Label Label155
 		{
 			get
@@ -255,6 +293,8 @@ namespace HAT16X
 				_Label155 = value;
 			}
 		}
+		[AccessedThroughProperty("Label160")]
+		private System.Windows.Forms.Label _Label160;
 		internal virtual System.Windows.Forms.Label Label160
 		{
 			get
@@ -268,6 +308,8 @@ namespace HAT16X
 				_Label160 = value;
 			}
 		}
+		[AccessedThroughProperty("Label162")]
+		private System.Windows.Forms.Label _Label162;
 		internal virtual System.Windows.Forms.Label Label162
 		{
 			get
@@ -281,6 +323,8 @@ namespace HAT16X
 				_Label162 = value;
 			}
 		}
+		[AccessedThroughProperty("Label158")]
+		private System.Windows.Forms.Label _Label158;
 		internal virtual System.Windows.Forms.Label Label158
 		{
 			get
@@ -294,6 +338,8 @@ namespace HAT16X
 				_Label158 = value;
 			}
 		}
+		[AccessedThroughProperty("Label79")]
+		private System.Windows.Forms.Label _Label79;
 		internal virtual System.Windows.Forms.Label Label79
 		{
 			get
@@ -307,6 +353,8 @@ namespace HAT16X
 				_Label79 = value;
 			}
 		}
+		[AccessedThroughProperty("Label80")]
+		private System.Windows.Forms.Label _Label80;
 		internal virtual System.Windows.Forms.Label Label80
 		{
 			get
@@ -320,6 +368,8 @@ namespace HAT16X
 				_Label80 = value;
 			}
 		}
+		[AccessedThroughProperty("Label81")]
+		private System.Windows.Forms.Label _Label81;
 		internal virtual System.Windows.Forms.Label Label81
 		{
 			get
@@ -333,6 +383,8 @@ namespace HAT16X
 				_Label81 = value;
 			}
 		}
+		[AccessedThroughProperty("Label82")]
+		private System.Windows.Forms.Label _Label82;
 		internal virtual System.Windows.Forms.Label Label82
 		{
 			get
@@ -346,6 +398,8 @@ namespace HAT16X
 				_Label82 = value;
 			}
 		}
+		[AccessedThroughProperty("Label83")]
+		private System.Windows.Forms.Label _Label83;
 		internal virtual System.Windows.Forms.Label Label83
 		{
 			get
@@ -359,6 +413,8 @@ namespace HAT16X
 				_Label83 = value;
 			}
 		}
+		[AccessedThroughProperty("Label84")]
+		private System.Windows.Forms.Label _Label84;
 		internal virtual System.Windows.Forms.Label Label84
 		{
 			get
@@ -372,6 +428,8 @@ namespace HAT16X
 				_Label84 = value;
 			}
 		}
+		[AccessedThroughProperty("GroupBox5")]
+		private System.Windows.Forms.GroupBox _GroupBox5;
 		internal virtual System.Windows.Forms.GroupBox GroupBox5
 		{
 			get
@@ -385,6 +443,8 @@ namespace HAT16X
 				_GroupBox5 = value;
 			}
 		}
+		[AccessedThroughProperty("Label98")]
+		private System.Windows.Forms.Label _Label98;
 		internal virtual System.Windows.Forms.Label Label98
 		{
 			get
@@ -398,6 +458,8 @@ namespace HAT16X
 				_Label98 = value;
 			}
 		}
+		[AccessedThroughProperty("Label96")]
+		private System.Windows.Forms.Label _Label96;
 		internal virtual System.Windows.Forms.Label Label96
 		{
 			get
@@ -411,6 +473,8 @@ namespace HAT16X
 				_Label96 = value;
 			}
 		}
+		[AccessedThroughProperty("Label94")]
+		private System.Windows.Forms.Label _Label94;
 		internal virtual System.Windows.Forms.Label Label94
 		{
 			get
@@ -424,6 +488,8 @@ namespace HAT16X
 				_Label94 = value;
 			}
 		}
+		[AccessedThroughProperty("Label97")]
+		private System.Windows.Forms.Label _Label97;
 		internal virtual System.Windows.Forms.Label Label97
 		{
 			get
@@ -437,6 +503,8 @@ namespace HAT16X
 				_Label97 = value;
 			}
 		}
+		[AccessedThroughProperty("Label92")]
+		private System.Windows.Forms.Label _Label92;
 		internal virtual System.Windows.Forms.Label Label92
 		{
 			get
@@ -450,6 +518,8 @@ namespace HAT16X
 				_Label92 = value;
 			}
 		}
+		[AccessedThroughProperty("Label95")]
+		private System.Windows.Forms.Label _Label95;
 		internal virtual System.Windows.Forms.Label Label95
 		{
 			get
@@ -463,6 +533,8 @@ namespace HAT16X
 				_Label95 = value;
 			}
 		}
+		[AccessedThroughProperty("Label90")]
+		private System.Windows.Forms.Label _Label90;
 		internal virtual System.Windows.Forms.Label Label90
 		{
 			get
@@ -476,6 +548,8 @@ namespace HAT16X
 				_Label90 = value;
 			}
 		}
+		[AccessedThroughProperty("Label93")]
+		private System.Windows.Forms.Label _Label93;
 		internal virtual System.Windows.Forms.Label Label93
 		{
 			get
@@ -489,6 +563,8 @@ namespace HAT16X
 				_Label93 = value;
 			}
 		}
+		[AccessedThroughProperty("Label88")]
+		private System.Windows.Forms.Label _Label88;
 		internal virtual System.Windows.Forms.Label Label88
 		{
 			get
@@ -502,6 +578,8 @@ namespace HAT16X
 				_Label88 = value;
 			}
 		}
+		[AccessedThroughProperty("Label91")]
+		private System.Windows.Forms.Label _Label91;
 		internal virtual System.Windows.Forms.Label Label91
 		{
 			get
@@ -515,6 +593,8 @@ namespace HAT16X
 				_Label91 = value;
 			}
 		}
+		[AccessedThroughProperty("Label85")]
+		private System.Windows.Forms.Label _Label85;
 		internal virtual System.Windows.Forms.Label Label85
 		{
 			get
@@ -528,6 +608,8 @@ namespace HAT16X
 				_Label85 = value;
 			}
 		}
+		[AccessedThroughProperty("Label89")]
+		private System.Windows.Forms.Label _Label89;
 		internal virtual System.Windows.Forms.Label Label89
 		{
 			get
@@ -541,6 +623,8 @@ namespace HAT16X
 				_Label89 = value;
 			}
 		}
+		[AccessedThroughProperty("Label87")]
+		private System.Windows.Forms.Label _Label87;
 		internal virtual System.Windows.Forms.Label Label87
 		{
 			get
@@ -554,6 +638,8 @@ namespace HAT16X
 				_Label87 = value;
 			}
 		}
+		[AccessedThroughProperty("Label86")]
+		private System.Windows.Forms.Label _Label86;
 		internal virtual System.Windows.Forms.Label Label86
 		{
 			get
@@ -567,6 +653,8 @@ namespace HAT16X
 				_Label86 = value;
 			}
 		}
+		[AccessedThroughProperty("Label110")]
+		private System.Windows.Forms.Label _Label110;
 		internal virtual System.Windows.Forms.Label Label110
 		{
 			get
@@ -580,6 +668,8 @@ namespace HAT16X
 				_Label110 = value;
 			}
 		}
+		[AccessedThroughProperty("Label109")]
+		private System.Windows.Forms.Label _Label109;
 		internal virtual System.Windows.Forms.Label Label109
 		{
 			get
@@ -593,6 +683,8 @@ namespace HAT16X
 				_Label109 = value;
 			}
 		}
+		[AccessedThroughProperty("Label100")]
+		private System.Windows.Forms.Label _Label100;
 		internal virtual System.Windows.Forms.Label Label100
 		{
 			get
@@ -606,6 +698,8 @@ namespace HAT16X
 				_Label100 = value;
 			}
 		}
+		[AccessedThroughProperty("Label107")]
+		private System.Windows.Forms.Label _Label107;
 		internal virtual System.Windows.Forms.Label Label107
 		{
 			get
@@ -619,6 +713,8 @@ namespace HAT16X
 				_Label107 = value;
 			}
 		}
+		[AccessedThroughProperty("Label99")]
+		private System.Windows.Forms.Label _Label99;
 		internal virtual System.Windows.Forms.Label Label99
 		{
 			get
@@ -632,6 +728,8 @@ namespace HAT16X
 				_Label99 = value;
 			}
 		}
+		[AccessedThroughProperty("Label101")]
+		private System.Windows.Forms.Label _Label101;
 		internal virtual System.Windows.Forms.Label Label101
 		{
 			get

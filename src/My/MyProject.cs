@@ -26,6 +26,18 @@ namespace HAT16X.My
 
 			private Frm_Rewrite m_Frm_Rewrite;
 			public Frm_Rewrite Frm_Rewrite { get { return Create(ref m_Frm_Rewrite); } }
+
+			private Frm_Switch m_Frm_Switch;
+			public Frm_Switch Frm_Switch { get { return Create(ref m_Frm_Switch); } }
+
+			private Frm_ACConfig m_Frm_ACConfig;
+			public Frm_ACConfig Frm_ACConfig { get { return Create(ref m_Frm_ACConfig); } }
+
+			private Frm_Module m_Frm_Module;
+			public Frm_Module Frm_Module { get { return Create(ref m_Frm_Module); } }
+
+			private Frm_Power m_Frm_Power;
+			public Frm_Power Frm_Power { get { return Create(ref m_Frm_Power); } }
 		}
 	}
 }

@@ -274,6 +274,13 @@ namespace HAT16X
 
         public static string[] Tree_HAT16X_E = { "Real-time Monitor", "Module Setting", "AC Setting", "Switch Setting", "Scheduled Test", "Power Monitor", "Event Log", "Date/Time", "Calibration" };
 
+        /// <summary>
+        /// 配置页(模块设置, 交流电设置, 开关设置)的表头: 名称, 数值
+        /// </summary>
+        public static string[] ConfigColumn_C = { "名称", "数值" };
+
+        public static string[] ConfigColumn_E = { "Name", "Value" };
+
         public enum info_Text
         {
             通讯失败 = 0,
