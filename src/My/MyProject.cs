@@ -34,6 +34,17 @@ namespace HAT16X.My
 			public frmWatch_HAT162 frmWatch_HAT162 { get { return Create(ref m_frmWatch_HAT162); } }
 			private frmWatch_HAT163 m_frmWatch_HAT163;
 			public frmWatch_HAT163 frmWatch_HAT163 { get { return Create(ref m_frmWatch_HAT163); } }
+			private Frm_Switch m_Frm_Switch;
+			public Frm_Switch Frm_Switch { get { return Create(ref m_Frm_Switch); } }
+
+			private Frm_ACConfig m_Frm_ACConfig;
+			public Frm_ACConfig Frm_ACConfig { get { return Create(ref m_Frm_ACConfig); } }
+
+			private Frm_Module m_Frm_Module;
+			public Frm_Module Frm_Module { get { return Create(ref m_Frm_Module); } }
+
+			private Frm_Power m_Frm_Power;
+			public Frm_Power Frm_Power { get { return Create(ref m_Frm_Power); } }
 		}
 	}
 }
