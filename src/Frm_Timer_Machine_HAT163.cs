@@ -1684,10 +1684,10 @@ namespace HAT16X
             {
                 ComboBox3.Items.Clear();
                 if (Define.LanguageSoft == Define.Language.简体中文)
-                    ComboBox3.Items.AddRange(ParaHAT162.Week_C);
+                    ComboBox3.Items.AddRange(Parameter.Str_Week_C);
                 else
                 {
-                    ComboBox3.Items.AddRange(ParaHAT162.Week_E);
+                    ComboBox3.Items.AddRange(Parameter.Str_Week_E);
                 }
 
                 ComboBox3.SelectedIndex = Define.Week_Num;

@@ -26,6 +26,18 @@ namespace HAT16X.My
 
 			private Frm_Rewrite m_Frm_Rewrite;
 			public Frm_Rewrite Frm_Rewrite { get { return Create(ref m_Frm_Rewrite); } }
+
+			private Frm_DateTime_HAT162 m_Frm_DateTime_HAT162;
+			public Frm_DateTime_HAT162 Frm_DateTime_HAT162 { get { return Create(ref m_Frm_DateTime_HAT162); } }
+
+			private Frm_DateTime_HAT163 m_Frm_DateTime_HAT163;
+			public Frm_DateTime_HAT163 Frm_DateTime_HAT163 { get { return Create(ref m_Frm_DateTime_HAT163); } }
+
+			private Frm_Timer_Machine m_Frm_Timer_Machine;
+			public Frm_Timer_Machine Frm_Timer_Machine { get { return Create(ref m_Frm_Timer_Machine); } }
+
+			private Frm_Timer_Machine_HAT163 m_Frm_Timer_Machine_HAT163;
+			public Frm_Timer_Machine_HAT163 Frm_Timer_Machine_HAT163 { get { return Create(ref m_Frm_Timer_Machine_HAT163); } }
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace HAT16X
             }
             else if ((Operators.CompareString(nodeName, "模块校准", false) == 0) || (Operators.CompareString(nodeName, "日期/时间及累计数据", false) == 0))
             {
-                Define.fr = MyProject.Forms.Frm_DateTime;
+                Define.fr = MyProject.Forms.Frm_DateTime_HAT162;
             }
             else if ((Operators.CompareString(nodeName, "數據校準", false) == 0) || (Operators.CompareString(nodeName, "数据校准", false) == 0))
             {

@@ -1329,9 +1329,9 @@ namespace HAT16X
 			if (RadioButton3.Checked) {
 				ComboBox3.Items.Clear();
 				if (Define.LanguageSoft == Define.Language.简体中文) {
-					ComboBox3.Items.AddRange(ParaHAT162.Week_C);
+					ComboBox3.Items.AddRange(Parameter.Str_Week_C);
 				} else {
-					ComboBox3.Items.AddRange(ParaHAT162.Week_E);
+					ComboBox3.Items.AddRange(Parameter.Str_Week_E);
 				}
 				ComboBox3.SelectedIndex = Define.Week_Num;
 				Panel4.Visible = true;
