@@ -34,7 +34,7 @@ namespace HAT16X
 				Define.fr = HAT16X.My.MyProject.Forms.Frm_DateTime_HAT163;
 			}
 			else if (sName == "數據校準" || sName == "数据校准") {
-				Define.fr = HAT16X.My.MyProject.Forms.frmAdjust_HAT163;
+				Define.fr = HAT16X.My.MyProject.Forms.frmAdjust;
 			}
 		}
 	}

@@ -26,6 +26,12 @@ namespace HAT16X.My
 
 			private Frm_Rewrite m_Frm_Rewrite;
 			public Frm_Rewrite Frm_Rewrite { get { return Create(ref m_Frm_Rewrite); } }
+
+			private Frm_Event m_Frm_Event;
+			public Frm_Event Frm_Event { get { return Create(ref m_Frm_Event); } }
+
+			private frmAdjust m_frmAdjust;
+			public frmAdjust frmAdjust { get { return Create(ref m_frmAdjust); } }
 		}
 	}
 }

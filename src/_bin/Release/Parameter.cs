@@ -274,6 +274,24 @@ namespace HAT16X
 
         public static string[] Tree_HAT16X_E = { "Real-time Monitor", "Module Setting", "AC Setting", "Switch Setting", "Scheduled Test", "Power Monitor", "Event Log", "Date/Time", "Calibration" };
 
+        /// <summary>
+        /// 历史记录页的列标题 (Mod_Event._EventRecord 的字段)
+        /// </summary>
+        public static string[] EventHead_C = { "事件类型", "事件内容", "时间", "VA1(V)", "VB1(V)", "VC1(V)", "VA2(V)", "VB2(V)", "VC2(V)", "IA(A)", "IB(A)", "IC(A)", "频率1(Hz)", "频率2(Hz)", "功率因数", "有功功率(kW)", "S1电压状态", "S2电压状态" };
+
+        public static string[] EventHead_E = { "Event Type", "Event", "Time", "VA1(V)", "VB1(V)", "VC1(V)", "VA2(V)", "VB2(V)", "VC2(V)", "IA(A)", "IB(A)", "IC(A)", "Freq1(Hz)", "Freq2(Hz)", "PF", "kW", "S1 Volt Status", "S2 Volt Status" };
+
+        /// <summary>
+        /// 数据校准页的列标题与系数名 (Enums.CompanyJZ)
+        /// </summary>
+        public static string[] AdjustHead_C = { "寄存器", "系数", "当前值", "新值" };
+
+        public static string[] AdjustHead_E = { "Register", "Coefficient", "Value", "New Value" };
+
+        public static string[] CompanyJZ_E = { "UA1 Coefficient", "UB1 Coefficient", "UC1 Coefficient", "UA2 Coefficient", "UB2 Coefficient", "UC2 Coefficient",
+        "UAB1 Coefficient", "UBC1 Coefficient", "UCA1 Coefficient", "UAB2 Coefficient", "UBC2 Coefficient", "UCA2 Coefficient",
+        "S1 Closing Volt Coefficient", "S2 Closing Volt Coefficient", "Alarm Input Coefficient" };
+
         public enum info_Text
         {
             通讯失败 = 0,
