@@ -56,6 +56,11 @@ namespace HAT16X.My
 
 			private Frm_Timer_Machine_HAT163 m_Frm_Timer_Machine_HAT163;
 			public Frm_Timer_Machine_HAT163 Frm_Timer_Machine_HAT163 { get { return Create(ref m_Frm_Timer_Machine_HAT163); } }
+			private Frm_Event m_Frm_Event;
+			public Frm_Event Frm_Event { get { return Create(ref m_Frm_Event); } }
+
+			private frmAdjust m_frmAdjust;
+			public frmAdjust frmAdjust { get { return Create(ref m_frmAdjust); } }
 		}
 	}
 }
