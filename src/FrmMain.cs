@@ -129,6 +129,18 @@ namespace HAT16X
 		private void TreeView1_AfterSelect(object sender, TreeViewEventArgs e)
 		{
 			Form before = Define.fr;
+			if (Operators.CompareString(Define.ModName, Define.Contype.HAT160_Name, false) == 0)
+			{
+				ModHAT160.TreeEvent_HAT160(e);
+			}
+			else if (Operators.CompareString(Define.ModName, Define.Contype.HAT162_Name, false) == 0)
+			{
+				ModHAT162.TreeEvent_HAT162(e);
+			}
+			else
+			{
+				ModHAT163.TreeEvent_HAT163(e);
+			}
 			if (Define.fr == before)
 			{
 				return;

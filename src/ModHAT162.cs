@@ -10,13 +10,13 @@ namespace HAT16X
 			string sName;
 			sName = e.Node.Name;
 			if (sName == "模块配置" || sName == "模块设置") {
-				Define.fr = HAT16X.My.MyProject.Forms.Frm_Module_HAT163;
+				Define.fr = HAT16X.My.MyProject.Forms.Frm_Module;
 			}
 			else if (sName == "交流电设置") {
-				Define.fr = HAT16X.My.MyProject.Forms.Frm_ACConfig_HAT163;
+				Define.fr = HAT16X.My.MyProject.Forms.Frm_ACConfig;
 			}
 			else if (sName == "开关设置") {
-				Define.fr = HAT16X.My.MyProject.Forms.Frm_Switch_HAT163;
+				Define.fr = HAT16X.My.MyProject.Forms.Frm_Switch;
 			}
 			else if (sName == "定时试机") {
 				Define.fr = HAT16X.My.MyProject.Forms.Frm_Timer_Machine;
@@ -34,7 +34,7 @@ namespace HAT16X
 				Define.fr = HAT16X.My.MyProject.Forms.Frm_DateTime_HAT162;
 			}
 			else if (sName == "數據校準" || sName == "数据校准") {
-				Define.fr = HAT16X.My.MyProject.Forms.frmAdjust_HAT163;
+				Define.fr = HAT16X.My.MyProject.Forms.frmAdjust;
 			}
 		}
 	}

@@ -32,8 +32,10 @@ namespace HAT16X.My
 
 			private frmWatch_HAT162 m_frmWatch_HAT162;
 			public frmWatch_HAT162 frmWatch_HAT162 { get { return Create(ref m_frmWatch_HAT162); } }
+
 			private frmWatch_HAT163 m_frmWatch_HAT163;
 			public frmWatch_HAT163 frmWatch_HAT163 { get { return Create(ref m_frmWatch_HAT163); } }
+
 			private Frm_Switch m_Frm_Switch;
 			public Frm_Switch Frm_Switch { get { return Create(ref m_Frm_Switch); } }
 
@@ -45,6 +47,7 @@ namespace HAT16X.My
 
 			private Frm_Power m_Frm_Power;
 			public Frm_Power Frm_Power { get { return Create(ref m_Frm_Power); } }
+
 			private Frm_DateTime_HAT162 m_Frm_DateTime_HAT162;
 			public Frm_DateTime_HAT162 Frm_DateTime_HAT162 { get { return Create(ref m_Frm_DateTime_HAT162); } }
 
@@ -56,6 +59,7 @@ namespace HAT16X.My
 
 			private Frm_Timer_Machine_HAT163 m_Frm_Timer_Machine_HAT163;
 			public Frm_Timer_Machine_HAT163 Frm_Timer_Machine_HAT163 { get { return Create(ref m_Frm_Timer_Machine_HAT163); } }
+
 			private Frm_Event m_Frm_Event;
 			public Frm_Event Frm_Event { get { return Create(ref m_Frm_Event); } }
 

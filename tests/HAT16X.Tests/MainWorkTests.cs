@@ -15,6 +15,7 @@ namespace HAT16X.Tests
 		public MainWorkTests()
 		{
 			Define.ModName = Define.Contype.HAT163_Name;
+			Define.LanguageSoft = Define.Language.简体中文;
 			Define.ModAddr = 1;
 			Main_Work.Works();
 			Main_Work._Button = new Button();
