@@ -12,6 +12,7 @@ namespace HAT16X
 		{
 			Load += FrmMain_Load;
 			FormClosing += FrmMain_FormClosing;
+			FormClosed += FrmMain_FormClosed;
 			InitializeComponent();
 		}
 
@@ -304,6 +305,13 @@ namespace HAT16X
 			}
 			Define.ComTimer.Enabled = false;
 			Common.SaveConfig();
+		}
+
+		private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			Main_Work.Ev_MsgboxShow -= Main_Work_Ev_MsgboxShow;
+			Main_Work.Ev_ProgressBarShow -= Main_Work_Ev_ProgressBarShow;
+			Main_Work.Ev_Set_fr_From -= Main_Work_Ev_Set_fr_From;
 		}
 	}
 }

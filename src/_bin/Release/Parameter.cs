@@ -280,6 +280,8 @@ namespace HAT16X
         public static string[] ConfigColumn_C = { "名称", "数值" };
 
         public static string[] ConfigColumn_E = { "Name", "Value" };
+
+        /// <summary>
         /// 历史记录页的列标题 (Mod_Event._EventRecord 的字段)
         /// </summary>
         public static string[] EventHead_C = { "事件类型", "事件内容", "时间", "VA1(V)", "VB1(V)", "VC1(V)", "VA2(V)", "VB2(V)", "VC2(V)", "IA(A)", "IB(A)", "IC(A)", "频率1(Hz)", "频率2(Hz)", "功率因数", "有功功率(kW)", "S1电压状态", "S2电压状态" };
