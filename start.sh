@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 model=${1:-163}
-[ -f bin/Release/net48/HAT16X.exe ] || dotnet build HAT16X.csproj -c Release -nologo -v q
+dotnet build HAT16X.csproj -c Release -nologo -v q
 HAT_PTY=/tmp/ttyHAT DEV_PTY=/tmp/ttyDEV bash stubs/DeviceSim/start-device.sh --model "$model"
 trap 'bash stubs/DeviceSim/stop-device.sh' EXIT
 echo "Choose the port /tmp/ttyHAT in the program (type it into the port box, then Enter)."
