@@ -21,6 +21,8 @@ namespace HAT16X
 			Common.SysInit();
 			Main_Work.Works();
 			Main_Work._Button = BtnCancel;
+			// Mono makes a control's window on the thread that first shows it: make the hidden button's here, on the UI thread.
+			_ = BtnCancel.Handle;
 			ModAddrToolStripComboBox.SelectedItem = (short)Define.ModAddr;
 			PortToolStripComboBox.Items.AddRange(SerialPort.GetPortNames());
 			PortToolStripComboBox.Text = Define.ComPort;

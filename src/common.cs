@@ -397,6 +397,7 @@ namespace HAT16X
 				{
 					ProjectData.SetProjectError(e);
 					flag = false;
+					Define.COM.Close(); // a port that went away: OpenCom opens it again
 					ProjectData.ClearProjectError();
 				}
 				Define.ComData_Err = !flag;

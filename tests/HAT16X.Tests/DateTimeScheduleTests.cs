@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,16 +49,6 @@ namespace HAT16X.Tests
 			return (T)f.Controls.Find(name, true)[0];
 		}
 
-		private static void Until(Func<bool> done)
-		{
-			Stopwatch sw = Stopwatch.StartNew();
-			while (!done() && sw.ElapsedMilliseconds < 3000)
-			{
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
-		}
-
 		private Form Show(Form f)
 		{
 			page = f;
@@ -86,12 +74,12 @@ namespace HAT16X.Tests
 			C<Button>(f, "TimeSet_Command").PerformClick();
 
 			Step(6);
-			Until(() => Wrote(1805, 9));
+			Dialogs.Until(() => Wrote(1805, 9));
 			Assert.True(Wrote(1800, 31) && Wrote(1801, 5) && Wrote(1802, 6) && Wrote(1803, 7) && Wrote(1804, 8) && Wrote(1805, 9), device.Log);
 			Assert.Equal(0u, Define.ComCmd.WriteJZData);
 
 			Step(2);
-			Until(() => C<Label>(f, "LblV_11").Text == "2031-05-06");
+			Dialogs.Until(() => C<Label>(f, "LblV_11").Text == "2031-05-06");
 			Assert.Equal("2031-05-06", C<Label>(f, "LblV_11").Text);
 			Assert.StartsWith("07:08:", C<Label>(f, "LblV_12").Text);
 		}
@@ -119,7 +107,7 @@ namespace HAT16X.Tests
 			Assert.True(Define.ComCmd.ReadJZData);
 
 			Step(5);
-			Until(() => C<Label>(f, "Label18").Text == "每周起动");
+			Dialogs.Until(() => C<Label>(f, "Label18").Text == "每周起动");
 			Assert.Equal("每周起动", C<Label>(f, "Label18").Text);
 			Assert.Equal("* 每周(一)起动", C<Label>(f, "Label17").Text);
 			Assert.Equal("2025-01-06(一)", C<Label>(f, "Label13").Text);
@@ -148,7 +136,7 @@ namespace HAT16X.Tests
 			C<Button>(f, "Button1").PerformClick();
 
 			Step(6);
-			Until(() => Wrote(1709, 65));
+			Dialogs.Until(() => Wrote(1709, 65));
 			Assert.True(Wrote(1700, 0) && Wrote(1701, 2) && Wrote(1705, 7) && Wrote(1706, 8) && Wrote(1707, 9) && Wrote(1708, 2) && Wrote(1709, 65), device.Log);
 			Assert.DoesNotContain("write reg=1702", device.Log);
 			Assert.DoesNotContain("write reg=1704", device.Log);

@@ -13,7 +13,7 @@ namespace HAT16X.Tests
 		public readonly string Port;
 		public readonly string DevPort;
 		private readonly int model;
-		private readonly Process socat;
+		private Process socat;
 		private Process sim;
 		private readonly StringBuilder log = new StringBuilder();
 
@@ -23,12 +23,28 @@ namespace HAT16X.Tests
 			string name = Path.Combine(Path.GetTempPath(), "hat16x-" + Guid.NewGuid().ToString("N").Substring(0, 8));
 			Port = name + "-hat";
 			DevPort = name + "-dev";
+			Plug();
+		}
+
+		// A new pty pair under the names, the stand-in on it.
+		private void Plug()
+		{
 			socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} pty,raw,echo=0,link={DevPort}") { UseShellExecute = false });
 			for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(DevPort)); i++)
 			{
 				Thread.Sleep(50);
 			}
 			Start();
+		}
+
+		// The serial adapter pulled and put back (stop-device.sh, start-device.sh).
+		public void Replug()
+		{
+			Dispose();
+			socat.WaitForExit();
+			File.Delete(Port);
+			File.Delete(DevPort);
+			Plug();
 		}
 
 		public string Log

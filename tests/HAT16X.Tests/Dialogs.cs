@@ -7,7 +7,7 @@ namespace HAT16X.Tests
 	// Answers the next modal dialog the code under test shows on this thread, as a user would.
 	public static class Dialogs
 	{
-		public static void Answer(string button, Action before = null)
+		public static Timer Answer(string button, Action before = null)
 		{
 			Timer timer = new Timer { Interval = 100 };
 			timer.Tick += (s, e) =>
@@ -25,6 +25,19 @@ namespace HAT16X.Tests
 				}
 			};
 			timer.Start();
+			return timer;
+		}
+
+		// Lets this thread's messages run (timers, the communication loop's Invokes) until done holds, for at most ms.
+		public static bool Until(Func<bool> done, int ms = 3000)
+		{
+			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+			while (!done() && watch.ElapsedMilliseconds < ms)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			return done();
 		}
 
 		private static System.Collections.Generic.IEnumerable<Button> Buttons(Control control)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +11,7 @@ namespace HAT16X.Tests
 	public class MainWindowTests : IDisposable
 	{
 		private FrmMain main;
+		private Device device;
 		private readonly string file = Path.Combine(Path.GetTempPath(), "hat16x-test-" + Guid.NewGuid().ToString("N") + ".hgm");
 
 		public MainWindowTests()
@@ -23,14 +25,17 @@ namespace HAT16X.Tests
 		{
 			if (main != null && !main.IsDisposed) Close();
 			if (Define.ComTimer != null) Define.ComTimer.Enabled = false;
+			Define.ComTimer = new System.Timers.Timer(); // a cycle still under way re-enables this one, which runs nothing
+			Define.COM.Close();
+			device?.Dispose();
 			File.Delete(file);
 		}
 
-		private void Start(string model)
+		private void Start(string model, string port = "USB")
 		{
 			My.MySettingsProperty.Settings.ModName = model;
 			My.MySettingsProperty.Settings.Language = (byte)Define.Language.简体中文;
-			My.MySettingsProperty.Settings.ComPort = "USB";
+			My.MySettingsProperty.Settings.ComPort = port;
 			My.MySettingsProperty.Settings.Save();
 			main = My.MyProject.Forms.FrmMain;
 			main.Show();
@@ -77,6 +82,42 @@ namespace HAT16X.Tests
 			My.MySettingsProperty.Settings.Reload();
 			Assert.Equal((byte)Define.Language.英文, My.MySettingsProperty.Settings.Language);
 			Assert.Equal(Define.Contype.HAT163_Name, My.MySettingsProperty.Settings.ModName);
+		}
+
+		// FrmMain's own BtnCancel and Main_Cycle on the ComTimer's threads, as the program joins them.
+		[Fact]
+		public void WritesAgainAfterTheLinkIsLostAndTheCancelButtonStopsAWrite()
+		{
+			device = new Device(163);
+			Start(Define.Contype.HAT163_Name, device.Port);
+			Define.OperatePower = 4;
+			Assert.True(Dialogs.Until(() => Define.MonitorModName == Define.Contype.HAT163_Name && !Define.ComData_Err));
+			Define.IndataConfig[Define.PY_ACConfig + (int)Enums.Config_ACConfig.额定电压] = 231;
+			Dialogs.Answer("OK");
+			Write();
+			Assert.True(Dialogs.Until(() => device.Log.Contains("write reg=1101 value=231") && !Define.ComCmd.WConfig));
+			device.Stop();
+			Assert.True(Dialogs.Until(() => Define.ComData_Err));
+			device.Start();
+			Assert.True(Dialogs.Until(() => !Define.ComData_Err));
+			for (int i = 0; i < Define.IndataConfig.Length; i++)
+			{
+				Define.IndataConfig[i] = (ushort)(2000 + i);
+			}
+			using (Dialogs.Answer("OK"))
+			{
+				Write();
+				Assert.True(Dialogs.Until(() => main.BtnCancel.Visible));
+				main.BtnCancel.PerformClick();
+				Assert.True(Dialogs.Until(() => !Define.ComCmd.WConfig && !main.BtnCancel.Visible));
+			}
+			Assert.InRange(Regex.Matches(device.Log, @"value=20\d\d").Count, 0, Define.IndataConfig.Length - 1);
+		}
+
+		private void Write()
+		{
+			Dialogs.Answer("Yes");
+			main.WriteToolStripButton.PerformClick();
 		}
 
 		[Fact]

@@ -78,6 +78,17 @@ namespace HAT16X.Tests
 		}
 
 		[Fact]
+		public void APortThatWentAwayIsOpenedAgain()
+		{
+			device.Replug();
+			Step(2);
+			Assert.True(Define.ComData_Err);
+			Step(1);
+			Step(2);
+			Assert.False(Define.ComData_Err);
+		}
+
+		[Fact]
 		public void ReadsTheConfiguration()
 		{
 			Define.ComCmd.RConfig = true;
@@ -131,24 +142,6 @@ namespace HAT16X.Tests
 			device.Stop();
 			Dialogs.Answer("取消");
 			Assert.False(Main_Work.WriteConfig());
-		}
-
-		[Fact]
-		public void TheCancelButtonStopsAWriteUnderWay()
-		{
-			Define.IndataConfig[0] = 7;
-			Define.IndataConfig[1] = 7;
-			Main_Work.De_ProgressBarShow cancel = value => Define.CancelFlag = 0;
-			Main_Work.Ev_ProgressBarShow += cancel;
-			try
-			{
-				Main_Work.WriteConfig();
-			}
-			finally
-			{
-				Main_Work.Ev_ProgressBarShow -= cancel;
-			}
-			Assert.Single(Writes());
 		}
 	}
 }

@@ -46,21 +46,10 @@ namespace HAT16X.Tests
 			Main_Work.Main_Cycle();
 		}
 
-		// Lets the page's 500 ms timer show what was polled.
-		private void Until(Func<bool> shown)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!shown() && watch.ElapsedMilliseconds < 3000)
-			{
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
-		}
-
 		[Fact]
 		public void ShowsPolledValues()
 		{
-			Until(() => page.Label66.Text != "---");
+			Dialogs.Until(() => page.Label66.Text != "---");
 			Assert.True(page.Panel1.Enabled);
 			Assert.Equal(230f, page.Meters_S1_Ua.PValue);
 			Assert.Equal(395f, page.Meters_S2_Ubc.PValue);
@@ -90,10 +79,10 @@ namespace HAT16X.Tests
 		[Fact]
 		public void ShowsDashesWhenTheDeviceIsSilent()
 		{
-			Until(() => page.Label66.Text != "---");
+			Dialogs.Until(() => page.Label66.Text != "---");
 			device.Stop();
 			Poll();
-			Until(() => page.Label66.Text == "---");
+			Dialogs.Until(() => page.Label66.Text == "---");
 			Assert.False(page.Panel1.Enabled);
 			Assert.Equal("---", page.Label66.Text);
 			Assert.Equal("---", page.Lbl_Value_Ua1.Text);

@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,18 +43,6 @@ namespace HAT16X.Tests
 			return page.Controls.Find(name, true)[0].Text;
 		}
 
-		// Lets the page's 500 ms timer run until the condition holds.
-		private static bool WaitFor(Func<bool> condition)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!condition() && watch.ElapsedMilliseconds < 3000)
-			{
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
-			return condition();
-		}
-
 		[Fact]
 		public void Hat162PageShowsPolledValues()
 		{
@@ -71,7 +57,7 @@ namespace HAT16X.Tests
 				frmWatch_HAT162 page = (frmWatch_HAT162)Page(162);
 				try
 				{
-					Assert.True(WaitFor(() => page.Label66.Text == "1.0"));
+					Assert.True(Dialogs.Until(() => page.Label66.Text == "1.0"));
 					Assert.Equal(230f, page.Meters_S1_Ua.PValue);
 					Assert.Equal(396f, page.Meters_S2_Uab.PValue);
 					Assert.Equal(49.9f, page.Meters_S2_Hz.PValue);
@@ -107,7 +93,7 @@ namespace HAT16X.Tests
 					int before = device.Log.Length;
 					onClick.Invoke(page.Controls.Find(pictures[i], true)[0], new object[] { EventArgs.Empty });
 					Main_Work.Main_Cycle();
-					Assert.True(WaitFor(() => device.Log.Substring(before).Contains(coils[i])), pictures[i]);
+					Assert.True(Dialogs.Until(() => device.Log.Substring(before).Contains(coils[i])), pictures[i]);
 					Assert.Equal(0, Define.ComCmd.RemoteControl);
 				}
 			}
@@ -134,10 +120,10 @@ namespace HAT16X.Tests
 			try
 			{
 				Assert.Equal("Version Information", Text(page, "Label25"));
-				Assert.True(WaitFor(() => Text(page, "Label66") == "1.0"));
+				Assert.True(Dialogs.Until(() => Text(page, "Label66") == "1.0"));
 				Assert.Equal(231f, ((Meters.Meters)page.Controls.Find("Meters_S1_Ua", true)[0]).PValue);
 				Define.ComData_Err = true;
-				Assert.True(WaitFor(() => Text(page, "Label66") == "---"));
+				Assert.True(Dialogs.Until(() => Text(page, "Label66") == "---"));
 				Assert.False(page.Controls.Find("Panel1", true)[0].Enabled);
 			}
 			finally
