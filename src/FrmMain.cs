@@ -241,6 +241,7 @@ namespace HAT16X
 		{
 			if (Interaction.MsgBox(Common.Info(Parameter.info_Text.确认将配置写入模块_非专业人员请勿操作), MsgBoxStyle.YesNo | MsgBoxStyle.Question, Common.Info(Parameter.info_Text.提示)) == MsgBoxResult.Yes)
 			{
+				Main_Work.UI_Set_fr_From(); // as Save does: an edit still open goes into Define.IndataConfig
 				Define.ComCmd.WConfig = true;
 			}
 		}

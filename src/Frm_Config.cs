@@ -130,7 +130,8 @@ namespace HAT16X
 		}
 
 		// Hidden (Main_Work.UI_Set_fr_From, also before Save): an edit still open goes into Define.IndataConfig.
-		// Shown (opened, or again after Read config, New, Open): the values of Define.IndataConfig.
+		// Shown (opened, or again after Read config, New, Open): the values of Define.IndataConfig; on a HAT160 only the
+		// groups it reads and writes (below PY_Switch1: Main_Work.ReadModConfig_HAT160 and WriteConfig).
 		private void Frm_Config_VisibleChanged(object sender, EventArgs e)
 		{
 			if (Visible)
@@ -138,6 +139,7 @@ namespace HAT16X
 				foreach (DataGridViewRow row in DataGridView1.Rows)
 				{
 					row.Cells[1].Value = Define.IndataConfig[(int)row.Tag];
+					row.Visible = Define.ModName != Define.Contype.HAT160_Name || (int)row.Tag < Define.PY_Switch1;
 				}
 			}
 			else

@@ -23,6 +23,7 @@ namespace HAT16X.Tests
 			Define.Com_Err = false;
 			Define.Com_Hold = false;
 			Define.ModAddr = 1;
+			Define.ModName = Define.Contype.HAT162_Name;
 			Define.MonitorModName = Define.Contype.HAT162_Name;
 			Define.ComCmd = new Define.Cmd();
 			Define.ComTimer ??= new System.Timers.Timer();
@@ -43,14 +44,6 @@ namespace HAT16X.Tests
 		private static string Value(DataGridView grid, string name)
 		{
 			return Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Cells[1].Value);
-		}
-
-		// Types a value into the row's value cell as a user would, the edit left open.
-		private static void Type(DataGridView grid, string name, string text)
-		{
-			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Cells[1];
-			grid.BeginEdit(true);
-			grid.EditingControl.Text = text;
 		}
 
 		private static void WriteConfig()
@@ -99,7 +92,7 @@ namespace HAT16X.Tests
 		{
 			Assert.True(Main_Work.ReadModConfig(ref Define.IndataConfig));
 			Show(My.MyProject.Forms.Frm_ACConfig);
-			Type(My.MyProject.Forms.Frm_ACConfig.DataGridView1, "额定电压", "230");
+			Dialogs.Type(My.MyProject.Forms.Frm_ACConfig.DataGridView1, "额定电压", "230");
 			My.MyProject.Forms.Frm_ACConfig.DataGridView1.EndEdit();
 			Assert.Equal(230, Define.IndataConfig[Define.PY_ACConfig + (int)Enums.Config_ACConfig.额定电压]);
 
@@ -114,7 +107,7 @@ namespace HAT16X.Tests
 		{
 			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hgm");
 			Show(My.MyProject.Forms.Frm_Module);
-			Type(My.MyProject.Forms.Frm_Module.DataGridView1, "上电模式", "1");
+			Dialogs.Type(My.MyProject.Forms.Frm_Module.DataGridView1, "上电模式", "1");
 
 			Assert.True(Common.SaveFile(file));
 
@@ -124,17 +117,14 @@ namespace HAT16X.Tests
 			File.Delete(file);
 		}
 
-		// A HAT160 has no Config_Switch1 or Config_Output registers: Write config leaves an edit there unwritten.
+		// A HAT160 has no Config_Switch1 or Config_Output registers: Write config leaves them unwritten.
 		[Fact]
 		public void WriteConfigSkipsTheGroupsAHat160Lacks()
 		{
 			Define.MonitorModName = Define.Contype.HAT160_Name;
 			Assert.True(Main_Work.ReadModConfig(ref Define.IndataConfig));
 			Define.IndataConfig.CopyTo(Define.ModConfig, 0);
-			Show(My.MyProject.Forms.Frm_Module);
-			Type(My.MyProject.Forms.Frm_Module.DataGridView1, "可编程输出口1设置", "12");
-			My.MyProject.Forms.Frm_Module.DataGridView1.EndEdit();
-			Assert.Equal(12, Define.IndataConfig[Define.PY_Output + (int)Enums.Config_Output.可编程输出口1设置]);
+			Define.IndataConfig[Define.PY_Output + (int)Enums.Config_Output.可编程输出口1设置] = 12;
 
 			WriteConfig();
 

@@ -28,6 +28,14 @@ namespace HAT16X.Tests
 			return timer;
 		}
 
+		// Types a value into the row's value cell as a user would, the edit left open.
+		public static void Type(DataGridView grid, string name, string text)
+		{
+			grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Cells[1];
+			grid.BeginEdit(true);
+			grid.EditingControl.Text = text;
+		}
+
 		// Lets this thread's messages run (timers, the communication loop's Invokes) until done holds, for at most ms.
 		public static bool Until(Func<bool> done, int ms = 3000)
 		{

@@ -121,6 +121,35 @@ namespace HAT16X.Tests
 		}
 
 		[Fact]
+		public void WriteConfigTakesAValueStillBeingTyped()
+		{
+			Start(Define.Contype.HAT163_Name);
+			main.TreeView1.SelectedNode = main.TreeView1.Nodes["交流电设置"];
+			Application.DoEvents();
+			Dialogs.Type(((Frm_Config)Define.fr).DataGridView1, "额定电压", "235");
+			Write();
+			Assert.Equal(235, Define.IndataConfig[Define.PY_ACConfig + (int)Enums.Config_ACConfig.额定电压]);
+		}
+
+		// Also when New switches the model with the page open.
+		[Fact]
+		public void OnAHat160TheSwitchAndModulePagesShowOnlyTheGroupsItWrites()
+		{
+			Start(Define.Contype.HAT163_Name);
+			main.TreeView1.SelectedNode = main.TreeView1.Nodes["开关设置"];
+			Dialogs.Answer("Yes");
+			main.HAT160ToolStripMenuItem1.PerformClick();
+			Assert.Equal(Enum.GetNames(typeof(Enums.Config_Switch)).Length - 1, VisibleRows());
+			main.TreeView1.SelectedNode = main.TreeView1.Nodes["模块设置"];
+			Assert.Equal(Enum.GetNames(typeof(Enums.Config_Module)).Length - 1, VisibleRows());
+		}
+
+		private static int VisibleRows()
+		{
+			return ((Frm_Config)Define.fr).DataGridView1.Rows.GetRowCount(DataGridViewElementStates.Visible);
+		}
+
+		[Fact]
 		public void AnUnknownSavedModelStartsAsHat160()
 		{
 			My.MySettingsProperty.Settings.ModName = "XYZ";
