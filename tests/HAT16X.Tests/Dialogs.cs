@@ -4,9 +4,10 @@ using System.Windows.Forms;
 
 namespace HAT16X.Tests
 {
-	// Answers the next modal dialog the code under test shows on this thread, as a user would.
+	// What a user does on this thread: answers the code's dialogs, types into its grids, waits for what it shows.
 	public static class Dialogs
 	{
+		// Answers the next modal dialog the code under test shows; disposing the timer stops waiting for it.
 		public static Timer Answer(string button, Action before = null)
 		{
 			Timer timer = new Timer { Interval = 100 };
