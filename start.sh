@@ -8,4 +8,5 @@ dotnet build HAT16X.csproj -c Release -nologo -v q
 HAT_PTY=/tmp/ttyHAT DEV_PTY=/tmp/ttyDEV bash stubs/DeviceSim/start-device.sh --model "$model"
 trap 'bash stubs/DeviceSim/stop-device.sh' EXIT
 echo "Choose the port /tmp/ttyHAT in the program (type it into the port box, then Enter)."
-LD_PRELOAD="$(bash stubs/ptyshim/build.sh)" mono bin/Release/net48/HAT16X.exe
+# No X input method: Mono's XIM is not safe when Main_Work opens a dialog on the ComTimer's thread.
+MONO_WINFORMS_XIM_STYLE=disabled LD_PRELOAD="$(bash stubs/ptyshim/build.sh)" mono bin/Release/net48/HAT16X.exe

@@ -9,7 +9,8 @@ shim=$(bash stubs/ptyshim/build.sh)
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
 set +e
-LD_PRELOAD="$shim" xvfb-run -a mono "$runner" tests/HAT16X.Tests/bin/Release/net48/HAT16X.Tests.dll -parallel none 2>&1 | tee "$log"
+# No X input method: Mono's XIM is not safe when a dialog opens on a ComTimer thread.
+MONO_WINFORMS_XIM_STYLE=disabled LD_PRELOAD="$shim" xvfb-run -a mono "$runner" tests/HAT16X.Tests/bin/Release/net48/HAT16X.Tests.dll -parallel none 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -Eo 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$log" | tail -n 1)
