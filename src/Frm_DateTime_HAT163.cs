@@ -88,12 +88,13 @@ namespace HAT16X
 			if (Define.ComCmd.WriteJZData == 0)
 			{
 				Define.JZDataBuf = new ushort[6];
-				Define.JZDataBuf[0] = Convert.ToUInt16(Math.Round(Conversion.Val(DateAndTime.Now.Year.ToString().Substring(2))));
-				Define.JZDataBuf[1] = Convert.ToUInt16(DateAndTime.Now.Month);
-				Define.JZDataBuf[2] = Convert.ToUInt16(DateAndTime.Now.Day);
-				Define.JZDataBuf[3] = Convert.ToUInt16(DateAndTime.Now.Hour);
-				Define.JZDataBuf[4] = Convert.ToUInt16(DateAndTime.Now.Minute);
-				Define.JZDataBuf[5] = Convert.ToUInt16(DateAndTime.Now.Second);
+				DateTime now = DateAndTime.Now;
+				Define.JZDataBuf[0] = Convert.ToUInt16(Math.Round(Conversion.Val(now.Year.ToString().Substring(2))));
+				Define.JZDataBuf[1] = Convert.ToUInt16(now.Month);
+				Define.JZDataBuf[2] = Convert.ToUInt16(now.Day);
+				Define.JZDataBuf[3] = Convert.ToUInt16(now.Hour);
+				Define.JZDataBuf[4] = Convert.ToUInt16(now.Minute);
+				Define.JZDataBuf[5] = Convert.ToUInt16(now.Second);
 				Define.ComCmd.WriteJZData = 1800;
 			}
 		}

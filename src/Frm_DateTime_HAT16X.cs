@@ -95,12 +95,13 @@ public partial class Frm_DateTime_HAT162
             return;
         //写模块参数
         Define.JZDataBuf = new ushort[6];
-        Define.JZDataBuf[0] = (ushort)Math.Round(Conversion.Val(Strings.Mid(Convert.ToString(DateAndTime.Now.Year), 3))); //年
-        Define.JZDataBuf[1] = (ushort)DateAndTime.Now.Month; //月
-        Define.JZDataBuf[2] = (ushort)DateAndTime.Now.Day; //日
-        Define.JZDataBuf[3] = (ushort)DateAndTime.Now.Hour; //小时
-        Define.JZDataBuf[4] = (ushort)DateAndTime.Now.Minute; //分
-        Define.JZDataBuf[5] = (ushort)DateAndTime.Now.Second; //秒
+        DateTime now = DateAndTime.Now;
+        Define.JZDataBuf[0] = (ushort)Math.Round(Conversion.Val(Strings.Mid(Convert.ToString(now.Year), 3))); //年
+        Define.JZDataBuf[1] = (ushort)now.Month; //月
+        Define.JZDataBuf[2] = (ushort)now.Day; //日
+        Define.JZDataBuf[3] = (ushort)now.Hour; //小时
+        Define.JZDataBuf[4] = (ushort)now.Minute; //分
+        Define.JZDataBuf[5] = (ushort)now.Second; //秒
 
         Define.ComCmd.WriteJZData = 0x708;
 

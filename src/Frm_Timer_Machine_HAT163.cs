@@ -1431,7 +1431,7 @@ namespace HAT16X
                 int iMonth = Define.JZTest[3];
                 int Iday = Define.JZTest[4];
 
-                if (!((iMonth == System.Convert.ToInt32(0)) | (Iday == System.Convert.ToInt32(0))))
+                if (iMonth >= 1 & iMonth <= 12 & Iday >= 1 & iYear <= 9999 && Iday <= DateTime.DaysInMonth(iYear, iMonth))
                 {
                     DateTime dt = new DateTime(iYear, iMonth, Iday);
                     iWeek = (short)(dt).DayOfWeek;
@@ -1492,11 +1492,11 @@ namespace HAT16X
                             {
                                 double dDay = Conversion.Val(sDay);
 
-                                if (dDay == 1)
+                                if (dDay % 10 == 1 & dDay != 11)
                                     sDay = sDay + "st";
-                                else if (dDay == 2)
+                                else if (dDay % 10 == 2 & dDay != 12)
                                     sDay = sDay + "nd";
-                                else if (dDay == 3)
+                                else if (dDay % 10 == 3 & dDay != 13)
                                     sDay = sDay + "rd";
                                 else
                                     sDay = sDay + "th";

@@ -607,6 +607,7 @@ namespace HAT16X
 					Com.DropDownWidth = num;
 					ProjectData.ClearProjectError();
 				}
+				graphics.Dispose();
 			}
 		}
 

@@ -212,7 +212,7 @@ public class frmWatch : Form
         this.FormClosed += new FormClosedEventHandler(this.frmWatch_FormClosed);
         base.Load += new EventHandler(this.frmWatch_Load);
         this.UseStr_C = new string[] { "主用", "备用", "警告报警", "S1电压状态", "S1合闸指示", "S2电压状态", "S2合闸指示", "市电", "交流油机", "直流油机", "1#油机运行异常", "2#油机运行异常", "开关转换失败", "开关量1严重故障输入", "开关量2严重故障输入", "开关量3严重故障输入", "一路电压不平衡", "一路电压异常", "二路电压不平衡", "二路电压异常", "油机1故障", "油机2故障", "油机1停机失败", "油机2停机失败", "开关量1告警输入", "开关量2告警输入", "开关量3告警输入", "可编程输入口1", "可编程输入口2", "可编程输入口3", "可编程输出口1", "开关脱扣", "故障报警", "S1负载过流跳闸", "S2负载过流跳闸", " 强制分断警告报警", "电池欠压警告", "电池过压警告", "同步失败警告", "S1合闸失败", "S1分闸失败", "S2合闸失败", "S2分闸失败", "S1负载过流跳闸", "S2负载过流跳闸", "强制分断故障", "S1发电机组故障", "S2发电机组故障", "开关脱扣报警", "同步失败故障", "可编程输入口4", "S1开关合闸状态", "S2开关合闸状态", "可编程输出口2", "可编程输出口3", "可编程输出口4", "可编程输出口5", "可编程输出口6", "S1合闸控制输出", "S2合闸控制输出", "手动", "自动", "S1合闸", "S1分闸", "S1主用", "报警复位", "发电机组开机", "发电机组停机", "S2合闸", "S2分闸", "S2主用", "开关状态" };
-        this.UseStr_E = new string[] { "Main", "Slave", "Warn Alarm", "S1 Voltage Status", "S1 Close Indication", "S2 Voltage Status", "S2 Close Indication", "Mains", "AC Gen", "DC Gen", "1# Gen Abnormal", "2# Gen Abnormal", "ATS Transfer Fail", "Input 1 Critical Failure", "Input 2 Critical Failure", "Input 3 Critical Failure", "1# Voltage Imbalance ", "1# Voltage Abnormal", "2# Voltage Imbalance ", "2# Voltage Abnormal", "1# Gen Fault", "2# Gen Fault", "1# Gen Fail to Stop", "2# Gen Fail to Stop", "Input 1 Warning", "Input 2 Warning", "Input 3 Warning", "Flexible Input 1", "Flexible Input 2", "Flexible Input 3", "Flexible Output 1", "Trip", "Fault Alarm", "S1 Over Current Trip", "S2 Over Current Trip", " Forced Open Fault", "Under Volt Alarm", "Over Volt Alarm", "Sync Fail Warn", "S1 Failed to Closed ", "S1 Failed to Open ", "S2 Failed to Closed ", "S2 Failed to Open ", "S1 Over Current Trip", "S2 Over Current Trip", "Forced Open Fault", "S1 Genset Fault", "S2 Genset Fault", "Switch Trip Alarm", "Sync Fail Fault", "Digital Input 4", "S1 Close Status", "S2 Close Status", "Digital Input 2", "Digital Input 3", "Digital Input 4", "Digital Input 5", "Digital Input 6", "S1 Close Control", "S2 Close Control", "Manual", "Auto", "S1 Close", "S1 Open", "S1 Master", "Alarm Reset", "Genset Start", "Genset Stop", "S2 Close", "S2 Open", "S2 Master", "ATS Status" };
+        this.UseStr_E = new string[] { "Main", "Slave", "Warn Alarm", "S1 Voltage Status", "S1 Close Indication", "S2 Voltage Status", "S2 Close Indication", "Mains", "AC Gen", "DC Gen", "1# Gen Abnormal", "2# Gen Abnormal", "ATS Transfer Fail", "Input 1 Critical Failure", "Input 2 Critical Failure", "Input 3 Critical Failure", "1# Voltage Imbalance ", "1# Voltage Abnormal", "2# Voltage Imbalance ", "2# Voltage Abnormal", "1# Gen Fault", "2# Gen Fault", "1# Gen Fail to Stop", "2# Gen Fail to Stop", "Input 1 Warning", "Input 2 Warning", "Input 3 Warning", "Flexible Input 1", "Flexible Input 2", "Flexible Input 3", "Flexible Output 1", "Trip", "Fault Alarm", "S1 Over Current Trip", "S2 Over Current Trip", " Forced Open Fault", "Under Volt Alarm", "Over Volt Alarm", "Sync Fail Warn", "S1 Failed to Closed ", "S1 Failed to Open ", "S2 Failed to Closed ", "S2 Failed to Open ", "S1 Over Current Trip", "S2 Over Current Trip", "Forced Open Fault", "S1 Genset Fault", "S2 Genset Fault", "Switch Trip Alarm", "Sync Fail Fault", "Digital Input 4", "S1 Close Status", "S2 Close Status", "Flexible Output 2", "Flexible Output 3", "Flexible Output 4", "Flexible Output 5", "Flexible Output 6", "S1 Close Control", "S2 Close Control", "Manual", "Auto", "S1 Close", "S1 Open", "S1 Master", "Alarm Reset", "Genset Start", "Genset Stop", "S2 Close", "S2 Open", "S2 Master", "ATS Status" };
         this.InitializeComponent();
     }
 
@@ -2984,11 +2984,13 @@ public class frmWatch : Form
 
         if (Define.RealTimeData[37] == 1)
         {
+            this.Meters_S1_Ua.PEnabled = true;
             this.Meters_S1_Ub.PEnabled = false;
             this.Meters_S1_Uc.PEnabled = false;
             this.Meters_S1_Uab.PEnabled = false;
             this.Meters_S1_Ubc.PEnabled = false;
             this.Meters_S1_Uca.PEnabled = false;
+            this.Meters_S2_Ua.PEnabled = true;
             this.Meters_S2_Ub.PEnabled = false;
             this.Meters_S2_Uc.PEnabled = false;
             this.Meters_S2_Uab.PEnabled = false;
@@ -3028,11 +3030,13 @@ public class frmWatch : Form
         }
         else
         {
+            this.Meters_S1_Ua.PEnabled = true;
             this.Meters_S1_Ub.PEnabled = true;
             this.Meters_S1_Uc.PEnabled = true;
             this.Meters_S1_Uab.PEnabled = true;
             this.Meters_S1_Ubc.PEnabled = true;
             this.Meters_S1_Uca.PEnabled = true;
+            this.Meters_S2_Ua.PEnabled = true;
             this.Meters_S2_Ub.PEnabled = true;
             this.Meters_S2_Uc.PEnabled = true;
             this.Meters_S2_Uab.PEnabled = true;

@@ -282,8 +282,8 @@ namespace HAT16X
                                       , "1# Voltage Imbalance ", "1# Voltage Abnormal", "2# Voltage Imbalance ", "2# Voltage Abnormal", "1# Gen Fault", "2# Gen Fault", "1# Gen Fail to Stop", "2# Gen Fail to Stop", "Input 1 Warning"
                                       , "Input 2 Warning", "Input 3 Warning", "Flexible Input 1", "Flexible Input 2", "Flexible Input 3", "Flexible Output 1", "Trip", "Fault Alarm", "S1 Over Current Trip", "S2 Over Current Trip"
                                       , " Forced Open Fault", "Under Volt Alarm", "Over Volt Alarm", "Sync Fail Warn", "S1 Failed to Closed ", "S1 Failed to Open ", "S2 Failed to Closed ", "S2 Failed to Open ", "S1 Over Current Trip", "S2 Over Current Trip"
-                                      , "Forced Open Fault", "S1 Genset Fault", "S2 Genset Fault", "Switch Trip Alarm", "Sync Fail Fault", "Digital Input 4", "S1 Close Status", "S2 Close Status", "Digital Input 2", "Digital Input 3",
-                                        "Digital Input 4", "Digital Input 5", "Digital Input 6","S1 Close Control","S2 Close Control", "Manual", "Auto", "S1 Close", "S1 Open", "S1 Master", 
+                                      , "Forced Open Fault", "S1 Genset Fault", "S2 Genset Fault", "Switch Trip Alarm", "Sync Fail Fault", "Digital Input 4", "S1 Close Status", "S2 Close Status", "Flexible Output 2", "Flexible Output 3",
+                                        "Flexible Output 4", "Flexible Output 5", "Flexible Output 6","S1 Close Control","S2 Close Control", "Manual", "Auto", "S1 Close", "S1 Open", "S1 Master", 
                                         "Alarm Reset", "Genset Start", "Genset Stop","S2 Close", "S2 Open", "S2 Master","ATS Status"};
         public frmWatch_HAT163()
         {

@@ -10,7 +10,8 @@ runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 log=$(mktemp)
 set +e
 # No X input method: Mono's XIM is not safe when a dialog opens on a ComTimer thread.
-MONO_WINFORMS_XIM_STYLE=disabled LD_PRELOAD="$shim" xvfb-run -a mono "$runner" tests/HAT16X.Tests/bin/Release/net48/HAT16X.Tests.dll -parallel none 2>&1 | tee "$log"
+# A UTF-8 locale, whatever the caller's: Encoding.Default, with which Mod_RWWord counts a text's bytes, follows it.
+LC_ALL=C.UTF-8 MONO_WINFORMS_XIM_STYLE=disabled LD_PRELOAD="$shim" xvfb-run -a mono "$runner" tests/HAT16X.Tests/bin/Release/net48/HAT16X.Tests.dll -parallel none 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -Eo 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$log" | tail -n 1)

@@ -192,7 +192,6 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 							if (Common.ReadWriteData(0, 6, 1601, Define.WriteModaddr))
 							{
 								Define.WorkNum = 0;
-								Define.WriteModaddr = 0;
 								Define.TestConnect = false;
 							}
 						    
@@ -203,6 +202,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 						{
 							Ev_MsgboxShowEvent?.Invoke(Common.Info(Parameter.info_Text.密码错误或无权操作));
 						}
+						Define.WriteModaddr = 0;
 					}
 					if (!Common.ReadWriteData(Define.ModAddr, 3, 0, 5))
 					{

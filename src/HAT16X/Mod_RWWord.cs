@@ -101,7 +101,7 @@ namespace HAT16X
             }
             else if (ZK.WriteOther)
             {
-                if (!ReadWriteZiKu(0, 10, 134473728UL, Strings.Len(ZK.ByteNum), ZK.ByteNum))
+                if (!ReadWriteZiKu(0, 10, 134473728UL, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
                 {
                     Define.WorkNum = 0;
                     return;
@@ -391,7 +391,7 @@ namespace HAT16X
                         break;
                     }
                 }
-                else if (!LabelStr)
+                if (!LabelStr)
                 {
                     for (index = Encoding.Default.GetBytes(DataGridstr).Length;
                         index <= 21;
@@ -514,13 +514,13 @@ namespace HAT16X
             num1 = 0;
             do
             {
-                if (numArray[num1] >= 250)
+                if (numArray[num1] >= 250 & num1 < 19)
                 {
                     num2 = checked ((int) Math.Round((numArray[num1] - 250)*256.0 + numArray[num1 + 1] + 1.0));
                     str1 += num2 <= Strings.Len(ZK.StrWord) ? Strings.Mid(ZK.StrWord, num2, 1) : " ";
                     checked { ++num1; }
                 }
-                else
+                else if (numArray[num1] < 250)
                     str1 += Conversions.ToString(Strings.Chr(numArray[num1]));
                 checked { ++num1; }
             } while (num1 <= 19);

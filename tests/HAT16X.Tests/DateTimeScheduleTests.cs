@@ -122,6 +122,19 @@ namespace HAT16X.Tests
 		[Theory]
 		[InlineData(162)]
 		[InlineData(163)]
+		public void ScheduleShowsATestDateTheDeviceReportsOutOfRange(int model)
+		{
+			Connect(model);
+			Common.ReadWriteData(1, 6, 1703, 13);
+			Form f = Show(model == 163 ? My.MyProject.Forms.Frm_Timer_Machine_HAT163 : (Form)My.MyProject.Forms.Frm_Timer_Machine);
+
+			Step(5);
+			Assert.True(Dialogs.Until(() => C<Label>(f, "Label13").Text == "2025-13-06(一)"), C<Label>(f, "Label13").Text);
+		}
+
+		[Theory]
+		[InlineData(162)]
+		[InlineData(163)]
 		public void ScheduleSetWeeklyWritesOnlyTheRegistersItSets(int model)
 		{
 			Connect(model);

@@ -124,6 +124,35 @@ namespace HAT16X.Tests
 		}
 
 		[Fact]
+		public void AnAddressChangeRefusedForWantOfRightsIsNotAskedAgain()
+		{
+			Define.OperatePower = 0;
+			Define.WriteModaddr = 2;
+			Dialogs.Answer("取消");
+			Step(2);
+			Assert.Equal(0, Define.WriteModaddr);
+			Assert.DoesNotContain("reg=1601", device.Log);
+		}
+
+		[Fact]
+		public void AMenuTextCutInsideATwoByteCharacterIsPaddedToTheRecordLength()
+		{
+			Mod_RWWord.ZK.StrWord = "";
+			Mod_RWWord.ZK.MenuString = "";
+			Mod_RWWord.WriteZiKu("a" + new string('α', 11));
+			Assert.Equal("61" + string.Concat(Enumerable.Repeat("FA00", 10)) + "20", Mod_RWWord.ZK.MenuString);
+		}
+
+		[Fact]
+		public void AConfigTextWhoseLastByteStartsATwoByteCodeDropsIt()
+		{
+			Mod_RWWord.ZK.StrWord = "α";
+			for (int i = 0; i < 9; i++) Define.IndataConfig[i] = 0x4141;
+			Define.IndataConfig[9] = 0xFA41;
+			Assert.Equal(new string('A', 19), Mod_RWWord.string_Conversion_B(0));
+		}
+
+		[Fact]
 		public void AFailedWriteIsTriedAgainOnOk()
 		{
 			Define.IndataConfig[0] = 7;

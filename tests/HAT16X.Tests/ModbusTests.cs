@@ -61,6 +61,16 @@ namespace HAT16X.Tests
 		}
 
 		[Fact]
+		public void WritesOtherCharactersToFlashAByteATwoHexDigits()
+		{
+			Mod_RWWord.ZK.WriteNewChinese = false;
+			Mod_RWWord.ZK.WriteOther = true;
+			Mod_RWWord.ZK.ByteNum = "4142";
+			Mod_RWWord.WriteFlashZK();
+			Assert.Contains("fn=10 00 0A 08 03 E8 00 02 41 42 ", device.Log);
+		}
+
+		[Fact]
 		public void SilenceFails()
 		{
 			device.Stop();

@@ -12,7 +12,7 @@ namespace HAT16X
         /// </summary>
         public static string[] OutputState_C = { "一路供电", "二路供电" };
 
-        public static string[] OutputState_E = { "一路供电", "二路供电" };
+        public static string[] OutputState_E = { "1# Power Supply", "2# Power Supply" };
 
         /// <summary>
         /// 交流电类别

@@ -1122,7 +1122,7 @@ namespace HAT16X
 			iYear = (int)Math.Round(Conversion.Val("20" + KDate));
 			KZMonth = (int)(Define.JZTest[3]); //月
 			KZDay = (int)(Define.JZTest[4]); //日
-			if ((KZMonth != 0) & (KZDay != 0)) {
+			if (KZMonth >= 1 & KZMonth <= 12 & KZDay >= 1 & iYear <= 9999 && KZDay <= DateTime.DaysInMonth(iYear, KZMonth)) {
 				DateTime dt = new DateTime(iYear, KZMonth, KZDay);
 				KWeek = (short)dt.DayOfWeek;
 			}
