@@ -1,1181 +1,1916 @@
-using Microsoft.VisualBasic;
-using System.Windows.Forms;
-
 namespace HAT16X
 {
-	public partial class Frm_Power : Form
-	{
-		public Frm_Power()
-		{
-			InitializeComponent();
-		}
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Windows.Forms;
 
-		[System.Diagnostics.DebuggerNonUserCode()]
-		protected override void Dispose(bool disposing)
-		{
-			try
-			{
-				if (disposing && components != null)
-				{
-					components.Dispose();
-				}
-			}
-			finally
-			{
-				base.Dispose(disposing);
-			}
-		}
-
-		private System.ComponentModel.IContainer components;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Timer1")]
-		private System.Windows.Forms.Timer _Timer1;
-		internal virtual System.Windows.Forms.Timer Timer1 {
-			get{ return _Timer1;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Timer1 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Panel1")]
-		private System.Windows.Forms.Panel _Panel1;
-		internal virtual System.Windows.Forms.Panel Panel1 {
-			get{ return _Panel1;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Panel1 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox2")]
-		private System.Windows.Forms.GroupBox _GroupBox2;
-		internal virtual System.Windows.Forms.GroupBox GroupBox2 {
-			get{ return _GroupBox2;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_GroupBox2 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox4")]
-		private System.Windows.Forms.GroupBox _GroupBox4;
-		internal virtual System.Windows.Forms.GroupBox GroupBox4 {
-			get{ return _GroupBox4;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_GroupBox4 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label105")]
-		private System.Windows.Forms.Label _Label105;
-		internal virtual System.Windows.Forms.Label Label105 {
-			get{ return _Label105;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label105 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label106")]
-		private System.Windows.Forms.Label _Label106;
-		internal virtual System.Windows.Forms.Label Label106 {
-			get{ return _Label106;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label106 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label108")]
-		private System.Windows.Forms.Label _Label108;
-		internal virtual System.Windows.Forms.Label Label108 {
-			get{ return _Label108;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label108 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label104")]
-		private System.Windows.Forms.Label _Label104;
-		internal virtual System.Windows.Forms.Label Label104 {
-			get{ return _Label104;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label104 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label103")]
-		private System.Windows.Forms.Label _Label103;
-		internal virtual System.Windows.Forms.Label Label103 {
-			get{ return _Label103;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label103 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label102")]
-		private System.Windows.Forms.Label _Label102;
-		internal virtual System.Windows.Forms.Label Label102 {
-			get{ return _Label102;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label102 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox1")]
-		private System.Windows.Forms.GroupBox _GroupBox1;
-		internal virtual System.Windows.Forms.GroupBox GroupBox1 {
-			get{ return _GroupBox1;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_GroupBox1 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label65")]
-		private System.Windows.Forms.Label _Label65;
-		internal virtual System.Windows.Forms.Label Label65 {
-			get{ return _Label65;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label65 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label63")]
-		private System.Windows.Forms.Label _Label63;
-		internal virtual System.Windows.Forms.Label Label63 {
-			get{ return _Label63;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label63 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label71")]
-		private System.Windows.Forms.Label _Label71;
-		internal virtual System.Windows.Forms.Label Label71 {
-			get{ return _Label71;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label71 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label48")]
-		private System.Windows.Forms.Label _Label48;
-		internal virtual System.Windows.Forms.Label Label48 {
-			get{ return _Label48;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label48 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label73")]
-		private System.Windows.Forms.Label _Label73;
-		internal virtual System.Windows.Forms.Label Label73 {
-			get{ return _Label73;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label73 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label30")]
-		private System.Windows.Forms.Label _Label30;
-		internal virtual System.Windows.Forms.Label Label30 {
-			get{ return _Label30;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label30 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label59")]
-		private System.Windows.Forms.Label _Label59;
-		internal virtual System.Windows.Forms.Label Label59 {
-			get{ return _Label59;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label59 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label61")]
-		private System.Windows.Forms.Label _Label61;
-		internal virtual System.Windows.Forms.Label Label61 {
-			get{ return _Label61;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label61 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label27")]
-		private System.Windows.Forms.Label _Label27;
-		internal virtual System.Windows.Forms.Label Label27 {
-			get{ return _Label27;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label27 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label29")]
-		private System.Windows.Forms.Label _Label29;
-		internal virtual System.Windows.Forms.Label Label29 {
-			get{ return _Label29;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label29 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label142")]
-		private System.Windows.Forms.Label _Label142;
-		internal virtual System.Windows.Forms.Label Label142 {
-			get{ return _Label142;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label142 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label163")]
-		private System.Windows.Forms.Label _Label163;
-		internal virtual System.Windows.Forms.Label Label163 {
-			get{ return _Label163;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label163 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label165")]
-		private System.Windows.Forms.Label _Label165;
-		internal virtual System.Windows.Forms.Label Label165 {
-			get{ return _Label165;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label165 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label166")]
-		private System.Windows.Forms.Label _Label166;
-		internal virtual System.Windows.Forms.Label Label166 {
-			get{ return _Label166;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label166 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label181")]
-		private System.Windows.Forms.Label _Label181;
-		internal virtual System.Windows.Forms.Label Label181 {
-			get{ return _Label181;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label181 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label182")]
-		private System.Windows.Forms.Label _Label182;
-		internal virtual System.Windows.Forms.Label Label182 {
-			get{ return _Label182;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label182 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label183")]
-		private System.Windows.Forms.Label _Label183;
-		internal virtual System.Windows.Forms.Label Label183 {
-			get{ return _Label183;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label183 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label185")]
-		private System.Windows.Forms.Label _Label185;
-		internal virtual System.Windows.Forms.Label Label185 {
-			get{ return _Label185;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label185 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label187")]
-		private System.Windows.Forms.Label _Label187;
-		internal virtual System.Windows.Forms.Label Label187 {
-			get{ return _Label187;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label187 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label190")]
-		private System.Windows.Forms.Label _Label190;
-		internal virtual System.Windows.Forms.Label Label190 {
-			get{ return _Label190;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label190 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label191")]
-		private System.Windows.Forms.Label _Label191;
-		internal virtual System.Windows.Forms.Label Label191 {
-			get{ return _Label191;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label191 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label194")]
-		private System.Windows.Forms.Label _Label194;
-		internal virtual System.Windows.Forms.Label Label194 {
-			get{ return _Label194;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label194 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label195")]
-		private System.Windows.Forms.Label _Label195;
-		internal virtual System.Windows.Forms.Label Label195 {
-			get{ return _Label195;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label195 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label198")]
-		private System.Windows.Forms.Label _Label198;
-		internal virtual System.Windows.Forms.Label Label198 {
-			get{ return _Label198;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label198 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label200")]
-		private System.Windows.Forms.Label _Label200;
-		internal virtual System.Windows.Forms.Label Label200 {
-			get{ return _Label200;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label200 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label202")]
-		private System.Windows.Forms.Label _Label202;
-		internal virtual System.Windows.Forms.Label Label202 {
-			get{ return _Label202;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label202 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label206")]
-		private System.Windows.Forms.Label _Label206;
-		internal virtual System.Windows.Forms.Label Label206 {
-			get{ return _Label206;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label206 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label210")]
-		private System.Windows.Forms.Label _Label210;
-		internal virtual System.Windows.Forms.Label Label210 {
-			get{ return _Label210;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label210 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label215")]
-		private System.Windows.Forms.Label _Label215;
-		internal virtual System.Windows.Forms.Label Label215 {
-			get{ return _Label215;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label215 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label219")]
-		private System.Windows.Forms.Label _Label219;
-		internal virtual System.Windows.Forms.Label Label219 {
-			get{ return _Label219;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label219 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label221")]
-		private System.Windows.Forms.Label _Label221;
-		internal virtual System.Windows.Forms.Label Label221 {
-			get{ return _Label221;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label221 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label222")]
-		private System.Windows.Forms.Label _Label222;
-		internal virtual System.Windows.Forms.Label Label222 {
-			get{ return _Label222;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label222 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label223")]
-		private System.Windows.Forms.Label _Label223;
-		internal virtual System.Windows.Forms.Label Label223 {
-			get{ return _Label223;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label223 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox3")]
-		private System.Windows.Forms.GroupBox _GroupBox3;
-		internal virtual System.Windows.Forms.GroupBox GroupBox3 {
-			get{ return _GroupBox3;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_GroupBox3 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label39")]
-		private System.Windows.Forms.Label _label39;
-		internal virtual System.Windows.Forms.Label label39 {
-			get{ return _label39;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label39 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label38")]
-		private System.Windows.Forms.Label _label38;
-		internal virtual System.Windows.Forms.Label label38 {
-			get{ return _label38;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label38 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label40")]
-		private System.Windows.Forms.Label _label40;
-		internal virtual System.Windows.Forms.Label label40 {
-			get{ return _label40;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label40 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label41")]
-		private System.Windows.Forms.Label _label41;
-		internal virtual System.Windows.Forms.Label label41 {
-			get{ return _label41;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label41 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label8")]
-		private System.Windows.Forms.Label _Label8;
-		internal virtual System.Windows.Forms.Label Label8 {
-			get{ return _Label8;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label8 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Val5")]
-		private System.Windows.Forms.Label _Lbl_Val5;
-		internal virtual System.Windows.Forms.Label Lbl_Val5 {
-			get{ return _Lbl_Val5;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Val5 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label3")]
-		private System.Windows.Forms.Label _Label3;
-		internal virtual System.Windows.Forms.Label Label3 {
-			get{ return _Label3;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label3 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label2")]
-		private System.Windows.Forms.Label _Label2;
-		internal virtual System.Windows.Forms.Label Label2 {
-			get{ return _Label2;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label2 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label19")]
-		private System.Windows.Forms.Label _Label19;
-		internal virtual System.Windows.Forms.Label Label19 {
-			get{ return _Label19;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label19 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label13")]
-		private System.Windows.Forms.Label _Label13;
-		internal virtual System.Windows.Forms.Label Label13 {
-			get{ return _Label13;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label13 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label9")]
-		private System.Windows.Forms.Label _Label9;
-		internal virtual System.Windows.Forms.Label Label9 {
-			get{ return _Label9;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label9 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label37")]
-		private System.Windows.Forms.Label _label37;
-		internal virtual System.Windows.Forms.Label label37 {
-			get{ return _label37;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label37 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label5")]
-		private System.Windows.Forms.Label _Label5;
-		internal virtual System.Windows.Forms.Label Label5 {
-			get{ return _Label5;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label5 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label36")]
-		private System.Windows.Forms.Label _label36;
-		internal virtual System.Windows.Forms.Label label36 {
-			get{ return _label36;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label36 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
-		private System.Windows.Forms.Label _Label1;
-		internal virtual System.Windows.Forms.Label Label1 {
-			get{ return _Label1;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label1 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label35")]
-		private System.Windows.Forms.Label _label35;
-		internal virtual System.Windows.Forms.Label label35 {
-			get{ return _label35;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label35 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label12")]
-		private System.Windows.Forms.Label _Label12;
-		internal virtual System.Windows.Forms.Label Label12 {
-			get{ return _Label12;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label12 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt6")]
-		private System.Windows.Forms.Label _Lbl_Txt6;
-		internal virtual System.Windows.Forms.Label Lbl_Txt6 {
-			get{ return _Lbl_Txt6;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt6 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label15")]
-		private System.Windows.Forms.Label _Label15;
-		internal virtual System.Windows.Forms.Label Label15 {
-			get{ return _Label15;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label15 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label11")]
-		private System.Windows.Forms.Label _Label11;
-		internal virtual System.Windows.Forms.Label Label11 {
-			get{ return _Label11;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label11 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt5")]
-		private System.Windows.Forms.Label _Lbl_Txt5;
-		internal virtual System.Windows.Forms.Label Lbl_Txt5 {
-			get{ return _Lbl_Txt5;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt5 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label7")]
-		private System.Windows.Forms.Label _Label7;
-		internal virtual System.Windows.Forms.Label Label7 {
-			get{ return _Label7;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label7 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt4")]
-		private System.Windows.Forms.Label _Lbl_Txt4;
-		internal virtual System.Windows.Forms.Label Lbl_Txt4 {
-			get{ return _Lbl_Txt4;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt4 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label6")]
-		private System.Windows.Forms.Label _Label6;
-		internal virtual System.Windows.Forms.Label Label6 {
-			get{ return _Label6;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label6 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label18")]
-		private System.Windows.Forms.Label _Label18;
-		internal virtual System.Windows.Forms.Label Label18 {
-			get{ return _Label18;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label18 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt1")]
-		private System.Windows.Forms.Label _Lbl_Txt1;
-		internal virtual System.Windows.Forms.Label Lbl_Txt1 {
-			get{ return _Lbl_Txt1;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt1 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label17")]
-		private System.Windows.Forms.Label _Label17;
-		internal virtual System.Windows.Forms.Label Label17 {
-			get{ return _Label17;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label17 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt2")]
-		private System.Windows.Forms.Label _Lbl_Txt2;
-		internal virtual System.Windows.Forms.Label Lbl_Txt2 {
-			get{ return _Lbl_Txt2;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt2 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label16")]
-		private System.Windows.Forms.Label _Label16;
-		internal virtual System.Windows.Forms.Label Label16 {
-			get{ return _Label16;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label16 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Lbl_Txt3")]
-		private System.Windows.Forms.Label _Lbl_Txt3;
-		internal virtual System.Windows.Forms.Label Lbl_Txt3 {
-			get{ return _Lbl_Txt3;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Lbl_Txt3 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label32")]
-		private System.Windows.Forms.Label _label32;
-		internal virtual System.Windows.Forms.Label label32 {
-			get{ return _label32;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label32 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label33")]
-		private System.Windows.Forms.Label _label33;
-		internal virtual System.Windows.Forms.Label label33 {
-			get{ return _label33;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label33 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("label34")]
-		private System.Windows.Forms.Label _label34;
-		internal virtual System.Windows.Forms.Label label34 {
-			get{ return _label34;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_label34 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox6")]
-		private System.Windows.Forms.GroupBox _GroupBox6;
-		internal virtual System.Windows.Forms.GroupBox GroupBox6 {
-			get{ return _GroupBox6;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_GroupBox6 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label52")]
-		private System.Windows.Forms.Label _Label52;
-		internal virtual System.Windows.Forms.Label Label52 {
-			get{ return _Label52;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label52 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label21")]
-		private System.Windows.Forms.Label _Label21;
-		internal virtual System.Windows.Forms.Label Label21 {
-			get{ return _Label21;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label21 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label23")]
-		private System.Windows.Forms.Label _Label23;
-		internal virtual System.Windows.Forms.Label Label23 {
-			get{ return _Label23;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label23 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label24")]
-		private System.Windows.Forms.Label _Label24;
-		internal virtual System.Windows.Forms.Label Label24 {
-			get{ return _Label24;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label24 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label26")]
-		private System.Windows.Forms.Label _Label26;
-		internal virtual System.Windows.Forms.Label Label26 {
-			get{ return _Label26;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label26 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label28")]
-		private System.Windows.Forms.Label _Label28;
-		internal virtual System.Windows.Forms.Label Label28 {
-			get{ return _Label28;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label28 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label31")]
-		private System.Windows.Forms.Label _Label31;
-		internal virtual System.Windows.Forms.Label Label31 {
-			get{ return _Label31;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label31 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label42")]
-		private System.Windows.Forms.Label _Label42;
-		internal virtual System.Windows.Forms.Label Label42 {
-			get{ return _Label42;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label42 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label43")]
-		private System.Windows.Forms.Label _Label43;
-		internal virtual System.Windows.Forms.Label Label43 {
-			get{ return _Label43;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label43 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label44")]
-		private System.Windows.Forms.Label _Label44;
-		internal virtual System.Windows.Forms.Label Label44 {
-			get{ return _Label44;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label44 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label45")]
-		private System.Windows.Forms.Label _Label45;
-		internal virtual System.Windows.Forms.Label Label45 {
-			get{ return _Label45;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label45 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label49")]
-		private System.Windows.Forms.Label _Label49;
-		internal virtual System.Windows.Forms.Label Label49 {
-			get{ return _Label49;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label49 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label55")]
-		private System.Windows.Forms.Label _Label55;
-		internal virtual System.Windows.Forms.Label Label55 {
-			get{ return _Label55;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label55 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label56")]
-		private System.Windows.Forms.Label _Label56;
-		internal virtual System.Windows.Forms.Label Label56 {
-			get{ return _Label56;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label56 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label57")]
-		private System.Windows.Forms.Label _Label57;
-		internal virtual System.Windows.Forms.Label Label57 {
-			get{ return _Label57;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label57 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label58")]
-		private System.Windows.Forms.Label _Label58;
-		internal virtual System.Windows.Forms.Label Label58 {
-			get{ return _Label58;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label58 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label60")]
-		private System.Windows.Forms.Label _Label60;
-		internal virtual System.Windows.Forms.Label Label60 {
-			get{ return _Label60;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label60 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label68")]
-		private System.Windows.Forms.Label _Label68;
-		internal virtual System.Windows.Forms.Label Label68 {
-			get{ return _Label68;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label68 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label62")]
-		private System.Windows.Forms.Label _Label62;
-		internal virtual System.Windows.Forms.Label Label62 {
-			get{ return _Label62;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label62 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label64")]
-		private System.Windows.Forms.Label _Label64;
-		internal virtual System.Windows.Forms.Label Label64 {
-			get{ return _Label64;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label64 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label66")]
-		private System.Windows.Forms.Label _Label66;
-		internal virtual System.Windows.Forms.Label Label66 {
-			get{ return _Label66;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label66 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label54")]
-		private System.Windows.Forms.Label _Label54;
-		internal virtual System.Windows.Forms.Label Label54 {
-			get{ return _Label54;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label54 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label67")]
-		private System.Windows.Forms.Label _Label67;
-		internal virtual System.Windows.Forms.Label Label67 {
-			get{ return _Label67;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label67 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label50")]
-		private System.Windows.Forms.Label _Label50;
-		internal virtual System.Windows.Forms.Label Label50 {
-			get{ return _Label50;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label50 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label175")]
-		private System.Windows.Forms.Label _Label175;
-		internal virtual System.Windows.Forms.Label Label175 {
-			get{ return _Label175;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label175 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label173")]
-		private System.Windows.Forms.Label _Label173;
-		internal virtual System.Windows.Forms.Label Label173 {
-			get{ return _Label173;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label173 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label179")]
-		private System.Windows.Forms.Label _Label179;
-		internal virtual System.Windows.Forms.Label Label179 {
-			get{ return _Label179;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label179 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label177")]
-		private System.Windows.Forms.Label _Label177;
-		internal virtual System.Windows.Forms.Label Label177 {
-			get{ return _Label177;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label177 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label51")]
-		private System.Windows.Forms.Label _Label51;
-		internal virtual System.Windows.Forms.Label Label51 {
-			get{ return _Label51;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label51 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label53")]
-		private System.Windows.Forms.Label _Label53;
-		internal virtual System.Windows.Forms.Label Label53 {
-			get{ return _Label53;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label53 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label69")]
-		private System.Windows.Forms.Label _Label69;
-		internal virtual System.Windows.Forms.Label Label69 {
-			get{ return _Label69;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label69 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label70")]
-		private System.Windows.Forms.Label _Label70;
-		internal virtual System.Windows.Forms.Label Label70 {
-			get{ return _Label70;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label70 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label4")]
-		private System.Windows.Forms.Label _Label4;
-		internal virtual System.Windows.Forms.Label Label4 {
-			get{ return _Label4;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label4 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label167")]
-		private System.Windows.Forms.Label _Label167;
-		internal virtual System.Windows.Forms.Label Label167 {
-			get{ return _Label167;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label167 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label169")]
-		private System.Windows.Forms.Label _Label169;
-		internal virtual System.Windows.Forms.Label Label169 {
-			get{ return _Label169;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label169 = value;
-			}
-		}
-		
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label171")]
-		private System.Windows.Forms.Label _Label171;
-		internal virtual System.Windows.Forms.Label Label171 {
-			get{ return _Label171;}
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			set {
-				_Label171 = value;
-			}
-		}
-	}
+    public partial class Frm_Power : Form
+    {
+        // Methods
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.Timer1 = new Timer(this.components);
+            this.Panel1 = new Panel();
+            this.GroupBox2 = new GroupBox();
+            this.GroupBox4 = new GroupBox();
+            Label105 = new Label();
+            Label106 = new Label();
+            Label108 = new Label();
+            Label104 = new Label();
+            Label103 = new Label();
+            Label102 = new Label();
+            this.GroupBox5 = new GroupBox();
+            Label110 = new Label();
+            Label109 = new Label();
+            Label100 = new Label();
+            Label98 = new Label();
+            Label107 = new Label();
+            Label96 = new Label();
+            Label99 = new Label();
+            Label101 = new Label();
+            Label94 = new Label();
+            Label97 = new Label();
+            Label92 = new Label();
+            Label95 = new Label();
+            Label90 = new Label();
+            Label93 = new Label();
+            Label88 = new Label();
+            Label91 = new Label();
+            Label85 = new Label();
+            Label89 = new Label();
+            Label87 = new Label();
+            Label86 = new Label();
+            this.GroupBox1 = new GroupBox();
+            Label165 = new Label();
+            Label65 = new Label();
+            Label63 = new Label();
+            Label71 = new Label();
+            Label48 = new Label();
+            Label73 = new Label();
+            Label30 = new Label();
+            Label59 = new Label();
+            Label61 = new Label();
+            Label27 = new Label();
+            Label29 = new Label();
+            Label142 = new Label();
+            Label163 = new Label();
+            Label166 = new Label();
+            Label181 = new Label();
+            Label182 = new Label();
+            Label183 = new Label();
+            Label185 = new Label();
+            Label187 = new Label();
+            Label190 = new Label();
+            Label191 = new Label();
+            Label194 = new Label();
+            Label195 = new Label();
+            Label198 = new Label();
+            Label200 = new Label();
+            Label202 = new Label();
+            Label206 = new Label();
+            Label210 = new Label();
+            Label215 = new Label();
+            Label219 = new Label();
+            Label221 = new Label();
+            Label222 = new Label();
+            Label223 = new Label();
+            this.GroupBox6 = new GroupBox();
+            Label25 = new Label();
+            Label155 = new Label();
+            Label160 = new Label();
+            Label162 = new Label();
+            Label158 = new Label();
+            Label79 = new Label();
+            Label84 = new Label();
+            Label80 = new Label();
+            Label81 = new Label();
+            Label82 = new Label();
+            Label83 = new Label();
+            Label72 = new Label();
+            Label153 = new Label();
+            Label151 = new Label();
+            Label149 = new Label();
+            Label147 = new Label();
+            Label74 = new Label();
+            Label75 = new Label();
+            Label76 = new Label();
+            Label77 = new Label();
+            Label78 = new Label();
+            Label50 = new Label();
+            Label175 = new Label();
+            Label173 = new Label();
+            Label179 = new Label();
+            Label177 = new Label();
+            Label51 = new Label();
+            Label53 = new Label();
+            Label69 = new Label();
+            Label70 = new Label();
+            Label4 = new Label();
+            Label167 = new Label();
+            Label169 = new Label();
+            Label171 = new Label();
+            Label164 = new Label();
+            Label10 = new Label();
+            Label14 = new Label();
+            Label20 = new Label();
+            Label22 = new Label();
+            Label52 = new Label();
+            Label21 = new Label();
+            Label23 = new Label();
+            Label24 = new Label();
+            Label26 = new Label();
+            Label28 = new Label();
+            Label31 = new Label();
+            Label42 = new Label();
+            Label43 = new Label();
+            Label44 = new Label();
+            Label45 = new Label();
+            Label49 = new Label();
+            Label55 = new Label();
+            Label56 = new Label();
+            Label57 = new Label();
+            Label58 = new Label();
+            Label60 = new Label();
+            Label47 = new Label();
+            Label68 = new Label();
+            Label62 = new Label();
+            Label64 = new Label();
+            Label66 = new Label();
+            Label46 = new Label();
+            Label54 = new Label();
+            Label67 = new Label();
+            this.GroupBox3 = new GroupBox();
+            label39 = new Label();
+            label38 = new Label();
+            label40 = new Label();
+            label41 = new Label();
+            Label8 = new Label();
+            Lbl_Val5 = new Label();
+            Label3 = new Label();
+            Label2 = new Label();
+            Label19 = new Label();
+            Label13 = new Label();
+            Label9 = new Label();
+            label37 = new Label();
+            Label5 = new Label();
+            label36 = new Label();
+            Label1 = new Label();
+            label35 = new Label();
+            Label12 = new Label();
+            Lbl_Txt6 = new Label();
+            Label15 = new Label();
+            Label11 = new Label();
+            Lbl_Txt5 = new Label();
+            Label7 = new Label();
+            Lbl_Txt4 = new Label();
+            Label6 = new Label();
+            Label18 = new Label();
+            Lbl_Txt1 = new Label();
+            Label17 = new Label();
+            Lbl_Txt2 = new Label();
+            Label16 = new Label();
+            Lbl_Txt3 = new Label();
+            label32 = new Label();
+            label33 = new Label();
+            label34 = new Label();
+            this.Panel1.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            this.GroupBox4.SuspendLayout();
+            this.GroupBox5.SuspendLayout();
+            this.GroupBox1.SuspendLayout();
+            this.GroupBox6.SuspendLayout();
+            this.GroupBox3.SuspendLayout();
+            base.SuspendLayout();
+            this.Timer1.Interval = 0x3e8;
+            this.Panel1.Anchor = AnchorStyles.Top;
+            this.Panel1.Controls.Add(this.GroupBox2);
+            this.Panel1.Location = new Point(4, 2);
+            this.Panel1.Name = "Panel1";
+            this.Panel1.Size = new Size(0x331, 0x276);
+            this.Panel1.TabIndex = 1;
+            this.GroupBox2.Controls.Add(this.GroupBox4);
+            this.GroupBox2.Controls.Add(this.GroupBox5);
+            this.GroupBox2.Controls.Add(this.GroupBox1);
+            this.GroupBox2.Controls.Add(this.GroupBox6);
+            this.GroupBox2.Controls.Add(this.GroupBox3);
+            this.GroupBox2.Font = new Font("Arial", 12f, FontStyle.Bold);
+            this.GroupBox2.ForeColor = Color.Blue;
+            this.GroupBox2.Location = new Point(2, 7);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new Size(0x326, 620);
+            this.GroupBox2.TabIndex = 0x37;
+            this.GroupBox2.TabStop = false;
+            this.GroupBox2.Text = "电参量显示";
+            this.GroupBox4.Controls.Add(Label105);
+            this.GroupBox4.Controls.Add(Label106);
+            this.GroupBox4.Controls.Add(Label108);
+            this.GroupBox4.Controls.Add(Label104);
+            this.GroupBox4.Controls.Add(Label103);
+            this.GroupBox4.Controls.Add(Label102);
+            this.GroupBox4.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            this.GroupBox4.ForeColor = Color.Blue;
+            this.GroupBox4.Location = new Point(12, 0x21b);
+            this.GroupBox4.Name = "GroupBox4";
+            this.GroupBox4.Size = new Size(0x18b, 0x48);
+            this.GroupBox4.TabIndex = 2;
+            this.GroupBox4.TabStop = false;
+            this.GroupBox4.Text = "同步";
+            Label105.AutoSize = true;
+            Label105.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label105.ForeColor = Color.DodgerBlue;
+            Label105.ImeMode = ImeMode.NoControl;
+            Label105.Location = new Point(0xd8, 0x17);
+            Label105.Name = "Label105";
+            Label105.Size = new Size(0x44, 15);
+            Label105.TabIndex = 0x19;
+            Label105.Text = "频率差(Hz)";
+            Label106.AutoSize = true;
+            Label106.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label106.ForeColor = Color.DodgerBlue;
+            Label106.ImeMode = ImeMode.NoControl;
+            Label106.Location = new Point(0x11, 0x2e);
+            Label106.Name = "Label106";
+            Label106.Size = new Size(0x3b, 15);
+            Label106.TabIndex = 0x19;
+            Label106.Text = "相位差(°)";
+            Label108.AutoSize = true;
+            Label108.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label108.ForeColor = Color.DodgerBlue;
+            Label108.ImeMode = ImeMode.NoControl;
+            Label108.Location = new Point(0x11, 0x17);
+            Label108.Name = "Label108";
+            Label108.Size = new Size(0x3e, 15);
+            Label108.TabIndex = 0x19;
+            Label108.Text = "电压差(V)";
+            Label104.BackColor = Color.Khaki;
+            Label104.BorderStyle = BorderStyle.FixedSingle;
+            Label104.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label104.ForeColor = Color.Black;
+            Label104.ImeMode = ImeMode.NoControl;
+            Label104.Location = new Point(0x135, 0x16);
+            Label104.Name = "Label104";
+            Label104.Size = new Size(70, 0x11);
+            Label104.TabIndex = 40;
+            Label104.Text = "500";
+            Label104.TextAlign = ContentAlignment.MiddleCenter;
+            Label103.BackColor = Color.Khaki;
+            Label103.BorderStyle = BorderStyle.FixedSingle;
+            Label103.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label103.ForeColor = Color.Black;
+            Label103.ImeMode = ImeMode.NoControl;
+            Label103.Location = new Point(0x77, 0x2e);
+            Label103.Name = "Label103";
+            Label103.Size = new Size(70, 0x11);
+            Label103.TabIndex = 40;
+            Label103.Text = "500";
+            Label103.TextAlign = ContentAlignment.MiddleCenter;
+            Label102.BackColor = Color.Khaki;
+            Label102.BorderStyle = BorderStyle.FixedSingle;
+            Label102.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label102.ForeColor = Color.Black;
+            Label102.ImeMode = ImeMode.NoControl;
+            Label102.Location = new Point(0x77, 0x16);
+            Label102.Name = "Label102";
+            Label102.Size = new Size(70, 0x11);
+            Label102.TabIndex = 40;
+            Label102.Text = "500";
+            Label102.TextAlign = ContentAlignment.MiddleCenter;
+            this.GroupBox5.Controls.Add(Label110);
+            this.GroupBox5.Controls.Add(Label109);
+            this.GroupBox5.Controls.Add(Label100);
+            this.GroupBox5.Controls.Add(Label98);
+            this.GroupBox5.Controls.Add(Label107);
+            this.GroupBox5.Controls.Add(Label96);
+            this.GroupBox5.Controls.Add(Label99);
+            this.GroupBox5.Controls.Add(Label101);
+            this.GroupBox5.Controls.Add(Label94);
+            this.GroupBox5.Controls.Add(Label97);
+            this.GroupBox5.Controls.Add(Label92);
+            this.GroupBox5.Controls.Add(Label95);
+            this.GroupBox5.Controls.Add(Label90);
+            this.GroupBox5.Controls.Add(Label93);
+            this.GroupBox5.Controls.Add(Label88);
+            this.GroupBox5.Controls.Add(Label91);
+            this.GroupBox5.Controls.Add(Label85);
+            this.GroupBox5.Controls.Add(Label89);
+            this.GroupBox5.Controls.Add(Label87);
+            this.GroupBox5.Controls.Add(Label86);
+            this.GroupBox5.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            this.GroupBox5.ForeColor = Color.Blue;
+            this.GroupBox5.Location = new Point(420, 0xe4);
+            this.GroupBox5.Name = "GroupBox5";
+            this.GroupBox5.Size = new Size(0x177, 0x12e);
+            this.GroupBox5.TabIndex = 0;
+            this.GroupBox5.TabStop = false;
+            this.GroupBox5.Text = "累计";
+            Label110.BackColor = Color.Khaki;
+            Label110.BorderStyle = BorderStyle.FixedSingle;
+            Label110.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label110.ForeColor = Color.Black;
+            Label110.ImeMode = ImeMode.NoControl;
+            Label110.Location = new Point(0xa7, 0x10c);
+            Label110.Name = "Label110";
+            Label110.Size = new Size(0x92, 0x11);
+            Label110.TabIndex = 40;
+            Label110.Text = "500";
+            Label110.TextAlign = ContentAlignment.MiddleCenter;
+            Label109.BackColor = Color.Khaki;
+            Label109.BorderStyle = BorderStyle.FixedSingle;
+            Label109.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label109.ForeColor = Color.Black;
+            Label109.ImeMode = ImeMode.NoControl;
+            Label109.Location = new Point(0xa7, 0xf1);
+            Label109.Name = "Label109";
+            Label109.Size = new Size(0x92, 0x11);
+            Label109.TabIndex = 40;
+            Label109.Text = "500";
+            Label109.TextAlign = ContentAlignment.MiddleCenter;
+            Label100.BackColor = Color.Khaki;
+            Label100.BorderStyle = BorderStyle.FixedSingle;
+            Label100.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label100.ForeColor = Color.Black;
+            Label100.ImeMode = ImeMode.NoControl;
+            Label100.Location = new Point(0xa7, 0xd6);
+            Label100.Name = "Label100";
+            Label100.Size = new Size(0x92, 0x11);
+            Label100.TabIndex = 40;
+            Label100.Text = "500";
+            Label100.TextAlign = ContentAlignment.MiddleCenter;
+            Label98.BackColor = Color.Khaki;
+            Label98.BorderStyle = BorderStyle.FixedSingle;
+            Label98.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label98.ForeColor = Color.Black;
+            Label98.ImeMode = ImeMode.NoControl;
+            Label98.Location = new Point(0xa7, 0xbb);
+            Label98.Name = "Label98";
+            Label98.Size = new Size(0x92, 0x11);
+            Label98.TabIndex = 40;
+            Label98.Text = "500";
+            Label98.TextAlign = ContentAlignment.MiddleCenter;
+            Label107.AutoSize = true;
+            Label107.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label107.ForeColor = Color.DodgerBlue;
+            Label107.ImeMode = ImeMode.NoControl;
+            Label107.Location = new Point(0x11, 0x10d);
+            Label107.Name = "Label107";
+            Label107.Size = new Size(100, 15);
+            Label107.TabIndex = 0x19;
+            Label107.Text = "S2累计合闸次数";
+            Label96.BackColor = Color.Khaki;
+            Label96.BorderStyle = BorderStyle.FixedSingle;
+            Label96.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label96.ForeColor = Color.Black;
+            Label96.ImeMode = ImeMode.NoControl;
+            Label96.Location = new Point(0xa7, 160);
+            Label96.Name = "Label96";
+            Label96.Size = new Size(0x92, 0x11);
+            Label96.TabIndex = 40;
+            Label96.Text = "500";
+            Label96.TextAlign = ContentAlignment.MiddleCenter;
+            Label99.AutoSize = true;
+            Label99.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label99.ForeColor = Color.DodgerBlue;
+            Label99.ImeMode = ImeMode.NoControl;
+            Label99.Location = new Point(0x11, 0xd7);
+            Label99.Name = "Label99";
+            Label99.Size = new Size(0x85, 15);
+            Label99.TabIndex = 0x19;
+            Label99.Text = "S2累计无功电能(kvar)";
+            Label101.AutoSize = true;
+            Label101.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label101.ForeColor = Color.DodgerBlue;
+            Label101.ImeMode = ImeMode.NoControl;
+            Label101.Location = new Point(0x11, 0xf2);
+            Label101.Name = "Label101";
+            Label101.Size = new Size(100, 15);
+            Label101.TabIndex = 0x19;
+            Label101.Text = "S1累计合闸次数";
+            Label94.BackColor = Color.Khaki;
+            Label94.BorderStyle = BorderStyle.FixedSingle;
+            Label94.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label94.ForeColor = Color.Black;
+            Label94.ImeMode = ImeMode.NoControl;
+            Label94.Location = new Point(0xa7, 0x85);
+            Label94.Name = "Label94";
+            Label94.Size = new Size(0x92, 0x11);
+            Label94.TabIndex = 40;
+            Label94.Text = "500";
+            Label94.TextAlign = ContentAlignment.MiddleCenter;
+            Label97.AutoSize = true;
+            Label97.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label97.ForeColor = Color.DodgerBlue;
+            Label97.ImeMode = ImeMode.NoControl;
+            Label97.Location = new Point(0x11, 0xbc);
+            Label97.Name = "Label97";
+            Label97.Size = new Size(0x85, 15);
+            Label97.TabIndex = 0x19;
+            Label97.Text = "S1累计无功电能(kvar)";
+            Label92.BackColor = Color.Khaki;
+            Label92.BorderStyle = BorderStyle.FixedSingle;
+            Label92.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label92.ForeColor = Color.Black;
+            Label92.ImeMode = ImeMode.NoControl;
+            Label92.Location = new Point(0xa7, 0x6a);
+            Label92.Name = "Label92";
+            Label92.Size = new Size(0x92, 0x11);
+            Label92.TabIndex = 40;
+            Label92.Text = "500";
+            Label92.TextAlign = ContentAlignment.MiddleCenter;
+            Label95.AutoSize = true;
+            Label95.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label95.ForeColor = Color.DodgerBlue;
+            Label95.ImeMode = ImeMode.NoControl;
+            Label95.Location = new Point(0x11, 0xa1);
+            Label95.Name = "Label95";
+            Label95.Size = new Size(0x7f, 15);
+            Label95.TabIndex = 0x19;
+            Label95.Text = "S2累计有功电能(kW)";
+            Label90.BackColor = Color.Khaki;
+            Label90.BorderStyle = BorderStyle.FixedSingle;
+            Label90.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label90.ForeColor = Color.Black;
+            Label90.ImeMode = ImeMode.NoControl;
+            Label90.Location = new Point(0xa7, 0x4f);
+            Label90.Name = "Label90";
+            Label90.Size = new Size(0x92, 0x11);
+            Label90.TabIndex = 40;
+            Label90.Text = "500";
+            Label90.TextAlign = ContentAlignment.MiddleCenter;
+            Label93.AutoSize = true;
+            Label93.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label93.ForeColor = Color.DodgerBlue;
+            Label93.ImeMode = ImeMode.NoControl;
+            Label93.Location = new Point(0x11, 0x86);
+            Label93.Name = "Label93";
+            Label93.Size = new Size(0x7f, 15);
+            Label93.TabIndex = 0x19;
+            Label93.Text = "S1累计有功电能(kW)";
+            Label88.BackColor = Color.Khaki;
+            Label88.BorderStyle = BorderStyle.FixedSingle;
+            Label88.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label88.ForeColor = Color.Black;
+            Label88.ImeMode = ImeMode.NoControl;
+            Label88.Location = new Point(0xa7, 0x34);
+            Label88.Name = "Label88";
+            Label88.Size = new Size(0x92, 0x11);
+            Label88.TabIndex = 40;
+            Label88.Text = "500";
+            Label88.TextAlign = ContentAlignment.MiddleCenter;
+            Label91.AutoSize = true;
+            Label91.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label91.ForeColor = Color.DodgerBlue;
+            Label91.ImeMode = ImeMode.NoControl;
+            Label91.Location = new Point(0x11, 0x6b);
+            Label91.Name = "Label91";
+            Label91.Size = new Size(100, 15);
+            Label91.TabIndex = 0x19;
+            Label91.Text = "S2累计供电时间";
+            Label85.BackColor = Color.Khaki;
+            Label85.BorderStyle = BorderStyle.FixedSingle;
+            Label85.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label85.ForeColor = Color.Black;
+            Label85.ImeMode = ImeMode.NoControl;
+            Label85.Location = new Point(0xa7, 0x19);
+            Label85.Name = "Label85";
+            Label85.Size = new Size(0x92, 0x11);
+            Label85.TabIndex = 40;
+            Label85.Text = "500";
+            Label85.TextAlign = ContentAlignment.MiddleCenter;
+            Label89.AutoSize = true;
+            Label89.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label89.ForeColor = Color.DodgerBlue;
+            Label89.ImeMode = ImeMode.NoControl;
+            Label89.Location = new Point(0x11, 80);
+            Label89.Name = "Label89";
+            Label89.Size = new Size(100, 15);
+            Label89.TabIndex = 0x19;
+            Label89.Text = "S1累计供电时间";
+            Label87.AutoSize = true;
+            Label87.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label87.ForeColor = Color.DodgerBlue;
+            Label87.ImeMode = ImeMode.NoControl;
+            Label87.Location = new Point(0x11, 0x35);
+            Label87.Name = "Label87";
+            Label87.Size = new Size(0x6f, 15);
+            Label87.TabIndex = 0x19;
+            Label87.Text = "上次连续供电时间";
+            Label86.AutoSize = true;
+            Label86.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label86.ForeColor = Color.DodgerBlue;
+            Label86.ImeMode = ImeMode.NoControl;
+            Label86.Location = new Point(0x11, 0x1a);
+            Label86.Name = "Label86";
+            Label86.Size = new Size(0x62, 15);
+            Label86.TabIndex = 0x19;
+            Label86.Text = "已连续供电时间";
+            this.GroupBox1.Controls.Add(Label165);
+            this.GroupBox1.Controls.Add(Label65);
+            this.GroupBox1.Controls.Add(Label63);
+            this.GroupBox1.Controls.Add(Label71);
+            this.GroupBox1.Controls.Add(Label48);
+            this.GroupBox1.Controls.Add(Label73);
+            this.GroupBox1.Controls.Add(Label30);
+            this.GroupBox1.Controls.Add(Label59);
+            this.GroupBox1.Controls.Add(Label61);
+            this.GroupBox1.Controls.Add(Label27);
+            this.GroupBox1.Controls.Add(Label29);
+            this.GroupBox1.Controls.Add(Label142);
+            this.GroupBox1.Controls.Add(Label163);
+            this.GroupBox1.Controls.Add(Label166);
+            this.GroupBox1.Controls.Add(Label181);
+            this.GroupBox1.Controls.Add(Label182);
+            this.GroupBox1.Controls.Add(Label183);
+            this.GroupBox1.Controls.Add(Label185);
+            this.GroupBox1.Controls.Add(Label187);
+            this.GroupBox1.Controls.Add(Label190);
+            this.GroupBox1.Controls.Add(Label191);
+            this.GroupBox1.Controls.Add(Label194);
+            this.GroupBox1.Controls.Add(Label195);
+            this.GroupBox1.Controls.Add(Label198);
+            this.GroupBox1.Controls.Add(Label200);
+            this.GroupBox1.Controls.Add(Label202);
+            this.GroupBox1.Controls.Add(Label206);
+            this.GroupBox1.Controls.Add(Label210);
+            this.GroupBox1.Controls.Add(Label215);
+            this.GroupBox1.Controls.Add(Label219);
+            this.GroupBox1.Controls.Add(Label221);
+            this.GroupBox1.Controls.Add(Label222);
+            this.GroupBox1.Controls.Add(Label223);
+            this.GroupBox1.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            this.GroupBox1.ForeColor = Color.Blue;
+            this.GroupBox1.Location = new Point(420, 0x16);
+            this.GroupBox1.Name = "GroupBox1";
+            this.GroupBox1.Size = new Size(0x177, 0xc5);
+            this.GroupBox1.TabIndex = 0;
+            this.GroupBox1.TabStop = false;
+            this.GroupBox1.Text = "S2";
+            Label165.BackColor = Color.DarkOliveGreen;
+            Label165.Font = new Font("Arial", 9f);
+            Label165.ForeColor = SystemColors.ControlText;
+            Label165.ImeMode = ImeMode.NoControl;
+            Label165.Location = new Point(0x45, 0x1b);
+            Label165.Name = "Label165";
+            Label165.Size = new Size(1, 0x9e);
+            Label165.TabIndex = 0;
+            Label65.BackColor = Color.Khaki;
+            Label65.BorderStyle = BorderStyle.FixedSingle;
+            Label65.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label65.ForeColor = Color.Black;
+            Label65.ImeMode = ImeMode.NoControl;
+            Label65.Location = new Point(0xa6, 0x8a);
+            Label65.Name = "Label65";
+            Label65.Size = new Size(70, 0x11);
+            Label65.TabIndex = 0x38;
+            Label65.Text = "220";
+            Label65.TextAlign = ContentAlignment.MiddleCenter;
+            Label63.BackColor = Color.Khaki;
+            Label63.BorderStyle = BorderStyle.FixedSingle;
+            Label63.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label63.ForeColor = Color.Black;
+            Label63.ImeMode = ImeMode.NoControl;
+            Label63.Location = new Point(0x56, 0x8a);
+            Label63.Name = "Label63";
+            Label63.Size = new Size(70, 0x11);
+            Label63.TabIndex = 0x35;
+            Label63.Text = "220";
+            Label63.TextAlign = ContentAlignment.MiddleCenter;
+            Label71.BackColor = Color.Khaki;
+            Label71.BorderStyle = BorderStyle.FixedSingle;
+            Label71.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label71.ForeColor = Color.Black;
+            Label71.ImeMode = ImeMode.NoControl;
+            Label71.Location = new Point(0xf6, 0x8a);
+            Label71.Name = "Label71";
+            Label71.Size = new Size(70, 0x11);
+            Label71.TabIndex = 0x34;
+            Label71.Text = "0";
+            Label71.TextAlign = ContentAlignment.MiddleCenter;
+            Label48.BackColor = Color.Khaki;
+            Label48.BorderStyle = BorderStyle.FixedSingle;
+            Label48.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label48.ForeColor = Color.Black;
+            Label48.ImeMode = ImeMode.NoControl;
+            Label48.Location = new Point(0x56, 0x5e);
+            Label48.Name = "Label48";
+            Label48.Size = new Size(70, 0x11);
+            Label48.TabIndex = 0x30;
+            Label48.Text = "220";
+            Label48.TextAlign = ContentAlignment.MiddleCenter;
+            Label73.BackColor = Color.Khaki;
+            Label73.BorderStyle = BorderStyle.FixedSingle;
+            Label73.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label73.ForeColor = Color.Black;
+            Label73.ImeMode = ImeMode.NoControl;
+            Label73.Location = new Point(0x56, 0xa4);
+            Label73.Name = "Label73";
+            Label73.Size = new Size(70, 0x11);
+            Label73.TabIndex = 40;
+            Label73.Text = "500";
+            Label73.TextAlign = ContentAlignment.MiddleCenter;
+            Label30.BackColor = Color.Khaki;
+            Label30.BorderStyle = BorderStyle.FixedSingle;
+            Label30.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label30.ForeColor = Color.Black;
+            Label30.ImeMode = ImeMode.NoControl;
+            Label30.Location = new Point(0xf6, 0x33);
+            Label30.Name = "Label30";
+            Label30.Size = new Size(70, 0x11);
+            Label30.TabIndex = 50;
+            Label30.Text = "220";
+            Label30.TextAlign = ContentAlignment.MiddleCenter;
+            Label59.BackColor = Color.Khaki;
+            Label59.BorderStyle = BorderStyle.FixedSingle;
+            Label59.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label59.ForeColor = Color.Black;
+            Label59.ImeMode = ImeMode.NoControl;
+            Label59.Location = new Point(0xa6, 0x5e);
+            Label59.Name = "Label59";
+            Label59.Size = new Size(70, 0x11);
+            Label59.TabIndex = 0x2e;
+            Label59.Text = "220";
+            Label59.TextAlign = ContentAlignment.MiddleCenter;
+            Label61.BackColor = Color.Khaki;
+            Label61.BorderStyle = BorderStyle.FixedSingle;
+            Label61.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label61.ForeColor = Color.Black;
+            Label61.ImeMode = ImeMode.NoControl;
+            Label61.Location = new Point(0xf6, 0x5e);
+            Label61.Name = "Label61";
+            Label61.Size = new Size(70, 0x11);
+            Label61.TabIndex = 0x2c;
+            Label61.Text = "220.0";
+            Label61.TextAlign = ContentAlignment.MiddleCenter;
+            Label27.BackColor = Color.Khaki;
+            Label27.BorderStyle = BorderStyle.FixedSingle;
+            Label27.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label27.ForeColor = Color.Black;
+            Label27.ImeMode = ImeMode.NoControl;
+            Label27.Location = new Point(0x56, 0x33);
+            Label27.Name = "Label27";
+            Label27.Size = new Size(70, 0x11);
+            Label27.TabIndex = 50;
+            Label27.Text = "220";
+            Label27.TextAlign = ContentAlignment.MiddleCenter;
+            Label29.BackColor = Color.Khaki;
+            Label29.BorderStyle = BorderStyle.FixedSingle;
+            Label29.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label29.ForeColor = Color.Black;
+            Label29.ImeMode = ImeMode.NoControl;
+            Label29.Location = new Point(0xa6, 0x33);
+            Label29.Name = "Label29";
+            Label29.Size = new Size(70, 0x11);
+            Label29.TabIndex = 0x30;
+            Label29.Text = "220";
+            Label29.TextAlign = ContentAlignment.MiddleCenter;
+            Label142.BackColor = Color.DarkOliveGreen;
+            Label142.Font = new Font("Arial", 9f);
+            Label142.ForeColor = SystemColors.ControlText;
+            Label142.ImeMode = ImeMode.NoControl;
+            Label142.Location = new Point(360, 0x1b);
+            Label142.Name = "Label142";
+            Label142.Size = new Size(1, 0x9e);
+            Label142.TabIndex = 0;
+            Label163.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label163.ForeColor = Color.DodgerBlue;
+            Label163.ImeMode = ImeMode.NoControl;
+            Label163.Location = new Point(14, 0xa4);
+            Label163.Name = "Label163";
+            Label163.Size = new Size(0x40, 0x11);
+            Label163.TabIndex = 0x27;
+            Label163.Text = "F(Hz)";
+            Label163.TextAlign = ContentAlignment.MiddleCenter;
+            Label166.BackColor = Color.DarkOliveGreen;
+            Label166.Font = new Font("Arial", 9f);
+            Label166.ForeColor = SystemColors.ControlText;
+            Label166.ImeMode = ImeMode.NoControl;
+            Label166.Location = new Point(13, 0x1b);
+            Label166.Name = "Label166";
+            Label166.Size = new Size(1, 0x9e);
+            Label166.TabIndex = 0;
+            Label181.BackColor = Color.DarkOliveGreen;
+            Label181.Font = new Font("Arial", 9f);
+            Label181.ForeColor = SystemColors.ControlText;
+            Label181.ImeMode = ImeMode.NoControl;
+            Label181.Location = new Point(13, 0xb8);
+            Label181.Name = "Label181";
+            Label181.Size = new Size(0x15c, 1);
+            Label181.TabIndex = 0;
+            Label182.BackColor = Color.DarkOliveGreen;
+            Label182.Font = new Font("Arial", 9f);
+            Label182.ForeColor = SystemColors.ControlText;
+            Label182.ImeMode = ImeMode.NoControl;
+            Label182.Location = new Point(13, 0x9e);
+            Label182.Name = "Label182";
+            Label182.Size = new Size(0x15c, 1);
+            Label182.TabIndex = 0;
+            Label183.BackColor = Color.DarkOliveGreen;
+            Label183.Font = new Font("Arial", 9f);
+            Label183.ForeColor = SystemColors.ControlText;
+            Label183.ImeMode = ImeMode.NoControl;
+            Label183.Location = new Point(13, 0x72);
+            Label183.Name = "Label183";
+            Label183.Size = new Size(0x15c, 1);
+            Label183.TabIndex = 0;
+            Label185.BackColor = Color.DarkOliveGreen;
+            Label185.Font = new Font("Arial", 9f);
+            Label185.ForeColor = SystemColors.ControlText;
+            Label185.ImeMode = ImeMode.NoControl;
+            Label185.Location = new Point(13, 70);
+            Label185.Name = "Label185";
+            Label185.Size = new Size(0x15c, 1);
+            Label185.TabIndex = 0;
+            Label187.BackColor = Color.DarkOliveGreen;
+            Label187.Font = new Font("Arial", 9f);
+            Label187.ForeColor = SystemColors.ControlText;
+            Label187.ImeMode = ImeMode.NoControl;
+            Label187.Location = new Point(13, 0x1a);
+            Label187.Name = "Label187";
+            Label187.Size = new Size(0x15c, 1);
+            Label187.TabIndex = 0;
+            Label190.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label190.ForeColor = Color.DodgerBlue;
+            Label190.ImeMode = ImeMode.NoControl;
+            Label190.Location = new Point(15, 0x5d);
+            Label190.Name = "Label190";
+            Label190.Size = new Size(0x40, 0x11);
+            Label190.TabIndex = 0x21;
+            Label190.Text = "(V)";
+            Label190.TextAlign = ContentAlignment.MiddleCenter;
+            Label191.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label191.ForeColor = Color.DodgerBlue;
+            Label191.ImeMode = ImeMode.NoControl;
+            Label191.Location = new Point(0xf9, 0x49);
+            Label191.Name = "Label191";
+            Label191.Size = new Size(0x40, 0x11);
+            Label191.TabIndex = 0x2b;
+            Label191.Text = "L3-1";
+            Label191.TextAlign = ContentAlignment.MiddleCenter;
+            Label194.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label194.ForeColor = Color.DodgerBlue;
+            Label194.ImeMode = ImeMode.NoControl;
+            Label194.Location = new Point(14, 0x7f);
+            Label194.Name = "Label194";
+            Label194.Size = new Size(0x40, 0x11);
+            Label194.TabIndex = 0x21;
+            Label194.Text = "相序";
+            Label194.TextAlign = ContentAlignment.MiddleCenter;
+            Label195.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label195.ForeColor = Color.DodgerBlue;
+            Label195.ImeMode = ImeMode.NoControl;
+            Label195.Location = new Point(14, 0x49);
+            Label195.Name = "Label195";
+            Label195.Size = new Size(0x40, 0x11);
+            Label195.TabIndex = 0x21;
+            Label195.Text = "UL-N";
+            Label195.TextAlign = ContentAlignment.MiddleCenter;
+            Label198.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label198.ForeColor = Color.DodgerBlue;
+            Label198.ImeMode = ImeMode.NoControl;
+            Label198.Location = new Point(0xa9, 0x49);
+            Label198.Name = "Label198";
+            Label198.Size = new Size(0x40, 0x11);
+            Label198.TabIndex = 0x2a;
+            Label198.Text = "L2-3";
+            Label198.TextAlign = ContentAlignment.MiddleCenter;
+            Label200.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label200.ForeColor = Color.DodgerBlue;
+            Label200.ImeMode = ImeMode.NoControl;
+            Label200.Location = new Point(15, 50);
+            Label200.Name = "Label200";
+            Label200.Size = new Size(0x40, 0x11);
+            Label200.TabIndex = 0x21;
+            Label200.Text = "(V)";
+            Label200.TextAlign = ContentAlignment.MiddleCenter;
+            Label202.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label202.ForeColor = Color.DodgerBlue;
+            Label202.ImeMode = ImeMode.NoControl;
+            Label202.Location = new Point(0x59, 0x49);
+            Label202.Name = "Label202";
+            Label202.Size = new Size(0x40, 0x11);
+            Label202.TabIndex = 0x29;
+            Label202.Text = "L1-2";
+            Label202.TextAlign = ContentAlignment.MiddleCenter;
+            Label206.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label206.ForeColor = Color.DodgerBlue;
+            Label206.ImeMode = ImeMode.NoControl;
+            Label206.Location = new Point(14, 30);
+            Label206.Name = "Label206";
+            Label206.Size = new Size(0x40, 0x11);
+            Label206.TabIndex = 0x21;
+            Label206.Text = "UL-L";
+            Label206.TextAlign = ContentAlignment.MiddleCenter;
+            Label210.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label210.ForeColor = Color.DodgerBlue;
+            Label210.ImeMode = ImeMode.NoControl;
+            Label210.Location = new Point(0x59, 0x75);
+            Label210.Name = "Label210";
+            Label210.Size = new Size(0x40, 0x11);
+            Label210.TabIndex = 0x21;
+            Label210.Text = "L1";
+            Label210.TextAlign = ContentAlignment.MiddleCenter;
+            Label215.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label215.ForeColor = Color.DodgerBlue;
+            Label215.ImeMode = ImeMode.NoControl;
+            Label215.Location = new Point(0x59, 30);
+            Label215.Name = "Label215";
+            Label215.Size = new Size(0x40, 0x11);
+            Label215.TabIndex = 0x21;
+            Label215.Text = "L1";
+            Label215.TextAlign = ContentAlignment.MiddleCenter;
+            Label219.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label219.ForeColor = Color.DodgerBlue;
+            Label219.ImeMode = ImeMode.NoControl;
+            Label219.Location = new Point(0xa9, 0x75);
+            Label219.Name = "Label219";
+            Label219.Size = new Size(0x40, 0x11);
+            Label219.TabIndex = 0x23;
+            Label219.Text = "L2";
+            Label219.TextAlign = ContentAlignment.MiddleCenter;
+            Label221.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label221.ForeColor = Color.DodgerBlue;
+            Label221.ImeMode = ImeMode.NoControl;
+            Label221.Location = new Point(0xa9, 30);
+            Label221.Name = "Label221";
+            Label221.Size = new Size(0x40, 0x11);
+            Label221.TabIndex = 0x23;
+            Label221.Text = "L2";
+            Label221.TextAlign = ContentAlignment.MiddleCenter;
+            Label222.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label222.ForeColor = Color.DodgerBlue;
+            Label222.ImeMode = ImeMode.NoControl;
+            Label222.Location = new Point(0xf9, 0x75);
+            Label222.Name = "Label222";
+            Label222.Size = new Size(0x40, 0x11);
+            Label222.TabIndex = 0x25;
+            Label222.Text = "L3";
+            Label222.TextAlign = ContentAlignment.MiddleCenter;
+            Label223.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label223.ForeColor = Color.DodgerBlue;
+            Label223.ImeMode = ImeMode.NoControl;
+            Label223.Location = new Point(0xf9, 30);
+            Label223.Name = "Label223";
+            Label223.Size = new Size(0x40, 0x11);
+            Label223.TabIndex = 0x25;
+            Label223.Text = "L3";
+            Label223.TextAlign = ContentAlignment.MiddleCenter;
+            this.GroupBox6.Controls.Add(Label25);
+            this.GroupBox6.Controls.Add(Label155);
+            this.GroupBox6.Controls.Add(Label160);
+            this.GroupBox6.Controls.Add(Label162);
+            this.GroupBox6.Controls.Add(Label158);
+            this.GroupBox6.Controls.Add(Label79);
+            this.GroupBox6.Controls.Add(Label84);
+            this.GroupBox6.Controls.Add(Label80);
+            this.GroupBox6.Controls.Add(Label81);
+            this.GroupBox6.Controls.Add(Label82);
+            this.GroupBox6.Controls.Add(Label83);
+            this.GroupBox6.Controls.Add(Label72);
+            this.GroupBox6.Controls.Add(Label153);
+            this.GroupBox6.Controls.Add(Label151);
+            this.GroupBox6.Controls.Add(Label149);
+            this.GroupBox6.Controls.Add(Label147);
+            this.GroupBox6.Controls.Add(Label74);
+            this.GroupBox6.Controls.Add(Label75);
+            this.GroupBox6.Controls.Add(Label76);
+            this.GroupBox6.Controls.Add(Label77);
+            this.GroupBox6.Controls.Add(Label78);
+            this.GroupBox6.Controls.Add(Label50);
+            this.GroupBox6.Controls.Add(Label175);
+            this.GroupBox6.Controls.Add(Label173);
+            this.GroupBox6.Controls.Add(Label179);
+            this.GroupBox6.Controls.Add(Label177);
+            this.GroupBox6.Controls.Add(Label51);
+            this.GroupBox6.Controls.Add(Label53);
+            this.GroupBox6.Controls.Add(Label69);
+            this.GroupBox6.Controls.Add(Label70);
+            this.GroupBox6.Controls.Add(Label4);
+            this.GroupBox6.Controls.Add(Label167);
+            this.GroupBox6.Controls.Add(Label169);
+            this.GroupBox6.Controls.Add(Label171);
+            this.GroupBox6.Controls.Add(Label164);
+            this.GroupBox6.Controls.Add(Label10);
+            this.GroupBox6.Controls.Add(Label14);
+            this.GroupBox6.Controls.Add(Label20);
+            this.GroupBox6.Controls.Add(Label22);
+            this.GroupBox6.Controls.Add(Label52);
+            this.GroupBox6.Controls.Add(Label21);
+            this.GroupBox6.Controls.Add(Label23);
+            this.GroupBox6.Controls.Add(Label24);
+            this.GroupBox6.Controls.Add(Label26);
+            this.GroupBox6.Controls.Add(Label28);
+            this.GroupBox6.Controls.Add(Label31);
+            this.GroupBox6.Controls.Add(Label42);
+            this.GroupBox6.Controls.Add(Label43);
+            this.GroupBox6.Controls.Add(Label44);
+            this.GroupBox6.Controls.Add(Label45);
+            this.GroupBox6.Controls.Add(Label49);
+            this.GroupBox6.Controls.Add(Label55);
+            this.GroupBox6.Controls.Add(Label56);
+            this.GroupBox6.Controls.Add(Label57);
+            this.GroupBox6.Controls.Add(Label58);
+            this.GroupBox6.Controls.Add(Label60);
+            this.GroupBox6.Controls.Add(Label47);
+            this.GroupBox6.Controls.Add(Label68);
+            this.GroupBox6.Controls.Add(Label62);
+            this.GroupBox6.Controls.Add(Label64);
+            this.GroupBox6.Controls.Add(Label66);
+            this.GroupBox6.Controls.Add(Label46);
+            this.GroupBox6.Controls.Add(Label54);
+            this.GroupBox6.Controls.Add(Label67);
+            this.GroupBox6.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            this.GroupBox6.ForeColor = Color.Blue;
+            this.GroupBox6.Location = new Point(12, 0xe4);
+            this.GroupBox6.Name = "GroupBox6";
+            this.GroupBox6.Size = new Size(0x18b, 0x12e);
+            this.GroupBox6.TabIndex = 0;
+            this.GroupBox6.TabStop = false;
+            this.GroupBox6.Text = "负载";
+            Label25.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label25.ForeColor = Color.DodgerBlue;
+            Label25.ImeMode = ImeMode.NoControl;
+            Label25.Location = new Point(0x129, 250);
+            Label25.Name = "Label25";
+            Label25.Size = new Size(0x55, 0x11);
+            Label25.TabIndex = 0x70;
+            Label25.Text = "平均功率因数";
+            Label25.TextAlign = ContentAlignment.MiddleCenter;
+            Label155.BackColor = Color.Khaki;
+            Label155.BorderStyle = BorderStyle.FixedSingle;
+            Label155.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label155.ForeColor = Color.Black;
+            Label155.ImeMode = ImeMode.NoControl;
+            Label155.Location = new Point(0x54, 270);
+            Label155.Name = "Label155";
+            Label155.Size = new Size(70, 0x11);
+            Label155.TabIndex = 0x68;
+            Label155.Text = "380";
+            Label155.TextAlign = ContentAlignment.MiddleCenter;
+            Label160.BackColor = Color.Khaki;
+            Label160.BorderStyle = BorderStyle.FixedSingle;
+            Label160.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label160.ForeColor = Color.Black;
+            Label160.ImeMode = ImeMode.NoControl;
+            Label160.Location = new Point(0xe8, 270);
+            Label160.Name = "Label160";
+            Label160.Size = new Size(70, 0x11);
+            Label160.TabIndex = 0x6c;
+            Label160.Text = "220";
+            Label160.TextAlign = ContentAlignment.MiddleCenter;
+            Label162.BackColor = Color.Khaki;
+            Label162.BorderStyle = BorderStyle.FixedSingle;
+            Label162.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label162.ForeColor = Color.Black;
+            Label162.ImeMode = ImeMode.NoControl;
+            Label162.Location = new Point(0x132, 270);
+            Label162.Name = "Label162";
+            Label162.Size = new Size(70, 0x11);
+            Label162.TabIndex = 0x6a;
+            Label162.Text = "380";
+            Label162.TextAlign = ContentAlignment.MiddleCenter;
+            Label158.BackColor = Color.Khaki;
+            Label158.BorderStyle = BorderStyle.FixedSingle;
+            Label158.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label158.ForeColor = Color.Black;
+            Label158.ImeMode = ImeMode.NoControl;
+            Label158.Location = new Point(0x9e, 270);
+            Label158.Name = "Label158";
+            Label158.Size = new Size(70, 0x11);
+            Label158.TabIndex = 0x6f;
+            Label158.Text = "500";
+            Label158.TextAlign = ContentAlignment.MiddleCenter;
+            Label79.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label79.ForeColor = Color.DodgerBlue;
+            Label79.ImeMode = ImeMode.NoControl;
+            Label79.Location = new Point(14, 0x105);
+            Label79.Name = "Label79";
+            Label79.Size = new Size(0x40, 0x11);
+            Label79.TabIndex = 110;
+            Label79.Text = "Pf";
+            Label79.TextAlign = ContentAlignment.MiddleCenter;
+            Label84.BackColor = Color.DarkOliveGreen;
+            Label84.Font = new Font("Arial", 9f);
+            Label84.ForeColor = SystemColors.ControlText;
+            Label84.ImeMode = ImeMode.NoControl;
+            Label84.Location = new Point(13, 290);
+            Label84.Name = "Label84";
+            Label84.Size = new Size(370, 1);
+            Label84.TabIndex = 0x67;
+            Label80.BackColor = Color.DarkOliveGreen;
+            Label80.Font = new Font("Arial", 9f);
+            Label80.ForeColor = SystemColors.ControlText;
+            Label80.ImeMode = ImeMode.NoControl;
+            Label80.Location = new Point(13, 0xf7);
+            Label80.Name = "Label80";
+            Label80.Size = new Size(370, 1);
+            Label80.TabIndex = 0x67;
+            Label81.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label81.ForeColor = Color.DodgerBlue;
+            Label81.ImeMode = ImeMode.NoControl;
+            Label81.Location = new Point(0x57, 250);
+            Label81.Name = "Label81";
+            Label81.Size = new Size(0x40, 0x11);
+            Label81.TabIndex = 0x69;
+            Label81.Text = "L1";
+            Label81.TextAlign = ContentAlignment.MiddleCenter;
+            Label82.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label82.ForeColor = Color.DodgerBlue;
+            Label82.ImeMode = ImeMode.NoControl;
+            Label82.Location = new Point(0xa1, 250);
+            Label82.Name = "Label82";
+            Label82.Size = new Size(0x40, 0x11);
+            Label82.TabIndex = 0x6b;
+            Label82.Text = "L2";
+            Label82.TextAlign = ContentAlignment.MiddleCenter;
+            Label83.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label83.ForeColor = Color.DodgerBlue;
+            Label83.ImeMode = ImeMode.NoControl;
+            Label83.Location = new Point(0xeb, 250);
+            Label83.Name = "Label83";
+            Label83.Size = new Size(0x40, 0x11);
+            Label83.TabIndex = 0x6d;
+            Label83.Text = "L3";
+            Label83.TextAlign = ContentAlignment.MiddleCenter;
+            Label72.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label72.ForeColor = Color.DodgerBlue;
+            Label72.ImeMode = ImeMode.NoControl;
+            Label72.Location = new Point(0x131, 0xcc);
+            Label72.Name = "Label72";
+            Label72.Size = new Size(0x48, 0x11);
+            Label72.TabIndex = 0x66;
+            Label72.Text = "总视在功率";
+            Label72.TextAlign = ContentAlignment.MiddleCenter;
+            Label153.BackColor = Color.Khaki;
+            Label153.BorderStyle = BorderStyle.FixedSingle;
+            Label153.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label153.ForeColor = Color.Black;
+            Label153.ImeMode = ImeMode.NoControl;
+            Label153.Location = new Point(0x132, 0xe3);
+            Label153.Name = "Label153";
+            Label153.Size = new Size(70, 0x11);
+            Label153.TabIndex = 0x5f;
+            Label153.Text = "380";
+            Label153.TextAlign = ContentAlignment.MiddleCenter;
+            Label151.BackColor = Color.Khaki;
+            Label151.BorderStyle = BorderStyle.FixedSingle;
+            Label151.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label151.ForeColor = Color.Black;
+            Label151.ImeMode = ImeMode.NoControl;
+            Label151.Location = new Point(0xe8, 0xe3);
+            Label151.Name = "Label151";
+            Label151.Size = new Size(70, 0x11);
+            Label151.TabIndex = 0x61;
+            Label151.Text = "220";
+            Label151.TextAlign = ContentAlignment.MiddleCenter;
+            Label149.BackColor = Color.Khaki;
+            Label149.BorderStyle = BorderStyle.FixedSingle;
+            Label149.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label149.ForeColor = Color.Black;
+            Label149.ImeMode = ImeMode.NoControl;
+            Label149.Location = new Point(0x9e, 0xe3);
+            Label149.Name = "Label149";
+            Label149.Size = new Size(70, 0x11);
+            Label149.TabIndex = 0x63;
+            Label149.Text = "220";
+            Label149.TextAlign = ContentAlignment.MiddleCenter;
+            Label147.BackColor = Color.Khaki;
+            Label147.BorderStyle = BorderStyle.FixedSingle;
+            Label147.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label147.ForeColor = Color.Black;
+            Label147.ImeMode = ImeMode.NoControl;
+            Label147.Location = new Point(0x54, 0xe3);
+            Label147.Name = "Label147";
+            Label147.Size = new Size(70, 0x11);
+            Label147.TabIndex = 0x65;
+            Label147.Text = "500";
+            Label147.TextAlign = ContentAlignment.MiddleCenter;
+            Label74.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label74.ForeColor = Color.DodgerBlue;
+            Label74.ImeMode = ImeMode.NoControl;
+            Label74.Location = new Point(14, 0xd9);
+            Label74.Name = "Label74";
+            Label74.Size = new Size(0x40, 0x11);
+            Label74.TabIndex = 0x64;
+            Label74.Text = "kVA";
+            Label74.TextAlign = ContentAlignment.MiddleCenter;
+            Label75.BackColor = Color.DarkOliveGreen;
+            Label75.Font = new Font("Arial", 9f);
+            Label75.ForeColor = SystemColors.ControlText;
+            Label75.ImeMode = ImeMode.NoControl;
+            Label75.Location = new Point(13, 0xcb);
+            Label75.Name = "Label75";
+            Label75.Size = new Size(370, 1);
+            Label75.TabIndex = 0x5d;
+            Label76.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label76.ForeColor = Color.DodgerBlue;
+            Label76.ImeMode = ImeMode.NoControl;
+            Label76.Location = new Point(0x57, 0xcc);
+            Label76.Name = "Label76";
+            Label76.Size = new Size(0x40, 0x11);
+            Label76.TabIndex = 0x5e;
+            Label76.Text = "L1";
+            Label76.TextAlign = ContentAlignment.MiddleCenter;
+            Label77.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label77.ForeColor = Color.DodgerBlue;
+            Label77.ImeMode = ImeMode.NoControl;
+            Label77.Location = new Point(0xa1, 0xcc);
+            Label77.Name = "Label77";
+            Label77.Size = new Size(0x40, 0x11);
+            Label77.TabIndex = 0x60;
+            Label77.Text = "L2";
+            Label77.TextAlign = ContentAlignment.MiddleCenter;
+            Label78.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label78.ForeColor = Color.DodgerBlue;
+            Label78.ImeMode = ImeMode.NoControl;
+            Label78.Location = new Point(0xeb, 0xcc);
+            Label78.Name = "Label78";
+            Label78.Size = new Size(0x40, 0x11);
+            Label78.TabIndex = 0x62;
+            Label78.Text = "L3";
+            Label78.TextAlign = ContentAlignment.MiddleCenter;
+            Label50.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label50.ForeColor = Color.DodgerBlue;
+            Label50.ImeMode = ImeMode.NoControl;
+            Label50.Location = new Point(0x131, 0xa1);
+            Label50.Name = "Label50";
+            Label50.Size = new Size(0x48, 0x11);
+            Label50.TabIndex = 0x5c;
+            Label50.Text = "总无功功率";
+            Label50.TextAlign = ContentAlignment.MiddleCenter;
+            Label175.BackColor = Color.Khaki;
+            Label175.BorderStyle = BorderStyle.FixedSingle;
+            Label175.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label175.ForeColor = Color.Black;
+            Label175.ImeMode = ImeMode.NoControl;
+            Label175.Location = new Point(0x9e, 0xb7);
+            Label175.Name = "Label175";
+            Label175.Size = new Size(70, 0x11);
+            Label175.TabIndex = 0x58;
+            Label175.Text = "220";
+            Label175.TextAlign = ContentAlignment.MiddleCenter;
+            Label173.BackColor = Color.Khaki;
+            Label173.BorderStyle = BorderStyle.FixedSingle;
+            Label173.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label173.ForeColor = Color.Black;
+            Label173.ImeMode = ImeMode.NoControl;
+            Label173.Location = new Point(0x54, 0xb7);
+            Label173.Name = "Label173";
+            Label173.Size = new Size(70, 0x11);
+            Label173.TabIndex = 0x5b;
+            Label173.Text = "500";
+            Label173.TextAlign = ContentAlignment.MiddleCenter;
+            Label179.BackColor = Color.Khaki;
+            Label179.BorderStyle = BorderStyle.FixedSingle;
+            Label179.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label179.ForeColor = Color.Black;
+            Label179.ImeMode = ImeMode.NoControl;
+            Label179.Location = new Point(0x132, 0xb7);
+            Label179.Name = "Label179";
+            Label179.Size = new Size(70, 0x11);
+            Label179.TabIndex = 0x54;
+            Label179.Text = "380";
+            Label179.TextAlign = ContentAlignment.MiddleCenter;
+            Label177.BackColor = Color.Khaki;
+            Label177.BorderStyle = BorderStyle.FixedSingle;
+            Label177.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label177.ForeColor = Color.Black;
+            Label177.ImeMode = ImeMode.NoControl;
+            Label177.Location = new Point(0xe8, 0xb7);
+            Label177.Name = "Label177";
+            Label177.Size = new Size(70, 0x11);
+            Label177.TabIndex = 0x56;
+            Label177.Text = "380";
+            Label177.TextAlign = ContentAlignment.MiddleCenter;
+            Label51.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label51.ForeColor = Color.DodgerBlue;
+            Label51.ImeMode = ImeMode.NoControl;
+            Label51.Location = new Point(14, 0xac);
+            Label51.Name = "Label51";
+            Label51.Size = new Size(0x40, 0x11);
+            Label51.TabIndex = 90;
+            Label51.Text = "kvar";
+            Label51.TextAlign = ContentAlignment.MiddleCenter;
+            Label53.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label53.ForeColor = Color.DodgerBlue;
+            Label53.ImeMode = ImeMode.NoControl;
+            Label53.Location = new Point(0x57, 0xa1);
+            Label53.Name = "Label53";
+            Label53.Size = new Size(0x40, 0x11);
+            Label53.TabIndex = 0x55;
+            Label53.Text = "L1";
+            Label53.TextAlign = ContentAlignment.MiddleCenter;
+            Label69.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label69.ForeColor = Color.DodgerBlue;
+            Label69.ImeMode = ImeMode.NoControl;
+            Label69.Location = new Point(0xa1, 0xa1);
+            Label69.Name = "Label69";
+            Label69.Size = new Size(0x40, 0x11);
+            Label69.TabIndex = 0x57;
+            Label69.Text = "L2";
+            Label69.TextAlign = ContentAlignment.MiddleCenter;
+            Label70.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label70.ForeColor = Color.DodgerBlue;
+            Label70.ImeMode = ImeMode.NoControl;
+            Label70.Location = new Point(0xeb, 0xa1);
+            Label70.Name = "Label70";
+            Label70.Size = new Size(0x40, 0x11);
+            Label70.TabIndex = 0x59;
+            Label70.Text = "L3";
+            Label70.TextAlign = ContentAlignment.MiddleCenter;
+            Label4.Font = new Font("Arial", 9f, FontStyle.Bold);
+            Label4.ForeColor = Color.DodgerBlue;
+            Label4.ImeMode = ImeMode.NoControl;
+            Label4.Location = new Point(0x131, 0x75);
+            Label4.Name = "Label4";
+            Label4.Size = new Size(0x48, 0x11);
+            Label4.TabIndex = 0x53;
+            Label4.Text = "总有功功率";
+            Label4.TextAlign = ContentAlignment.MiddleCenter;
+            Label167.BackColor = Color.Khaki;
+            Label167.BorderStyle = BorderStyle.FixedSingle;
+            Label167.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label167.ForeColor = Color.Black;
+            Label167.ImeMode = ImeMode.NoControl;
+            Label167.Location = new Point(0x9e, 0x89);
+            Label167.Name = "Label167";
+            Label167.Size = new Size(70, 0x11);
+            Label167.TabIndex = 0x52;
+            Label167.Text = "220";
+            Label167.TextAlign = ContentAlignment.MiddleCenter;
+            Label169.BackColor = Color.Khaki;
+            Label169.BorderStyle = BorderStyle.FixedSingle;
+            Label169.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label169.ForeColor = Color.Black;
+            Label169.ImeMode = ImeMode.NoControl;
+            Label169.Location = new Point(0xe8, 0x89);
+            Label169.Name = "Label169";
+            Label169.Size = new Size(70, 0x11);
+            Label169.TabIndex = 0x51;
+            Label169.Text = "220";
+            Label169.TextAlign = ContentAlignment.MiddleCenter;
+            Label171.BackColor = Color.Khaki;
+            Label171.BorderStyle = BorderStyle.FixedSingle;
+            Label171.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label171.ForeColor = Color.Black;
+            Label171.ImeMode = ImeMode.NoControl;
+            Label171.Location = new Point(0x132, 0x89);
+            Label171.Name = "Label171";
+            Label171.Size = new Size(70, 0x11);
+            Label171.TabIndex = 80;
+            Label171.Text = "0";
+            Label171.TextAlign = ContentAlignment.MiddleCenter;
+            Label164.BackColor = Color.Khaki;
+            Label164.BorderStyle = BorderStyle.FixedSingle;
+            Label164.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label164.ForeColor = Color.Black;
+            Label164.ImeMode = ImeMode.NoControl;
+            Label164.Location = new Point(0x54, 0x89);
+            Label164.Name = "Label164";
+            Label164.Size = new Size(70, 0x11);
+            Label164.TabIndex = 0x4b;
+            Label164.Text = "380";
+            Label164.TextAlign = ContentAlignment.MiddleCenter;
+            Label10.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label10.ForeColor = Color.DodgerBlue;
+            Label10.ImeMode = ImeMode.NoControl;
+            Label10.Location = new Point(14, 0x7e);
+            Label10.Name = "Label10";
+            Label10.Size = new Size(0x40, 0x11);
+            Label10.TabIndex = 0x4f;
+            Label10.Text = "kW";
+            Label10.TextAlign = ContentAlignment.MiddleCenter;
+            Label14.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label14.ForeColor = Color.DodgerBlue;
+            Label14.ImeMode = ImeMode.NoControl;
+            Label14.Location = new Point(0x57, 0x75);
+            Label14.Name = "Label14";
+            Label14.Size = new Size(0x40, 0x11);
+            Label14.TabIndex = 0x4c;
+            Label14.Text = "L1";
+            Label14.TextAlign = ContentAlignment.MiddleCenter;
+            Label20.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label20.ForeColor = Color.DodgerBlue;
+            Label20.ImeMode = ImeMode.NoControl;
+            Label20.Location = new Point(0xa1, 0x75);
+            Label20.Name = "Label20";
+            Label20.Size = new Size(0x40, 0x11);
+            Label20.TabIndex = 0x4d;
+            Label20.Text = "L2";
+            Label20.TextAlign = ContentAlignment.MiddleCenter;
+            Label22.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label22.ForeColor = Color.DodgerBlue;
+            Label22.ImeMode = ImeMode.NoControl;
+            Label22.Location = new Point(0xeb, 0x75);
+            Label22.Name = "Label22";
+            Label22.Size = new Size(0x40, 0x11);
+            Label22.TabIndex = 0x4e;
+            Label22.Text = "L3";
+            Label22.TextAlign = ContentAlignment.MiddleCenter;
+            Label52.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label52.ForeColor = Color.DodgerBlue;
+            Label52.ImeMode = ImeMode.NoControl;
+            Label52.Location = new Point(14, 0x2a);
+            Label52.Name = "Label52";
+            Label52.Size = new Size(0x40, 0x11);
+            Label52.TabIndex = 0x34;
+            Label52.Text = "I(A)";
+            Label52.TextAlign = ContentAlignment.MiddleCenter;
+            Label21.BackColor = Color.DarkOliveGreen;
+            Label21.Font = new Font("Arial", 9f);
+            Label21.ForeColor = SystemColors.ControlText;
+            Label21.ImeMode = ImeMode.NoControl;
+            Label21.Location = new Point(0x17e, 0x1b);
+            Label21.Name = "Label21";
+            Label21.Size = new Size(1, 0x107);
+            Label21.TabIndex = 0;
+            Label23.BackColor = Color.DarkOliveGreen;
+            Label23.Font = new Font("Arial", 9f);
+            Label23.ForeColor = SystemColors.ControlText;
+            Label23.ImeMode = ImeMode.NoControl;
+            Label23.Location = new Point(0x4e, 0x1b);
+            Label23.Name = "Label23";
+            Label23.Size = new Size(1, 0x107);
+            Label23.TabIndex = 0;
+            Label24.BackColor = Color.DarkOliveGreen;
+            Label24.Font = new Font("Arial", 9f);
+            Label24.ForeColor = SystemColors.ControlText;
+            Label24.ImeMode = ImeMode.NoControl;
+            Label24.Location = new Point(13, 0x1b);
+            Label24.Name = "Label24";
+            Label24.Size = new Size(1, 0x107);
+            Label24.TabIndex = 0;
+            Label26.BackColor = Color.DarkOliveGreen;
+            Label26.Font = new Font("Arial", 9f);
+            Label26.ForeColor = SystemColors.ControlText;
+            Label26.ImeMode = ImeMode.NoControl;
+            Label26.Location = new Point(13, 0x9e);
+            Label26.Name = "Label26";
+            Label26.Size = new Size(370, 1);
+            Label26.TabIndex = 0;
+            Label28.BackColor = Color.DarkOliveGreen;
+            Label28.Font = new Font("Arial", 9f);
+            Label28.ForeColor = SystemColors.ControlText;
+            Label28.ImeMode = ImeMode.NoControl;
+            Label28.Location = new Point(13, 0x72);
+            Label28.Name = "Label28";
+            Label28.Size = new Size(370, 1);
+            Label28.TabIndex = 0;
+            Label31.BackColor = Color.Khaki;
+            Label31.BorderStyle = BorderStyle.FixedSingle;
+            Label31.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label31.ForeColor = Color.Black;
+            Label31.ImeMode = ImeMode.NoControl;
+            Label31.Location = new Point(0xe8, 0x5e);
+            Label31.Name = "Label31";
+            Label31.Size = new Size(70, 0x11);
+            Label31.TabIndex = 0x2e;
+            Label31.Text = "220";
+            Label31.TextAlign = ContentAlignment.MiddleCenter;
+            Label42.BackColor = Color.DarkOliveGreen;
+            Label42.Font = new Font("Arial", 9f);
+            Label42.ForeColor = SystemColors.ControlText;
+            Label42.ImeMode = ImeMode.NoControl;
+            Label42.Location = new Point(13, 70);
+            Label42.Name = "Label42";
+            Label42.Size = new Size(370, 1);
+            Label42.TabIndex = 0;
+            Label43.BackColor = Color.Khaki;
+            Label43.BorderStyle = BorderStyle.FixedSingle;
+            Label43.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label43.ForeColor = Color.Black;
+            Label43.ImeMode = ImeMode.NoControl;
+            Label43.Location = new Point(0x9e, 0x5e);
+            Label43.Name = "Label43";
+            Label43.Size = new Size(70, 0x11);
+            Label43.TabIndex = 0x2d;
+            Label43.Text = "220.0";
+            Label43.TextAlign = ContentAlignment.MiddleCenter;
+            Label44.BackColor = Color.DarkOliveGreen;
+            Label44.Font = new Font("Arial", 9f);
+            Label44.ForeColor = SystemColors.ControlText;
+            Label44.ImeMode = ImeMode.NoControl;
+            Label44.Location = new Point(13, 0x1a);
+            Label44.Name = "Label44";
+            Label44.Size = new Size(370, 1);
+            Label44.TabIndex = 0;
+            Label45.BackColor = Color.Khaki;
+            Label45.BorderStyle = BorderStyle.FixedSingle;
+            Label45.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label45.ForeColor = Color.Black;
+            Label45.ImeMode = ImeMode.NoControl;
+            Label45.Location = new Point(0x54, 0x5e);
+            Label45.Name = "Label45";
+            Label45.Size = new Size(70, 0x11);
+            Label45.TabIndex = 0x2c;
+            Label45.Text = "0";
+            Label45.TextAlign = ContentAlignment.MiddleCenter;
+            Label49.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label49.ForeColor = Color.DodgerBlue;
+            Label49.ImeMode = ImeMode.NoControl;
+            Label49.Location = new Point(14, 0x55);
+            Label49.Name = "Label49";
+            Label49.Size = new Size(0x40, 0x11);
+            Label49.TabIndex = 0x21;
+            Label49.Text = "相序";
+            Label49.TextAlign = ContentAlignment.MiddleCenter;
+            Label55.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label55.ForeColor = Color.DodgerBlue;
+            Label55.ImeMode = ImeMode.NoControl;
+            Label55.Location = new Point(0x57, 0x4b);
+            Label55.Name = "Label55";
+            Label55.Size = new Size(0x40, 0x11);
+            Label55.TabIndex = 0x21;
+            Label55.Text = "L1";
+            Label55.TextAlign = ContentAlignment.MiddleCenter;
+            Label56.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label56.ForeColor = Color.DodgerBlue;
+            Label56.ImeMode = ImeMode.NoControl;
+            Label56.Location = new Point(0x57, 30);
+            Label56.Name = "Label56";
+            Label56.Size = new Size(0x40, 0x11);
+            Label56.TabIndex = 0x21;
+            Label56.Text = "L1";
+            Label56.TextAlign = ContentAlignment.MiddleCenter;
+            Label57.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label57.ForeColor = Color.DodgerBlue;
+            Label57.ImeMode = ImeMode.NoControl;
+            Label57.Location = new Point(0xa1, 0x4b);
+            Label57.Name = "Label57";
+            Label57.Size = new Size(0x40, 0x11);
+            Label57.TabIndex = 0x23;
+            Label57.Text = "L2";
+            Label57.TextAlign = ContentAlignment.MiddleCenter;
+            Label58.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label58.ForeColor = Color.DodgerBlue;
+            Label58.ImeMode = ImeMode.NoControl;
+            Label58.Location = new Point(0xa1, 30);
+            Label58.Name = "Label58";
+            Label58.Size = new Size(0x40, 0x11);
+            Label58.TabIndex = 0x23;
+            Label58.Text = "L2";
+            Label58.TextAlign = ContentAlignment.MiddleCenter;
+            Label60.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label60.ForeColor = Color.DodgerBlue;
+            Label60.ImeMode = ImeMode.NoControl;
+            Label60.Location = new Point(0xeb, 0x4b);
+            Label60.Name = "Label60";
+            Label60.Size = new Size(0x40, 0x11);
+            Label60.TabIndex = 0x25;
+            Label60.Text = "L3";
+            Label60.TextAlign = ContentAlignment.MiddleCenter;
+            Label47.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label47.ForeColor = Color.DodgerBlue;
+            Label47.ImeMode = ImeMode.NoControl;
+            Label47.Location = new Point(0x135, 0x49);
+            Label47.Name = "Label47";
+            Label47.Size = new Size(0x40, 0x11);
+            Label47.TabIndex = 0x25;
+            Label47.Text = "N";
+            Label47.TextAlign = ContentAlignment.MiddleCenter;
+            Label47.Visible = false;
+            Label68.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label68.ForeColor = Color.DodgerBlue;
+            Label68.ImeMode = ImeMode.NoControl;
+            Label68.Location = new Point(0x135, 30);
+            Label68.Name = "Label68";
+            Label68.Size = new Size(0x40, 0x11);
+            Label68.TabIndex = 0x25;
+            Label68.Text = "N";
+            Label68.TextAlign = ContentAlignment.MiddleCenter;
+            Label68.Visible = false;
+            Label62.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label62.ForeColor = Color.DodgerBlue;
+            Label62.ImeMode = ImeMode.NoControl;
+            Label62.Location = new Point(0xeb, 30);
+            Label62.Name = "Label62";
+            Label62.Size = new Size(0x40, 0x11);
+            Label62.TabIndex = 0x25;
+            Label62.Text = "L3";
+            Label62.TextAlign = ContentAlignment.MiddleCenter;
+            Label64.BackColor = Color.Khaki;
+            Label64.BorderStyle = BorderStyle.FixedSingle;
+            Label64.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label64.ForeColor = Color.Black;
+            Label64.ImeMode = ImeMode.NoControl;
+            Label64.Location = new Point(0x54, 0x33);
+            Label64.Name = "Label64";
+            Label64.Size = new Size(70, 0x11);
+            Label64.TabIndex = 0x22;
+            Label64.Text = "0";
+            Label64.TextAlign = ContentAlignment.MiddleCenter;
+            Label66.BackColor = Color.Khaki;
+            Label66.BorderStyle = BorderStyle.FixedSingle;
+            Label66.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label66.ForeColor = Color.Black;
+            Label66.ImeMode = ImeMode.NoControl;
+            Label66.Location = new Point(0x9e, 0x33);
+            Label66.Name = "Label66";
+            Label66.Size = new Size(70, 0x11);
+            Label66.TabIndex = 0x24;
+            Label66.Text = "0";
+            Label66.TextAlign = ContentAlignment.MiddleCenter;
+            Label46.BackColor = Color.Khaki;
+            Label46.BorderStyle = BorderStyle.FixedSingle;
+            Label46.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label46.ForeColor = Color.Black;
+            Label46.ImeMode = ImeMode.NoControl;
+            Label46.Location = new Point(0x132, 0x5e);
+            Label46.Name = "Label46";
+            Label46.Size = new Size(70, 0x11);
+            Label46.TabIndex = 0x26;
+            Label46.Text = "0";
+            Label46.TextAlign = ContentAlignment.MiddleCenter;
+            Label46.Visible = false;
+            Label54.BackColor = Color.Khaki;
+            Label54.BorderStyle = BorderStyle.FixedSingle;
+            Label54.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label54.ForeColor = Color.Black;
+            Label54.ImeMode = ImeMode.NoControl;
+            Label54.Location = new Point(0x132, 0x33);
+            Label54.Name = "Label54";
+            Label54.Size = new Size(70, 0x11);
+            Label54.TabIndex = 0x26;
+            Label54.Text = "0";
+            Label54.TextAlign = ContentAlignment.MiddleCenter;
+            Label54.Visible = false;
+            Label67.BackColor = Color.Khaki;
+            Label67.BorderStyle = BorderStyle.FixedSingle;
+            Label67.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label67.ForeColor = Color.Black;
+            Label67.ImeMode = ImeMode.NoControl;
+            Label67.Location = new Point(0xe8, 0x33);
+            Label67.Name = "Label67";
+            Label67.Size = new Size(70, 0x11);
+            Label67.TabIndex = 0x26;
+            Label67.Text = "0";
+            Label67.TextAlign = ContentAlignment.MiddleCenter;
+            this.GroupBox3.Controls.Add(label39);
+            this.GroupBox3.Controls.Add(label38);
+            this.GroupBox3.Controls.Add(label40);
+            this.GroupBox3.Controls.Add(label41);
+            this.GroupBox3.Controls.Add(Label8);
+            this.GroupBox3.Controls.Add(Lbl_Val5);
+            this.GroupBox3.Controls.Add(Label3);
+            this.GroupBox3.Controls.Add(Label2);
+            this.GroupBox3.Controls.Add(Label19);
+            this.GroupBox3.Controls.Add(Label13);
+            this.GroupBox3.Controls.Add(Label9);
+            this.GroupBox3.Controls.Add(label37);
+            this.GroupBox3.Controls.Add(Label5);
+            this.GroupBox3.Controls.Add(label36);
+            this.GroupBox3.Controls.Add(Label1);
+            this.GroupBox3.Controls.Add(label35);
+            this.GroupBox3.Controls.Add(Label12);
+            this.GroupBox3.Controls.Add(Lbl_Txt6);
+            this.GroupBox3.Controls.Add(Label15);
+            this.GroupBox3.Controls.Add(Label11);
+            this.GroupBox3.Controls.Add(Lbl_Txt5);
+            this.GroupBox3.Controls.Add(Label7);
+            this.GroupBox3.Controls.Add(Lbl_Txt4);
+            this.GroupBox3.Controls.Add(Label6);
+            this.GroupBox3.Controls.Add(Label18);
+            this.GroupBox3.Controls.Add(Lbl_Txt1);
+            this.GroupBox3.Controls.Add(Label17);
+            this.GroupBox3.Controls.Add(Lbl_Txt2);
+            this.GroupBox3.Controls.Add(Label16);
+            this.GroupBox3.Controls.Add(Lbl_Txt3);
+            this.GroupBox3.Controls.Add(label32);
+            this.GroupBox3.Controls.Add(label33);
+            this.GroupBox3.Controls.Add(label34);
+            this.GroupBox3.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            this.GroupBox3.ForeColor = Color.Blue;
+            this.GroupBox3.Location = new Point(12, 0x16);
+            this.GroupBox3.Name = "GroupBox3";
+            this.GroupBox3.Size = new Size(0x18b, 0xc5);
+            this.GroupBox3.TabIndex = 0;
+            this.GroupBox3.TabStop = false;
+            this.GroupBox3.Text = "S1";
+            label39.BackColor = Color.Khaki;
+            label39.BorderStyle = BorderStyle.FixedSingle;
+            label39.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label39.ForeColor = Color.Black;
+            label39.ImeMode = ImeMode.NoControl;
+            label39.Location = new Point(0x9e, 0x8b);
+            label39.Name = "label39";
+            label39.Size = new Size(70, 0x11);
+            label39.TabIndex = 0x33;
+            label39.Text = "220";
+            label39.TextAlign = ContentAlignment.MiddleCenter;
+            label38.BackColor = Color.Khaki;
+            label38.BorderStyle = BorderStyle.FixedSingle;
+            label38.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label38.ForeColor = Color.Black;
+            label38.ImeMode = ImeMode.NoControl;
+            label38.Location = new Point(0x54, 0x8b);
+            label38.Name = "label38";
+            label38.Size = new Size(70, 0x11);
+            label38.TabIndex = 0x22;
+            label38.Text = "220";
+            label38.TextAlign = ContentAlignment.MiddleCenter;
+            label40.BackColor = Color.Khaki;
+            label40.BorderStyle = BorderStyle.FixedSingle;
+            label40.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label40.ForeColor = Color.Black;
+            label40.ImeMode = ImeMode.NoControl;
+            label40.Location = new Point(0xe8, 0x8b);
+            label40.Name = "label40";
+            label40.Size = new Size(70, 0x11);
+            label40.TabIndex = 0x30;
+            label40.Text = "380";
+            label40.TextAlign = ContentAlignment.MiddleCenter;
+            label41.BackColor = Color.Khaki;
+            label41.BorderStyle = BorderStyle.FixedSingle;
+            label41.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label41.ForeColor = Color.Black;
+            label41.ImeMode = ImeMode.NoControl;
+            label41.Location = new Point(0x54, 0xa4);
+            label41.Name = "label41";
+            label41.Size = new Size(70, 0x11);
+            label41.TabIndex = 40;
+            label41.Text = "0.0";
+            label41.TextAlign = ContentAlignment.MiddleCenter;
+            Label8.BackColor = Color.DarkOliveGreen;
+            Label8.Font = new Font("Arial", 9f);
+            Label8.ForeColor = SystemColors.ControlText;
+            Label8.ImeMode = ImeMode.NoControl;
+            Label8.Location = new Point(0x17e, 0x1b);
+            Label8.Name = "Label8";
+            Label8.Size = new Size(1, 0x9e);
+            Label8.TabIndex = 0;
+            Lbl_Val5.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Val5.ForeColor = Color.DodgerBlue;
+            Lbl_Val5.ImeMode = ImeMode.NoControl;
+            Lbl_Val5.Location = new Point(14, 0xa4);
+            Lbl_Val5.Name = "Lbl_Val5";
+            Lbl_Val5.Size = new Size(0x40, 0x11);
+            Lbl_Val5.TabIndex = 0x27;
+            Lbl_Val5.Text = "F(Hz)";
+            Lbl_Val5.TextAlign = ContentAlignment.MiddleCenter;
+            Label3.BackColor = Color.DarkOliveGreen;
+            Label3.Font = new Font("Arial", 9f);
+            Label3.ForeColor = SystemColors.ControlText;
+            Label3.ImeMode = ImeMode.NoControl;
+            Label3.Location = new Point(0x4e, 0x1b);
+            Label3.Name = "Label3";
+            Label3.Size = new Size(1, 0x9e);
+            Label3.TabIndex = 0;
+            Label2.BackColor = Color.DarkOliveGreen;
+            Label2.Font = new Font("Arial", 9f);
+            Label2.ForeColor = SystemColors.ControlText;
+            Label2.ImeMode = ImeMode.NoControl;
+            Label2.Location = new Point(13, 0x1b);
+            Label2.Name = "Label2";
+            Label2.Size = new Size(1, 0x9e);
+            Label2.TabIndex = 0;
+            Label19.BackColor = Color.DarkOliveGreen;
+            Label19.Font = new Font("Arial", 9f);
+            Label19.ForeColor = SystemColors.ControlText;
+            Label19.ImeMode = ImeMode.NoControl;
+            Label19.Location = new Point(13, 0xb9);
+            Label19.Name = "Label19";
+            Label19.Size = new Size(370, 1);
+            Label19.TabIndex = 0;
+            Label13.BackColor = Color.DarkOliveGreen;
+            Label13.Font = new Font("Arial", 9f);
+            Label13.ForeColor = SystemColors.ControlText;
+            Label13.ImeMode = ImeMode.NoControl;
+            Label13.Location = new Point(13, 0x9e);
+            Label13.Name = "Label13";
+            Label13.Size = new Size(370, 1);
+            Label13.TabIndex = 0;
+            Label9.BackColor = Color.DarkOliveGreen;
+            Label9.Font = new Font("Arial", 9f);
+            Label9.ForeColor = SystemColors.ControlText;
+            Label9.ImeMode = ImeMode.NoControl;
+            Label9.Location = new Point(13, 0x72);
+            Label9.Name = "Label9";
+            Label9.Size = new Size(370, 1);
+            Label9.TabIndex = 0;
+            label37.BackColor = Color.Khaki;
+            label37.BorderStyle = BorderStyle.FixedSingle;
+            label37.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label37.ForeColor = Color.Black;
+            label37.ImeMode = ImeMode.NoControl;
+            label37.Location = new Point(0xe8, 0x5e);
+            label37.Name = "label37";
+            label37.Size = new Size(70, 0x11);
+            label37.TabIndex = 0x2e;
+            label37.Text = "220";
+            label37.TextAlign = ContentAlignment.MiddleCenter;
+            Label5.BackColor = Color.DarkOliveGreen;
+            Label5.Font = new Font("Arial", 9f);
+            Label5.ForeColor = SystemColors.ControlText;
+            Label5.ImeMode = ImeMode.NoControl;
+            Label5.Location = new Point(13, 70);
+            Label5.Name = "Label5";
+            Label5.Size = new Size(370, 1);
+            Label5.TabIndex = 0;
+            label36.BackColor = Color.Khaki;
+            label36.BorderStyle = BorderStyle.FixedSingle;
+            label36.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label36.ForeColor = Color.Black;
+            label36.ImeMode = ImeMode.NoControl;
+            label36.Location = new Point(0x9e, 0x5e);
+            label36.Name = "label36";
+            label36.Size = new Size(70, 0x11);
+            label36.TabIndex = 0x2d;
+            label36.Text = "220.0";
+            label36.TextAlign = ContentAlignment.MiddleCenter;
+            Label1.BackColor = Color.DarkOliveGreen;
+            Label1.Font = new Font("Arial", 9f);
+            Label1.ForeColor = SystemColors.ControlText;
+            Label1.ImeMode = ImeMode.NoControl;
+            Label1.Location = new Point(13, 0x1a);
+            Label1.Name = "Label1";
+            Label1.Size = new Size(370, 1);
+            Label1.TabIndex = 0;
+            label35.BackColor = Color.Khaki;
+            label35.BorderStyle = BorderStyle.FixedSingle;
+            label35.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label35.ForeColor = Color.Black;
+            label35.ImeMode = ImeMode.NoControl;
+            label35.Location = new Point(0x54, 0x5e);
+            label35.Name = "label35";
+            label35.Size = new Size(70, 0x11);
+            label35.TabIndex = 0x2c;
+            label35.Text = "0";
+            label35.TextAlign = ContentAlignment.MiddleCenter;
+            Label12.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label12.ForeColor = Color.DodgerBlue;
+            Label12.ImeMode = ImeMode.NoControl;
+            Label12.Location = new Point(15, 0x5d);
+            Label12.Name = "Label12";
+            Label12.Size = new Size(0x40, 0x11);
+            Label12.TabIndex = 0x21;
+            Label12.Text = "(V)";
+            Label12.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt6.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt6.ForeColor = Color.DodgerBlue;
+            Lbl_Txt6.ImeMode = ImeMode.NoControl;
+            Lbl_Txt6.Location = new Point(0xeb, 0x49);
+            Lbl_Txt6.Name = "Lbl_Txt6";
+            Lbl_Txt6.Size = new Size(0x40, 0x11);
+            Lbl_Txt6.TabIndex = 0x2b;
+            Lbl_Txt6.Text = "L3-1";
+            Lbl_Txt6.TextAlign = ContentAlignment.MiddleCenter;
+            Label15.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label15.ForeColor = Color.DodgerBlue;
+            Label15.ImeMode = ImeMode.NoControl;
+            Label15.Location = new Point(14, 0x7f);
+            Label15.Name = "Label15";
+            Label15.Size = new Size(0x40, 0x11);
+            Label15.TabIndex = 0x21;
+            Label15.Text = "相序";
+            Label15.TextAlign = ContentAlignment.MiddleCenter;
+            Label11.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label11.ForeColor = Color.DodgerBlue;
+            Label11.ImeMode = ImeMode.NoControl;
+            Label11.Location = new Point(14, 0x49);
+            Label11.Name = "Label11";
+            Label11.Size = new Size(0x40, 0x11);
+            Label11.TabIndex = 0x21;
+            Label11.Text = "UL-N";
+            Label11.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt5.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt5.ForeColor = Color.DodgerBlue;
+            Lbl_Txt5.ImeMode = ImeMode.NoControl;
+            Lbl_Txt5.Location = new Point(0xa1, 0x49);
+            Lbl_Txt5.Name = "Lbl_Txt5";
+            Lbl_Txt5.Size = new Size(0x40, 0x11);
+            Lbl_Txt5.TabIndex = 0x2a;
+            Lbl_Txt5.Text = "L2-3";
+            Lbl_Txt5.TextAlign = ContentAlignment.MiddleCenter;
+            Label7.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label7.ForeColor = Color.DodgerBlue;
+            Label7.ImeMode = ImeMode.NoControl;
+            Label7.Location = new Point(15, 50);
+            Label7.Name = "Label7";
+            Label7.Size = new Size(0x40, 0x11);
+            Label7.TabIndex = 0x21;
+            Label7.Text = "(V)";
+            Label7.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt4.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt4.ForeColor = Color.DodgerBlue;
+            Lbl_Txt4.ImeMode = ImeMode.NoControl;
+            Lbl_Txt4.Location = new Point(0x57, 0x49);
+            Lbl_Txt4.Name = "Lbl_Txt4";
+            Lbl_Txt4.Size = new Size(0x40, 0x11);
+            Lbl_Txt4.TabIndex = 0x29;
+            Lbl_Txt4.Text = "L1-2";
+            Lbl_Txt4.TextAlign = ContentAlignment.MiddleCenter;
+            Label6.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label6.ForeColor = Color.DodgerBlue;
+            Label6.ImeMode = ImeMode.NoControl;
+            Label6.Location = new Point(14, 30);
+            Label6.Name = "Label6";
+            Label6.Size = new Size(0x40, 0x11);
+            Label6.TabIndex = 0x21;
+            Label6.Text = "UL-L";
+            Label6.TextAlign = ContentAlignment.MiddleCenter;
+            Label18.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label18.ForeColor = Color.DodgerBlue;
+            Label18.ImeMode = ImeMode.NoControl;
+            Label18.Location = new Point(0x57, 0x75);
+            Label18.Name = "Label18";
+            Label18.Size = new Size(0x40, 0x11);
+            Label18.TabIndex = 0x21;
+            Label18.Text = "L1";
+            Label18.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt1.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt1.ForeColor = Color.DodgerBlue;
+            Lbl_Txt1.ImeMode = ImeMode.NoControl;
+            Lbl_Txt1.Location = new Point(0x57, 30);
+            Lbl_Txt1.Name = "Lbl_Txt1";
+            Lbl_Txt1.Size = new Size(0x40, 0x11);
+            Lbl_Txt1.TabIndex = 0x21;
+            Lbl_Txt1.Text = "L1";
+            Lbl_Txt1.TextAlign = ContentAlignment.MiddleCenter;
+            Label17.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label17.ForeColor = Color.DodgerBlue;
+            Label17.ImeMode = ImeMode.NoControl;
+            Label17.Location = new Point(0xa1, 0x75);
+            Label17.Name = "Label17";
+            Label17.Size = new Size(0x40, 0x11);
+            Label17.TabIndex = 0x23;
+            Label17.Text = "L2";
+            Label17.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt2.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt2.ForeColor = Color.DodgerBlue;
+            Lbl_Txt2.ImeMode = ImeMode.NoControl;
+            Lbl_Txt2.Location = new Point(0xa1, 30);
+            Lbl_Txt2.Name = "Lbl_Txt2";
+            Lbl_Txt2.Size = new Size(0x40, 0x11);
+            Lbl_Txt2.TabIndex = 0x23;
+            Lbl_Txt2.Text = "L2";
+            Lbl_Txt2.TextAlign = ContentAlignment.MiddleCenter;
+            Label16.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Label16.ForeColor = Color.DodgerBlue;
+            Label16.ImeMode = ImeMode.NoControl;
+            Label16.Location = new Point(0xeb, 0x75);
+            Label16.Name = "Label16";
+            Label16.Size = new Size(0x40, 0x11);
+            Label16.TabIndex = 0x25;
+            Label16.Text = "L3";
+            Label16.TextAlign = ContentAlignment.MiddleCenter;
+            Lbl_Txt3.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            Lbl_Txt3.ForeColor = Color.DodgerBlue;
+            Lbl_Txt3.ImeMode = ImeMode.NoControl;
+            Lbl_Txt3.Location = new Point(0xeb, 30);
+            Lbl_Txt3.Name = "Lbl_Txt3";
+            Lbl_Txt3.Size = new Size(0x40, 0x11);
+            Lbl_Txt3.TabIndex = 0x25;
+            Lbl_Txt3.Text = "L3";
+            Lbl_Txt3.TextAlign = ContentAlignment.MiddleCenter;
+            label32.BackColor = Color.Khaki;
+            label32.BorderStyle = BorderStyle.FixedSingle;
+            label32.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label32.ForeColor = Color.Black;
+            label32.ImeMode = ImeMode.NoControl;
+            label32.Location = new Point(0x54, 0x33);
+            label32.Name = "label32";
+            label32.Size = new Size(70, 0x11);
+            label32.TabIndex = 0x22;
+            label32.Text = "0";
+            label32.TextAlign = ContentAlignment.MiddleCenter;
+            label33.BackColor = Color.Khaki;
+            label33.BorderStyle = BorderStyle.FixedSingle;
+            label33.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label33.ForeColor = Color.Black;
+            label33.ImeMode = ImeMode.NoControl;
+            label33.Location = new Point(0x9e, 0x33);
+            label33.Name = "label33";
+            label33.Size = new Size(70, 0x11);
+            label33.TabIndex = 0x24;
+            label33.Text = "0";
+            label33.TextAlign = ContentAlignment.MiddleCenter;
+            label34.BackColor = Color.Khaki;
+            label34.BorderStyle = BorderStyle.FixedSingle;
+            label34.Font = new Font("Arial", 10.5f, FontStyle.Bold);
+            label34.ForeColor = Color.Black;
+            label34.ImeMode = ImeMode.NoControl;
+            label34.Location = new Point(0xe8, 0x33);
+            label34.Name = "label34";
+            label34.Size = new Size(70, 0x11);
+            label34.TabIndex = 0x26;
+            label34.Text = "0";
+            label34.TextAlign = ContentAlignment.MiddleCenter;
+            this.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(0x336, 0x279);
+            base.Controls.Add(this.Panel1);
+            base.Name = "Frm_Power";
+            this.Text = "Frm_ModuleInfo";
+            this.Panel1.ResumeLayout(false);
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox4.ResumeLayout(false);
+            this.GroupBox4.PerformLayout();
+            this.GroupBox5.ResumeLayout(false);
+            this.GroupBox5.PerformLayout();
+            this.GroupBox1.ResumeLayout(false);
+            this.GroupBox6.ResumeLayout(false);
+            this.GroupBox3.ResumeLayout(false);
+            base.ResumeLayout(false);
+        }
+    }
 }

@@ -1,313 +1,775 @@
-using System;
-using System.Diagnostics;
-using System.IO.Ports;
-using System.Threading;
-using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace HAT16X
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-	public partial class frmWatch_HAT163 : Form
+    public partial class frmWatch_HAT163 : Form
     {
-        private System.ComponentModel.IContainer components;
-        [AccessedThroughProperty("Timer1")]
-        private System.Windows.Forms.Timer _Timer1;
-        [AccessedThroughProperty("Panel1")]
-        private Panel _Panel1;
-        [AccessedThroughProperty("ToolTip1")]
-        private ToolTip _ToolTip1;
-        [AccessedThroughProperty("Panel8")]
-        private Panel _Panel8;
-        [AccessedThroughProperty("lbl_Status_S1")]
-        private Label _lbl_Status_S1;
-        [AccessedThroughProperty("lbl_Status_ATS")]
-        private Label _lbl_Status_ATS;
-        [AccessedThroughProperty("lbl_Status_Gen")]
-        private Label _lbl_Status_Gen;
-        [AccessedThroughProperty("lbl_Status_S2")]
-        private Label _lbl_Status_S2;
-        [AccessedThroughProperty("PictureBox7")]
-        private PictureBox _PictureBox7;
-        [AccessedThroughProperty("Panel6")]
-        private Panel _Panel6;
-        [AccessedThroughProperty("PictureBox8")]
-        private PictureBox _PictureBox8;
-        [AccessedThroughProperty("Label12")]
-        private Label _Label12;
-        [AccessedThroughProperty("Label11")]
-        private Label _Label11;
-        [AccessedThroughProperty("Label10")]
-        private Label _Label10;
-        [AccessedThroughProperty("Label8")]
-        private Label _Label8;
-        [AccessedThroughProperty("Label7")]
-        private Label _Label7;
-        [AccessedThroughProperty("Label21")]
-        private Label _Label21;
-        [AccessedThroughProperty("Label20")]
-        private Label _Label20;
-        [AccessedThroughProperty("Label19")]
-        private Label _Label19;
-        [AccessedThroughProperty("Label18")]
-        private Label _Label18;
-        [AccessedThroughProperty("Label17")]
-        private Label _Label17;
-        [AccessedThroughProperty("Label25")]
-        private Label _Label25;
-        [AccessedThroughProperty("Label24")]
-        private Label _Label24;
-        [AccessedThroughProperty("Label23")]
-        private Label _Label23;
-        [AccessedThroughProperty("Label22")]
-        private Label _Label22;
-        [AccessedThroughProperty("pic_Auto")]
-        private PictureBox _pic_Auto;
-        [AccessedThroughProperty("pic_Close_2")]
-        private PictureBox _pic_Close_2;
-        [AccessedThroughProperty("pic_Test")]
-        private PictureBox _pic_Test;
-        [AccessedThroughProperty("pic_Close_1")]
-        private PictureBox _pic_Close_1;
-        [AccessedThroughProperty("Meters8")]
-        private Meters.Meters _Meters8;
-        [AccessedThroughProperty("Meters9")]
-        private Meters.Meters _Meters9;
-        [AccessedThroughProperty("Meters_S2_Uc")]
-        private Meters.Meters _Meters_S2_Uc;
-        [AccessedThroughProperty("Meters_S2_Ubc")]
-        private Meters.Meters _Meters_S2_Ubc;
-        [AccessedThroughProperty("Meters_S2_Uab")]
-        private Meters.Meters _Meters_S2_Uab;
-        [AccessedThroughProperty("Meters_S2_Ub")]
-        private Meters.Meters _Meters_S2_Ub;
-        [AccessedThroughProperty("Meters_S2_Ua")]
-        private Meters.Meters _Meters_S2_Ua;
-        [AccessedThroughProperty("Meters_S1_Uca")]
-        private Meters.Meters _Meters_S1_Uca;
-        [AccessedThroughProperty("Meters_S1_Hz")]
-        private Meters.Meters _Meters_S1_Hz;
-        [AccessedThroughProperty("Meters_S1_Uc")]
-        private Meters.Meters _Meters_S1_Uc;
-        [AccessedThroughProperty("Meters_S1_Ubc")]
-        private Meters.Meters _Meters_S1_Ubc;
-        [AccessedThroughProperty("Meters_S1_Uab")]
-        private Meters.Meters _Meters_S1_Uab;
-        [AccessedThroughProperty("Meters_S1_Ub")]
-        private Meters.Meters _Meters_S1_Ub;
-        [AccessedThroughProperty("Meters_S1_Ua")]
-        private Meters.Meters _Meters_S1_Ua;
-        [AccessedThroughProperty("pic_Led1")]
-        private PictureBox _pic_Led1;
-        [AccessedThroughProperty("pic_ON1")]
-        private PictureBox _pic_ON1;
-        [AccessedThroughProperty("pic_Alarm")]
-        private PictureBox _pic_Alarm;
-        [AccessedThroughProperty("pic_Led2")]
-        private PictureBox _pic_Led2;
-        [AccessedThroughProperty("pic_ON2")]
-        private PictureBox _pic_ON2;
-        [AccessedThroughProperty("pic_Led_Test")]
-        private PictureBox _pic_Led_Test;
-        [AccessedThroughProperty("pic_Led_Auto")]
-        private PictureBox _pic_Led_Auto;
-        [AccessedThroughProperty("Meters_S2_CloseVolt")]
-        private Meters.Meters _Meters_S2_CloseVolt;
-        [AccessedThroughProperty("Meters_S1_CloseVolt")]
-        private Meters.Meters _Meters_S1_CloseVolt;
-        [AccessedThroughProperty("Panel10")]
-        private Panel _Panel10;
-        [AccessedThroughProperty("Label9")]
-        private Label _Label9;
-        [AccessedThroughProperty("Label53")]
-        private Label _Label53;
-        [AccessedThroughProperty("Label54")]
-        private Label _Label54;
-        [AccessedThroughProperty("Label58")]
-        private Label _Label58;
-        [AccessedThroughProperty("Label66")]
-        private Label _Label66;
-        [AccessedThroughProperty("Label77")]
-        private Label _Label77;
-        [AccessedThroughProperty("Meters_S2_Uca")]
-        private Meters.Meters _Meters_S2_Uca;
-        [AccessedThroughProperty("Meters_S2_Hz")]
-        private Meters.Meters _Meters_S2_Hz;
-        [AccessedThroughProperty("Label4")]
-        private Label _Label4;
-        [AccessedThroughProperty("pic_Right_red")]
-        private PictureBox _pic_Right_red;
-        [AccessedThroughProperty("pic_Left_red")]
-        private PictureBox _pic_Left_red;
-        [AccessedThroughProperty("Label35")]
-        private Label _Label35;
-        [AccessedThroughProperty("Panel2")]
-        private Panel _Panel2;
-        [AccessedThroughProperty("Lbl_Value_Uc1")]
-        private Label _Lbl_Value_Uc1;
-        [AccessedThroughProperty("Lbl_View_Uc1")]
-        private Label _Lbl_View_Uc1;
-        [AccessedThroughProperty("Lbl_View_Ub1")]
-        private Label _Lbl_View_Ub1;
-        [AccessedThroughProperty("Lbl_View_Ua1")]
-        private Label _Lbl_View_Ua1;
-        [AccessedThroughProperty("Label15")]
-        private Label _Label15;
-        [AccessedThroughProperty("Lbl_Value_Ua1")]
-        private Label _Lbl_Value_Ua1;
-        [AccessedThroughProperty("Lbl_Value_Ub1")]
-        private Label _Lbl_Value_Ub1;
-        [AccessedThroughProperty("Lbl_Value_Ua2")]
-        private Label _Lbl_Value_Ua2;
-        [AccessedThroughProperty("Lbl_Value_Ub2")]
-        private Label _Lbl_Value_Ub2;
-        [AccessedThroughProperty("Lbl_Value_Uc2")]
-        private Label _Lbl_Value_Uc2;
-        [AccessedThroughProperty("Lbl_View_Uc2")]
-        private Label _Lbl_View_Uc2;
-        [AccessedThroughProperty("Lbl_View_Ub2")]
-        private Label _Lbl_View_Ub2;
-        [AccessedThroughProperty("Lbl_View_Ua2")]
-        private Label _Lbl_View_Ua2;
-        [AccessedThroughProperty("Label2")]
-        private Label _Label2;
-        [AccessedThroughProperty("Label1")]
-        private Label _Label1;
-        [AccessedThroughProperty("Label32")]
-        private Label _Label32;
-        [AccessedThroughProperty("Label31")]
-        private Label _Label31;
-        [AccessedThroughProperty("Label30")]
-        private Label _Label30;
-        [AccessedThroughProperty("pic_OpenOutput")]
-        private PictureBox _pic_OpenOutput;
-        [AccessedThroughProperty("pic_Output_S2")]
-        private PictureBox _pic_Output_S2;
-        [AccessedThroughProperty("pic_Output_S1")]
-        private PictureBox _pic_Output_S1;
-        [AccessedThroughProperty("Pic_Input_S2")]
-        private PictureBox _Pic_Input_S2;
-        [AccessedThroughProperty("Pic_Input_S1")]
-        private PictureBox _Pic_Input_S1;
-        [AccessedThroughProperty("Label36")]
-        private Label _Label36;
-        [AccessedThroughProperty("Pic_QZFD")]
-        private PictureBox _Pic_QZFD;
-        [AccessedThroughProperty("Label37")]
-        private Label _Label37;
-        [AccessedThroughProperty("pic_Open")]
-        private PictureBox _pic_Open;
-        [AccessedThroughProperty("Lbl_LONO")]
-        private Label _Lbl_LONO;
-        [AccessedThroughProperty("pic_S2_Main")]
-        private PictureBox _pic_S2_Main;
-        [AccessedThroughProperty("pic_S1_Main")]
-        private PictureBox _pic_S1_Main;
-        [AccessedThroughProperty("Panel4")]
-        private Panel _Panel4;
-        [AccessedThroughProperty("PictureBox12")]
-        private PictureBox _PictureBox12;
-        [AccessedThroughProperty("PictureBox2")]
-        private PictureBox _PictureBox2;
-        [AccessedThroughProperty("PictureBox13")]
-        private PictureBox _PictureBox13;
-        [AccessedThroughProperty("pic_UnderVolt2")]
-        private PictureBox _pic_UnderVolt2;
-        [AccessedThroughProperty("PictureBox15")]
-        private PictureBox _PictureBox15;
-        [AccessedThroughProperty("pic_OverVolt2")]
-        private PictureBox _pic_OverVolt2;
-        [AccessedThroughProperty("Panel3")]
-        private Panel _Panel3;
-        [AccessedThroughProperty("pic_UnderVolt1")]
-        private PictureBox _pic_UnderVolt1;
-        [AccessedThroughProperty("PictureBox6")]
-        private PictureBox _PictureBox6;
-        [AccessedThroughProperty("PictureBox1")]
-        private PictureBox _PictureBox1;
-        [AccessedThroughProperty("PictureBox5")]
-        private PictureBox _PictureBox5;
-        [AccessedThroughProperty("PictureBox3")]
-        private PictureBox _PictureBox3;
-        [AccessedThroughProperty("pic_OverVolt1")]
-        private PictureBox _pic_OverVolt1;
-        [AccessedThroughProperty("Label39")]
-        private Label _Label39;
-        [AccessedThroughProperty("Label52")]
-        private Label _Label52;
-        [AccessedThroughProperty("Label13")]
-        private Label _Label13;
-        [AccessedThroughProperty("Label27")]
-        private Label _Label27;
-        [AccessedThroughProperty("Label38")]
-        private Label _Label38;
-        [AccessedThroughProperty("Label51")]
-        private Label _Label51;
-        [AccessedThroughProperty("Label29")]
-        private Label _Label29;
-        [AccessedThroughProperty("Label14")]
-        private Label _Label14;
-        [AccessedThroughProperty("Label6")]
-        private Label _Label6;
-        [AccessedThroughProperty("Label16")]
-        private Label _Label16;
-        [AccessedThroughProperty("Label26")]
-        private Label _Label26;
-        [AccessedThroughProperty("Label28")]
-        private Label _Label28;
-        [AccessedThroughProperty("Label34")]
-        private Label _Label34;
-        [AccessedThroughProperty("Label33")]
-        private Label _Label33;
-        [AccessedThroughProperty("Label5")]
-        private Label _Label5;
-        [AccessedThroughProperty("Label3")]
-        private Label _Label3;
-
-        private Boolean S1flag = false;
-        private Boolean S2flag = false;
-
-        private Boolean Alarmflag = false;
-        private string[] UseStr_C = { "主用", "备用", "警告报警", "S1电压状态", "S1合闸指示", "S2电压状态", "S2合闸指示"
-                                      , "市电", "交流油机", "直流油机", "1#油机运行异常", "2#油机运行异常", "开关转换失败", "开关量1严重故障输入", "开关量2严重故障输入", "开关量3严重故障输入"
-                                      , "一路电压不平衡", "一路电压异常", "二路电压不平衡", "二路电压异常", "油机1故障", "油机2故障", "油机1停机失败", "油机2停机失败", "开关量1告警输入"
-                                      , "开关量2告警输入", "开关量3告警输入", "可编程输入口1", "可编程输入口2", "可编程输入口3", "可编程输出口1", "开关脱扣", "故障报警", "S1负载过流跳闸", "S2负载过流跳闸"
-                                      , " 强制分断警告报警", "电池欠压警告", "电池过压警告", "同步失败警告", "S1合闸失败", "S1分闸失败", "S2合闸失败", "S2分闸失败", "S1负载过流跳闸", "S2负载过流跳闸"
-                                      , "强制分断故障", "S1发电机组故障", "S2发电机组故障", "开关脱扣报警", "同步失败故障", "可编程输入口4", "S1开关合闸状态", "S2开关合闸状态", "可编程输出口2", "可编程输出口3"
-                                      , "可编程输出口4", "可编程输出口5", "可编程输出口6", "S1合闸控制输出", "S2合闸控制输出", "手动", "自动", "S1合闸", "S1分闸", "S1主用"
-                                      , "报警复位", "发电机组开机", "发电机组停机", "S2合闸", "S2分闸", "S2主用", "开关状态"};
-        private string[] UseStr_E = { "Main", "Slave", "Warn Alarm", "S1 Voltage Status", "S1 Close Indication", "S2 Voltage Status", "S2 Close Indication"
-                                      , "Mains", "AC Gen", "DC Gen", "1# Gen Abnormal", "2# Gen Abnormal", "ATS Transfer Fail", "Input 1 Critical Failure", "Input 2 Critical Failure", "Input 3 Critical Failure"
-                                      , "1# Voltage Imbalance ", "1# Voltage Abnormal", "2# Voltage Imbalance ", "2# Voltage Abnormal", "1# Gen Fault", "2# Gen Fault", "1# Gen Fail to Stop", "2# Gen Fail to Stop", "Input 1 Warning"
-                                      , "Input 2 Warning", "Input 3 Warning", "Flexible Input 1", "Flexible Input 2", "Flexible Input 3", "Flexible Output 1", "Trip", "Fault Alarm", "S1 Over Current Trip", "S2 Over Current Trip"
-                                      , " Forced Open Fault", "Under Volt Alarm", "Over Volt Alarm", "Sync Fail Warn", "S1 Failed to Closed ", "S1 Failed to Open ", "S2 Failed to Closed ", "S2 Failed to Open ", "S1 Over Current Trip", "S2 Over Current Trip"
-                                      , "Forced Open Fault", "S1 Genset Fault", "S2 Genset Fault", "Switch Trip Alarm", "Sync Fail Fault", "Digital Input 4", "S1 Close Status", "S2 Close Status", "Flexible Output 2", "Flexible Output 3",
-                                        "Flexible Output 4", "Flexible Output 5", "Flexible Output 6","S1 Close Control","S2 Close Control", "Manual", "Auto", "S1 Close", "S1 Open", "S1 Master", 
-                                        "Alarm Reset", "Genset Start", "Genset Stop","S2 Close", "S2 Open", "S2 Master","ATS Status"};
-        public frmWatch_HAT163()
+        private void Timer1_Tick(object sender, EventArgs e)
         {
-            Load += new EventHandler(frmWatch_Load);
-            this.Resize += new EventHandler(frmWatch_HAT163_Resize);
-            InitializeComponent();
-
-        }
-
-        [DebuggerNonUserCode]
-        protected override void Dispose(bool disposing)
-        {
-            try
+            if (Define.ComData_Err | Define.Com_Err)
             {
-                if (disposing && components != null)
+                Panel1.Enabled = false;
+                pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_OverVolt1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_OverVolt2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_UnderVolt1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_UnderVolt2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_ON1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_ON2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led_Test.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_Led_Auto.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_S1_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                pic_S2_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                Panel3.Visible = false;
+                Panel4.Visible = false;
+                Label66.Text = "---";
+                Label58.Text = "---";
+                Label54.Text = "---";
+                PictureBox7.Visible = false;
+                lbl_Status_S1.Text =Conversions.ToString(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, 0));
+                lbl_Status_S2.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, 0));
+                lbl_Status_ATS.Text = "";
+                Pic_Input_S1.Visible = false;
+                Pic_Input_S2.Visible = false;
+                pic_Output_S1.Visible = false;
+                pic_Output_S2.Visible = false;
+                pic_OpenOutput.Visible = false;
+                Pic_QZFD.Visible = false;
+                Lbl_LONO.Text = "";
+                Lbl_Value_Ua1.Text = "---";
+                Lbl_Value_Ub1.Text = "---";
+                Lbl_Value_Uc1.Text = "---";
+                Lbl_Value_Ua2.Text = "---";
+                Lbl_Value_Ub2.Text = "---";
+                Lbl_Value_Uc2.Text = "---";
+            }
+            else
+            {
+                Panel1.Enabled = true;
+                if (Common.BitState(Define.BitData[1], 1))
                 {
-                    components.Dispose();
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.LED亮;
                 }
-            }
-            finally
-            {
-                base.Dispose(disposing);
+                else if (Define.RealTimeData[3] == 0 & Define.RealTimeData[4] == 0 & Define.RealTimeData[5] == 0 & Define.RealTimeData[0] == 0 & Define.RealTimeData[1] == 0 & Define.RealTimeData[2] == 0)
+                {
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (S1flag)
+                {
+                    S1flag = false;
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    S1flag = true;
+                    pic_Led1.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 3))
+                {
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else if (Define.RealTimeData[14] == 0 & Define.RealTimeData[15] == 0 & Define.RealTimeData[16] == 0 & Define.RealTimeData[11] == 0 & Define.RealTimeData[12] == 0 & Define.RealTimeData[13] == 0)
+                {
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (S2flag)
+                {
+                    S2flag = false;
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    S2flag = true;
+                    pic_Led2.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 0))
+                {
+                    pic_ON1.Visible = false;
+                    pic_Left_red.Visible = true;
+                }
+                else
+                {
+                    pic_ON1.Visible = true;
+                    pic_Left_red.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[1], 2))
+                {
+                    pic_ON2.Visible = false;
+                    pic_Right_red.Visible = true;
+                }
+                else
+                {
+                    pic_ON2.Visible = true;
+                    pic_Right_red.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[4], 7)) // 保护动作告警
+                {
+                    if (Alarmflag)
+                    {
+                        Alarmflag = false;
+                        pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                    }
+                    else
+                    {
+                        Alarmflag = true;
+                        pic_Alarm.Image = HAT16X.My.Resources.Resources.LED亮;
+                    }
+                }
+                else
+                {
+                    pic_Alarm.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+
+                if (Common.BitState(Define.BitData[1], 4)) // 手动方式下
+                {
+                    pic_Led_Auto.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else
+                {
+                    pic_Led_Auto.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                if (Common.BitState(Define.BitData[1], 7)) // 切换试验
+                {
+                    pic_Led_Test.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else
+                {
+                    pic_Led_Test.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+
+                if (Common.BitState(Define.BitData[1], 5)) // 优先选电源1
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                }
+                else if (Common.BitState(Define.BitData[1], 6)) // 优先选电源2
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.Green_Ulight;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+                else
+                {
+                    pic_S1_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                    pic_S2_Main.Image = HAT16X.My.Resources.Resources.LED亮;
+                }
+
+                switch (Define.RealTimeData[26])
+                {
+                    case 0:
+                    case 2:
+                        {
+                            lbl_Status_S1.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, Define.RealTimeData[26]));
+                            break;
+                        }
+
+                    case 1:
+                    case 3:
+                        {
+                            lbl_Status_S1.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ACS1_Action_C, Parameter.ACS1_Action_E, Define.RealTimeData[26]), "    "), Common.DisplayTime_sec(Define.RealTimeData[27])));
+                            break;
+                        }
+
+                    default:
+                        {
+                            lbl_Status_S1.Text = "++++ ----";
+                            break;
+                        }
+                }
+
+                switch (Define.RealTimeData[28])
+                {
+                    case 0:
+                    case 2:
+                        {
+                            lbl_Status_S2.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, Define.RealTimeData[28]));
+                            break;
+                        }
+
+                    case 1:
+                    case 3:
+                        {
+                            lbl_Status_S2.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ACS2_Action_C, Parameter.ACS2_Action_E, Define.RealTimeData[28]), "    "), Common.DisplayTime_sec(Define.RealTimeData[29])));
+                            break;
+                        }
+
+                    default:
+                        {
+                            lbl_Status_S2.Text = "++++ ----";
+                            break;
+                        }
+                }
+
+                if (!Common.BitState(Define.BitData[1], 4))
+                {
+                    lbl_Status_ATS.Visible = true;
+                    if (Define.RealTimeData[24] == 255 | Define.RealTimeData[24] == 0)
+                    {
+                        lbl_Status_ATS.Text = "";
+                    }
+                    else if (Define.RealTimeData[25] == 0)
+                    {
+                        lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1));
+                    }
+                    else
+                    {
+                        lbl_Status_ATS.Text =Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1), " "), Common.DisplayTime_sec(Define.RealTimeData[25])));
+                    }
+                }
+                else
+                {
+                    lbl_Status_ATS.Visible = false;
+                }
+
+                if (Common.BitState(Define.BitData[1], 7))
+                {
+                    PictureBox7.Visible = true;
+                }
+                else
+                {
+                    PictureBox7.Visible = false;
+                }
+
+                Pic_Input_S1.Visible = true;
+                Pic_Input_S2.Visible = true;
+                Pic_QZFD.Visible = true;
+                if (Common.BitState(Define.BitData[1], 9))
+                {
+                    Pic_Input_S1.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_Input_S1.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                if (Common.BitState(Define.BitData[1], 10))
+                {
+                    Pic_Input_S2.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_Input_S2.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                if (Common.BitState(Define.BitData[1], 11))
+                {
+                    Pic_QZFD.Image = HAT16X.My.Resources.Resources.开关_合;
+                }
+                else
+                {
+                    Pic_QZFD.Image = HAT16X.My.Resources.Resources.开关_断;
+                }
+
+                pic_Output_S1.Visible = true;
+                pic_Output_S2.Visible = true;
+                pic_OpenOutput.Visible = true;
+                {
+                    ushort withBlock = (ushort)(3);
+                    ushort withBlock1 = (ushort)(0);
+                    var pimg =  pic_Output_S1;
+                    Common.SetLed(withBlock, withBlock1, ref pimg, true);
+                    pic_Output_S1 = pimg;
+                }
+                {
+                    ushort withBlock2 = (ushort)(3);
+                    ushort withBlock3 = (ushort)(1);
+                    var pimg2 = pic_Output_S2;
+                    Common.SetLed(withBlock2, withBlock3, ref pimg2, true);
+                    pic_Output_S2 = pimg2;
+                }
+                {
+                    ushort withBlock4 = (ushort)(3);
+                    ushort withBlock5 = (ushort)(2);
+                    var pimg3 = pic_OpenOutput;
+                    Common.SetLed(withBlock4, withBlock5, ref pimg3, true);
+                    pic_OpenOutput = pimg3;
+                }
+                Lbl_LONO.Visible = true;
+                if (Common.BitState(Define.BitData[3], 4))
+                {
+                    if (Define.LanguageSoft == Define.Language.简体中文)
+                    {
+                        Lbl_LONO.Text = "二路供电";
+                    }
+                    else
+                    {
+                        Lbl_LONO.Text = "2# Power Supply";
+                    }
+                }
+                else if (Define.LanguageSoft == Define.Language.简体中文)
+                {
+                    Lbl_LONO.Text = "一路供电";
+                }
+                else
+                {
+                    Lbl_LONO.Text = "1# Power Supply";
+                }
+
+                Panel3.Visible = true;
+                Panel4.Visible = true;
+                {
+                    ushort withBlock6 = (ushort)(2);
+                    ushort withBlock7 = (ushort)(3);
+                    PictureBox picimg = PictureBox3;
+                    Common.SetLed(withBlock6, withBlock7, ref picimg, false);
+                    PictureBox3 = picimg;
+                }
+                {
+                    ushort withBlock8 = (ushort)(2);
+                    ushort withBlock9 = (ushort)(4);
+                    PictureBox picimg2 = PictureBox1;
+                    Common.SetLed(withBlock8, withBlock9, ref picimg2, false);
+                    PictureBox1 = picimg2;
+                }
+                {
+                    ushort withBlock10 = (ushort)(2);
+                    ushort withBlock11 = (ushort)(5);
+                    PictureBox picimg3 = PictureBox5;
+                    Common.SetLed(withBlock10, withBlock11, ref picimg3, false);
+                    PictureBox5 = picimg3;
+                }
+                {
+                    ushort withBlock12 = (ushort)(2);
+                    ushort withBlock13 = (ushort)(6);
+                    PictureBox picimg4 = PictureBox6;
+                    Common.SetLed(withBlock12, withBlock13, ref picimg4, false);
+                    PictureBox6 = picimg4;
+                }
+                {
+                    ushort withBlock14 = (ushort)(2);
+                    ushort withBlock15 = (ushort)(1);
+                    PictureBox picimg5 = pic_OverVolt1;
+                    Common.SetLed(withBlock14, withBlock15, ref picimg5, false);
+                    pic_OverVolt1 = picimg5;
+                }
+                {
+                    ushort withBlock16 = (ushort)(2);
+                    ushort withBlock17 = (ushort)(2);
+                    PictureBox picimg6 = pic_UnderVolt1;
+                    Common.SetLed(withBlock16, withBlock17, ref picimg6, false);
+                    pic_UnderVolt1 = picimg6;
+                }
+                {
+                    ushort withBlock18 = (ushort)(2);
+                    ushort withBlock19 = (ushort)(11);
+                    PictureBox picimg7 = PictureBox15;
+                    Common.SetLed(withBlock18, withBlock19, ref picimg7, false);
+                    PictureBox15 = picimg7;
+                }
+                {
+                    ushort withBlock20 = (ushort)(2);
+                    ushort withBlock21 = (ushort)(12);
+                    PictureBox picimg8 = PictureBox2;
+                    Common.SetLed(withBlock20, withBlock21, ref picimg8, false);
+                    PictureBox2 = picimg8;
+                }
+                {
+                    ushort withBlock22 = (ushort)(2);
+                    ushort withBlock23 = (ushort)(13);
+                    PictureBox picimg9 = PictureBox13;
+                    Common.SetLed(withBlock22, withBlock23, ref picimg9, false);
+                    PictureBox13 = picimg9;
+                }
+                {
+                    ushort withBlock24 = (ushort)(2);
+                    ushort withBlock25 = (ushort)(14);
+                    PictureBox picimg10 =  PictureBox12;
+                    Common.SetLed(withBlock24, withBlock25, ref picimg10, false);
+                    PictureBox12 = picimg10;
+                }
+                {
+                    ushort withBlock26 = (ushort)(2);
+                    ushort withBlock27 = (ushort)(9);
+                    PictureBox picimg11 =  pic_OverVolt2;
+                    Common.SetLed(withBlock26, withBlock27, ref picimg11, false);
+                    pic_OverVolt2 = picimg11;
+                }
+                {
+                    ushort withBlock28 = (ushort)(2);
+                    ushort withBlock29 = (ushort)(10);
+                    PictureBox picimg12 =  pic_UnderVolt2;
+                    Common.SetLed(withBlock28, withBlock29, ref picimg12, false);
+                    pic_UnderVolt2 = picimg12;
+                }
+                if (Define.RealTimeData[37] == 0)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = true;
+                    Meters_S1_Uc.PEnabled = true;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = true;
+                    Meters_S1_Uca.PEnabled = true;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = true;
+                    Meters_S2_Uc.PEnabled = true;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = true;
+                    Meters_S2_Uca.PEnabled = true;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_Ub.PValue = Define.RealTimeData[4];
+                    Meters_S1_Uc.PValue = Define.RealTimeData[5];
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+                    Meters_S1_Uca.PValue = Define.RealTimeData[2];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_Ub.PValue = Define.RealTimeData[15];
+                    Meters_S2_Uc.PValue = Define.RealTimeData[16];
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+                    Meters_S2_Uca.PValue = Define.RealTimeData[13];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Text =SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text = SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 1)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = false;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = false;
+                    Meters_S1_Ubc.PEnabled = false;
+                    Meters_S1_Uca.PEnabled = false;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = false;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = false;
+                    Meters_S2_Ubc.PEnabled = false;
+                    Meters_S2_Uca.PEnabled = false;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = false;
+                    Lbl_View_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = false;
+                    Lbl_Value_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = false;
+                    Lbl_View_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = false;
+                    Lbl_Value_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Text =SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text =SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 2)
+                {
+                    Meters_S1_Ua.PEnabled = false;
+                    Meters_S1_Ub.PEnabled = false;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = true;
+                    Meters_S1_Uca.PEnabled = true;
+                    Meters_S2_Ua.PEnabled = false;
+                    Meters_S2_Ub.PEnabled = false;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = true;
+                    Meters_S2_Uca.PEnabled = true;
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+                    Meters_S1_Uca.PValue = Define.RealTimeData[2];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+                    Meters_S2_Uca.PValue = Define.RealTimeData[13];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = true;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = true;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text = SetPhase(Define.JZMonitor1[5]);
+                }
+                else if (Define.RealTimeData[37] == 3)
+                {
+                    Meters_S1_Ua.PEnabled = true;
+                    Meters_S1_Ub.PEnabled = true;
+                    Meters_S1_Uc.PEnabled = false;
+                    Meters_S1_Uab.PEnabled = true;
+                    Meters_S1_Ubc.PEnabled = false;
+                    Meters_S1_Uca.PEnabled = false;
+                    Meters_S2_Ua.PEnabled = true;
+                    Meters_S2_Ub.PEnabled = true;
+                    Meters_S2_Uc.PEnabled = false;
+                    Meters_S2_Uab.PEnabled = true;
+                    Meters_S2_Ubc.PEnabled = false;
+                    Meters_S2_Uca.PEnabled = false;
+                    Meters_S1_Ua.PValue = Define.RealTimeData[3];
+                    Meters_S1_Ub.PValue = Define.RealTimeData[4];
+                    Meters_S1_Uab.PValue = Define.RealTimeData[0];
+                    Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
+                    Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
+                    Meters_S2_Ua.PValue = Define.RealTimeData[14];
+                    Meters_S2_Ub.PValue = Define.RealTimeData[15];
+                    Meters_S2_Uab.PValue = Define.RealTimeData[11];
+                    Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
+                    Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
+                    Lbl_View_Ua1.Visible = true;
+                    Lbl_View_Ub1.Visible = true;
+                    Lbl_View_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Visible = true;
+                    Lbl_Value_Ub1.Visible = true;
+                    Lbl_Value_Uc1.Visible = false;
+                    Lbl_Value_Ua1.Text = SetPhase(Define.JZMonitor1[0]);
+                    Lbl_Value_Ub1.Text = SetPhase(Define.JZMonitor1[1]);
+                    Lbl_Value_Uc1.Text = SetPhase(Define.JZMonitor1[2]);
+                    Lbl_View_Ua2.Visible = true;
+                    Lbl_View_Ub2.Visible = true;
+                    Lbl_View_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Visible = true;
+                    Lbl_Value_Ub2.Visible = true;
+                    Lbl_Value_Uc2.Visible = false;
+                    Lbl_Value_Ua2.Text = SetPhase(Define.JZMonitor1[3]);
+                    Lbl_Value_Ub2.Text =  SetPhase(Define.JZMonitor1[4]);
+                    Lbl_Value_Uc2.Text =  SetPhase(Define.JZMonitor1[5]);
+                }
+
+                Label66.Text = Strings.Format(Define.RealTimeData[31] / 10d, "0.0");
+                Label58.Text = Strings.Format(Define.RealTimeData[32] / 10d, "0.0");
+                Label54.Text = "20" + Strings.Format(Define.RealTimeData[33], "00") + "-" + Strings.Format(Define.RealTimeData[34], "00") + "-" + Strings.Format(Define.RealTimeData[35], "00");
             }
         }
 
+        private string SetPhase(ushort data)
+        {
+            if (data == 32766)
+            {
+                return "####";
+            }
+            else if (data == 32767)
+            {
+                return "++++";
+            }
+            else
+            {
+                return Conversions.ToString(Common.Cint16(data)) + "°";
+            }
+        }
+
+        private void frmWatch_Load(object sender, EventArgs e)
+        {
+            pic_Auto.Image = null;
+            PictureBox8.Controls.Add(pic_Left_red);
+            PictureBox8.Controls.Add(pic_Right_red);
+            PictureBox8.Controls.Add(pic_Auto);
+            PictureBox8.Controls.Add(pic_Close_1);
+            PictureBox8.Controls.Add(pic_Test);
+            PictureBox8.Controls.Add(pic_Close_2);
+            PictureBox8.Controls.Add(pic_Open);
+            PictureBox8.Controls.Add(pic_Led1);
+            PictureBox8.Controls.Add(pic_ON1);
+            PictureBox8.Controls.Add(pic_Alarm);
+            PictureBox8.Controls.Add(pic_Led2);
+            PictureBox8.Controls.Add(pic_ON2);
+            PictureBox8.Controls.Add(pic_Led_Auto);
+            PictureBox8.Controls.Add(pic_Led_Test);
+            PictureBox8.Controls.Add(pic_S1_Main);
+            PictureBox8.Controls.Add(pic_S2_Main);
+            pic_S1_Main.BringToFront();
+            pic_S2_Main.BringToFront();
+            Timer1.Enabled = true;
+            Linguister();
+        }
+
+        private void Linguister()
+        {
+            if (Define.LanguageSoft == Define.Language.简体中文)
+            {
+                Label3.Text = "缺相";
+                Label33.Text = "逆相";
+                Label5.Text = "过频";
+                Label6.Text = "欠频";
+                Label38.Text = "过压";
+                Label39.Text = "欠压";
+                Label16.Text = "缺相";
+                Label34.Text = "逆相";
+                Label14.Text = "过频";
+                Label13.Text = "欠频";
+                Label51.Text = "过压";
+                Label52.Text = "欠压";
+                Label24.Text = "状态";
+                lbl_Status_S1.Text = Parameter.ACS1_Action_C[0];
+                lbl_Status_S2.Text = Parameter.ACS2_Action_C[0];
+                Label4.Text = "ATS状态";
+                lbl_Status_Gen.Text = "发电机组开机状态";
+                Label25.Text = "版本信息";
+                Label77.Text = "软件版本：";
+                Label53.Text = "硬件版本：";
+                Label9.Text = "发布日期：";
+                Meters_S1_CloseVolt.PName = "合闸电压";
+                Meters_S1_Hz.PName = "频率";
+                Meters_S2_CloseVolt.PName = "合闸电压";
+                Meters_S2_Hz.PName = "频率";
+                Label35.Text = "相序";
+                Label1.Text = "S1合闸输入";
+                Label2.Text = "S2合闸输入";
+                Label37.Text = "消防复位报警";
+                Label30.Text = "S1合闸输出";
+                Label31.Text = "S2合闸输出";
+                Label32.Text = "分闸输出";
+                Label36.Text = "LO/NO输出状态";
+            }
+            else
+            {
+                Label3.Text = "Loss of Phase";
+                Label33.Text = "Phase Sequence Wrong";
+                Label5.Text = "Over Freq";
+                Label6.Text = "Under Freq";
+                Label38.Text = "Over Volt";
+                Label39.Text = "Under Volt";
+                Label16.Text = "Loss of Phase";
+                Label34.Text = "Phase Sequence Wrong";
+                Label14.Text = "Over Freq";
+                Label13.Text = "Under Freq";
+                Label51.Text = "Over Volt";
+                Label52.Text = "Under Volt";
+                Label24.Text = "Status";
+                lbl_Status_S1.Text = Parameter.ACS1_Action_E[0];
+                lbl_Status_S2.Text = Parameter.ACS2_Action_E[0];
+                Label4.Text = "ATS Status";
+                lbl_Status_Gen.Text = "Genset Start Status";
+                Label25.Text = "Version Information";
+                Label77.Text = "Software:";
+                Label53.Text = "Hardware:";
+                Label9.Text = "Issue Date:";
+                Meters_S1_CloseVolt.PName = "Close Volt";
+                Meters_S1_Hz.PName = "Freq";
+                Meters_S2_CloseVolt.PName = "Close Volt";
+                Meters_S2_Hz.PName = "Freq";
+                Label35.Text = "Phase";
+                Label1.Text = "S1 Close Input";
+                Label2.Text = "S2 Close Input";
+                Label37.Text = "Fire Reset Alarm";
+                Label30.Text = "S1 Close Output";
+                Label31.Text = "S2 Close Output";
+                Label32.Text = "Open Output";
+                Label36.Text = "LO/NO Output";
+            }
+        }
+
+        private void Set_Pic_Nothing(object sender, MouseEventArgs e)
+        {
+            var _PictureBox = (PictureBox)sender;
+            _PictureBox.Image = null;
+        }
+
+        private void Set_Pic_Nothing_MouseEnter(object sender, EventArgs e)
+        {
+            Set_Pic_bk(sender, null);
+        }
+
+        private void Set_Pic_Nothing_MouseLeave(object sender, EventArgs e)
+        {
+            Set_Pic_Nothing(sender, null);
+        }
+
+        private void Set_Pic_bk(object sender, MouseEventArgs e)
+        {
+            var _PictureBox = (PictureBox)sender;
+            _PictureBox.Image = HAT16X.My.Resources.Resources.bk;
+        }
+
+        private void pic_Auto_Click_1(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 5;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Close_1_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 1;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Open_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 4;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Close_2_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 3;
+            Define.WorkNum = 8;
+        }
+
+        private void pic_Test_Click(object sender, EventArgs e)
+        {
+            Define.RemoteContorlFlag = 1;
+            Define.ComCmd.RemoteControl = 6;
+            Define.WorkNum = 8;
+        }
+
+        private void lbl_Status_ATS_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void frmWatch_HAT163_Resize(object sender, EventArgs e)
+        {
+            if (Width > Panel1.Width)
+            {
+                Panel1.Left = checked((int)Math.Round((Width - Panel1.Width) / 2d));
+            }
+            else
+            {
+                Panel1.Left = 0;
+            }
+        }
     }
 }
