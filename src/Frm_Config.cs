@@ -109,10 +109,10 @@ namespace HAT16X
 
 		private void Frm_Config_Load(object sender, EventArgs e)
 		{
-			Linguister();
+			ChangeLanguage();
 		}
 
-		private void Linguister()
+		private void ChangeLanguage()
 		{
 			Text = Conversions.ToString(Common.GetDisplayStr(Parameter.Tree_HAT16X_C, Parameter.Tree_HAT16X_E, page));
 			ColName.HeaderText = Conversions.ToString(Common.GetDisplayStr(Parameter.ConfigColumn_C, Parameter.ConfigColumn_E, 0));

@@ -144,7 +144,7 @@ namespace HAT16X
 
 		private void Frm_Event_Load(object sender, EventArgs e)
 		{
-			Linguister();
+			ChangeLanguage();
 			Mod_Event.ReadOverEvent += Mod_Event_ReadOverEvent;
 			Mod_Event.Clear_Event += Mod_Event_Clear_Event;
 		}
@@ -155,7 +155,7 @@ namespace HAT16X
 			Mod_Event.Clear_Event -= Mod_Event_Clear_Event;
 		}
 
-		private void Linguister()
+		private void ChangeLanguage()
 		{
 			for (int i = 0; i < DataGridView1.ColumnCount; i++)
 			{

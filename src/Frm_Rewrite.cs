@@ -101,10 +101,10 @@ namespace HAT16X
 
 		private void Frm_Rewrite_Load(object sender, EventArgs e)
 		{
-			Linguister();
+			ChangeLanguage();
 		}
 
-		private void Linguister()
+		private void ChangeLanguage()
 		{
 			Label1.Text = Common.Info(Parameter.info_Text.写入数据失败);
 			Text = Common.Info(Parameter.info_Text.提示);

@@ -1030,7 +1030,7 @@ namespace HAT16X
 		/// <param name="e"></param>
 		private void Frm_Timer_Machine_Load(object sender, EventArgs e)
 		{
-			Linguister();
+			ChangeLanguage();
 			DateTimePicker1.Value = DateAndTime.Now;
 			DateTimePicker2.Value = DateAndTime.Now;
 			Define.ComCmd.ReadJZData = true;
@@ -1365,7 +1365,7 @@ namespace HAT16X
 		/// <summary>
 		/// 界面显示语言设置 
 		/// </summary>
-		private void Linguister()
+		private void ChangeLanguage()
 		{
 			if (Define.LanguageSoft == Define.Language.简体中文) {
 				GroupBox1.Text = "定时试机设置";

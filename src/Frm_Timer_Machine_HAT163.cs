@@ -1318,7 +1318,7 @@ namespace HAT16X
 
         private void Frm_Timer_Machine_Load(object sender, System.EventArgs e)
         {
-            Linguister();
+            ChangeLanguage();
             DateTimePicker1.Value = DateAndTime.Now;
             DateTimePicker2.Value = DateAndTime.Now;
             Define.ComCmd.ReadJZData = true;
@@ -1722,7 +1722,7 @@ namespace HAT16X
                 Define.Day_Num = (byte)ComboBox3.SelectedIndex;
         }
 
-        private void Linguister()
+        private void ChangeLanguage()
         {
             if (Define.LanguageSoft == Define.Language.简体中文)
             {

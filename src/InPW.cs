@@ -251,11 +251,11 @@ namespace HAT16X
 
         private void InPW_Load(object sender, EventArgs e)
         {
-            Linguister();
+            ChangeLanguage();
             PasswordTextBox.Text = "";
         }
 
-        private void Linguister()
+        private void ChangeLanguage()
         {
             if (Define.LanguageSoft == Define.Language.英文)
             {

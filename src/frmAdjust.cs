@@ -164,7 +164,7 @@ namespace HAT16X
 			{
 				DataGridView1.Rows.Add(Enums.Addr_CompanyJZ + i);
 			}
-			Linguister();
+			ChangeLanguage();
 			Define.ComCmd.ReadJZData = true;
 			Timer1.Enabled = true;
 		}
@@ -175,7 +175,7 @@ namespace HAT16X
 			Timer1.Enabled = false;
 		}
 
-		private void Linguister()
+		private void ChangeLanguage()
 		{
 			for (int i = 0; i < DataGridView1.ColumnCount; i++)
 			{

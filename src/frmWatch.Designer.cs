@@ -3092,10 +3092,10 @@ public class frmWatch : Form
         this.pic_Led3.BringToFront();
         this.pic_Led4.BringToFront();
         this.Timer1.Enabled = true;
-        this.Linguister();
+        this.ChangeLanguage();
     }
 
-    private void Linguister()
+    private void ChangeLanguage()
     {
         if (Define.LanguageSoft == Define.Language.简体中文)
         {

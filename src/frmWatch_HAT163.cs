@@ -620,10 +620,10 @@ namespace HAT16X
             pic_S1_Main.BringToFront();
             pic_S2_Main.BringToFront();
             Timer1.Enabled = true;
-            Linguister();
+            ChangeLanguage();
         }
 
-        private void Linguister()
+        private void ChangeLanguage()
         {
             if (Define.LanguageSoft == Define.Language.简体中文)
             {
