@@ -274,25 +274,19 @@ namespace HAT16X
                 pic_Output_S2.Visible = true;
                 pic_OpenOutput.Visible = true;
                 {
-                    ushort withBlock = (ushort)(3);
-                    ushort withBlock1 = (ushort)(0);
-                    var pimg =  pic_Output_S1;
-                    Common.SetLed(withBlock, withBlock1, ref pimg, true);
-                    pic_Output_S1 = pimg;
+                    PictureBox box = pic_Output_S1;
+                    Common.SetLed(3, 0, ref box, true);
+                    pic_Output_S1 = box;
                 }
                 {
-                    ushort withBlock2 = (ushort)(3);
-                    ushort withBlock3 = (ushort)(1);
-                    var pimg2 = pic_Output_S2;
-                    Common.SetLed(withBlock2, withBlock3, ref pimg2, true);
-                    pic_Output_S2 = pimg2;
+                    PictureBox box = pic_Output_S2;
+                    Common.SetLed(3, 1, ref box, true);
+                    pic_Output_S2 = box;
                 }
                 {
-                    ushort withBlock4 = (ushort)(3);
-                    ushort withBlock5 = (ushort)(2);
-                    var pimg3 = pic_OpenOutput;
-                    Common.SetLed(withBlock4, withBlock5, ref pimg3, true);
-                    pic_OpenOutput = pimg3;
+                    PictureBox box = pic_OpenOutput;
+                    Common.SetLed(3, 2, ref box, true);
+                    pic_OpenOutput = box;
                 }
                 Lbl_LONO.Visible = true;
                 if (Common.BitState(Define.BitData[3], 4))
@@ -318,88 +312,64 @@ namespace HAT16X
                 Panel3.Visible = true;
                 Panel4.Visible = true;
                 {
-                    ushort withBlock6 = (ushort)(2);
-                    ushort withBlock7 = (ushort)(3);
-                    PictureBox picimg = PictureBox3;
-                    Common.SetLed(withBlock6, withBlock7, ref picimg, false);
-                    PictureBox3 = picimg;
+                    PictureBox box = PictureBox3;
+                    Common.SetLed(2, 3, ref box, false);
+                    PictureBox3 = box;
                 }
                 {
-                    ushort withBlock8 = (ushort)(2);
-                    ushort withBlock9 = (ushort)(4);
-                    PictureBox picimg2 = PictureBox1;
-                    Common.SetLed(withBlock8, withBlock9, ref picimg2, false);
-                    PictureBox1 = picimg2;
+                    PictureBox box = PictureBox1;
+                    Common.SetLed(2, 4, ref box, false);
+                    PictureBox1 = box;
                 }
                 {
-                    ushort withBlock10 = (ushort)(2);
-                    ushort withBlock11 = (ushort)(5);
-                    PictureBox picimg3 = PictureBox5;
-                    Common.SetLed(withBlock10, withBlock11, ref picimg3, false);
-                    PictureBox5 = picimg3;
+                    PictureBox box = PictureBox5;
+                    Common.SetLed(2, 5, ref box, false);
+                    PictureBox5 = box;
                 }
                 {
-                    ushort withBlock12 = (ushort)(2);
-                    ushort withBlock13 = (ushort)(6);
-                    PictureBox picimg4 = PictureBox6;
-                    Common.SetLed(withBlock12, withBlock13, ref picimg4, false);
-                    PictureBox6 = picimg4;
+                    PictureBox box = PictureBox6;
+                    Common.SetLed(2, 6, ref box, false);
+                    PictureBox6 = box;
                 }
                 {
-                    ushort withBlock14 = (ushort)(2);
-                    ushort withBlock15 = (ushort)(1);
-                    PictureBox picimg5 = pic_OverVolt1;
-                    Common.SetLed(withBlock14, withBlock15, ref picimg5, false);
-                    pic_OverVolt1 = picimg5;
+                    PictureBox box = pic_OverVolt1;
+                    Common.SetLed(2, 1, ref box, false);
+                    pic_OverVolt1 = box;
                 }
                 {
-                    ushort withBlock16 = (ushort)(2);
-                    ushort withBlock17 = (ushort)(2);
-                    PictureBox picimg6 = pic_UnderVolt1;
-                    Common.SetLed(withBlock16, withBlock17, ref picimg6, false);
-                    pic_UnderVolt1 = picimg6;
+                    PictureBox box = pic_UnderVolt1;
+                    Common.SetLed(2, 2, ref box, false);
+                    pic_UnderVolt1 = box;
                 }
                 {
-                    ushort withBlock18 = (ushort)(2);
-                    ushort withBlock19 = (ushort)(11);
-                    PictureBox picimg7 = PictureBox15;
-                    Common.SetLed(withBlock18, withBlock19, ref picimg7, false);
-                    PictureBox15 = picimg7;
+                    PictureBox box = PictureBox15;
+                    Common.SetLed(2, 11, ref box, false);
+                    PictureBox15 = box;
                 }
                 {
-                    ushort withBlock20 = (ushort)(2);
-                    ushort withBlock21 = (ushort)(12);
-                    PictureBox picimg8 = PictureBox2;
-                    Common.SetLed(withBlock20, withBlock21, ref picimg8, false);
-                    PictureBox2 = picimg8;
+                    PictureBox box = PictureBox2;
+                    Common.SetLed(2, 12, ref box, false);
+                    PictureBox2 = box;
                 }
                 {
-                    ushort withBlock22 = (ushort)(2);
-                    ushort withBlock23 = (ushort)(13);
-                    PictureBox picimg9 = PictureBox13;
-                    Common.SetLed(withBlock22, withBlock23, ref picimg9, false);
-                    PictureBox13 = picimg9;
+                    PictureBox box = PictureBox13;
+                    Common.SetLed(2, 13, ref box, false);
+                    PictureBox13 = box;
                 }
                 {
-                    ushort withBlock24 = (ushort)(2);
-                    ushort withBlock25 = (ushort)(14);
-                    PictureBox picimg10 =  PictureBox12;
-                    Common.SetLed(withBlock24, withBlock25, ref picimg10, false);
-                    PictureBox12 = picimg10;
+                    PictureBox box = PictureBox12;
+                    Common.SetLed(2, 14, ref box, false);
+                    PictureBox12 = box;
                 }
                 {
-                    ushort withBlock26 = (ushort)(2);
-                    ushort withBlock27 = (ushort)(9);
-                    PictureBox picimg11 =  pic_OverVolt2;
-                    Common.SetLed(withBlock26, withBlock27, ref picimg11, false);
-                    pic_OverVolt2 = picimg11;
+                    PictureBox box = pic_OverVolt2;
+                    Common.SetLed(2, 9, ref box, false);
+                    pic_OverVolt2 = box;
                 }
                 {
-                    ushort withBlock28 = (ushort)(2);
-                    ushort withBlock29 = (ushort)(10);
-                    PictureBox picimg12 =  pic_UnderVolt2;
-                    Common.SetLed(withBlock28, withBlock29, ref picimg12, false);
-                    pic_UnderVolt2 = picimg12;
+                    PictureBox box = pic_UnderVolt2;
+                    Common.SetLed(2, 10, ref box, false);
+                    pic_UnderVolt2 = box;
                 }
                 if (Define.RealTimeData[37] == 0)
                 {
