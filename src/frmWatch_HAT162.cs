@@ -200,11 +200,11 @@ namespace HAT16X
 					}
 					else if (Define.RealTimeData[25] == 0)
 					{
-						lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, checked(Define.RealTimeData[24] - 1)));
+						lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1));
 					}
 					else
 					{
-						lbl_Status_ATS.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, checked(Define.RealTimeData[24] - 1)), " "), Common.DisplayTime_sec(Define.RealTimeData[25])));
+						lbl_Status_ATS.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1), " "), Common.DisplayTime_sec(Define.RealTimeData[25])));
 					}
 				}
 				else
@@ -311,7 +311,7 @@ namespace HAT16X
 					Meters_S1_Ubc.PValue = Define.RealTimeData[1];
 					Meters_S1_Uca.PValue = Define.RealTimeData[2];
 					Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
-					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / (double)10, "0.0"));
+					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
 					Meters_S2_Ua.PValue = Define.RealTimeData[14];
 					Meters_S2_Ub.PValue = Define.RealTimeData[15];
 					Meters_S2_Uc.PValue = Define.RealTimeData[16];
@@ -319,7 +319,7 @@ namespace HAT16X
 					Meters_S2_Ubc.PValue = Define.RealTimeData[12];
 					Meters_S2_Uca.PValue = Define.RealTimeData[13];
 					Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
-					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / (double)10, "0.0"));
+					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
 					Lbl_View_Ua1.Visible = true;
 					Lbl_View_Ub1.Visible = true;
 					Lbl_View_Uc1.Visible = true;
@@ -355,10 +355,10 @@ namespace HAT16X
 					Meters_S2_Uca.PEnabled = false;
 					Meters_S1_Ua.PValue = Define.RealTimeData[3];
 					Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
-					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / (double)10, "0.0"));
+					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
 					Meters_S2_Ua.PValue = Define.RealTimeData[14];
 					Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
-					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / (double)10, "0.0"));
+					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
 					Lbl_View_Ua1.Visible = true;
 					Lbl_View_Ub1.Visible = false;
 					Lbl_View_Uc1.Visible = false;
@@ -396,12 +396,12 @@ namespace HAT16X
 					Meters_S1_Ubc.PValue = Define.RealTimeData[1];
 					Meters_S1_Uca.PValue = Define.RealTimeData[2];
 					Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
-					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / (double)10, "0.0"));
+					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
 					Meters_S2_Uab.PValue = Define.RealTimeData[11];
 					Meters_S2_Ubc.PValue = Define.RealTimeData[12];
 					Meters_S2_Uca.PValue = Define.RealTimeData[13];
 					Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
-					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / (double)10, "0.0"));
+					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
 					Lbl_View_Ua1.Visible = true;
 					Lbl_View_Ub1.Visible = true;
 					Lbl_View_Uc1.Visible = true;
@@ -439,12 +439,12 @@ namespace HAT16X
 					Meters_S1_Ub.PValue = Define.RealTimeData[4];
 					Meters_S1_Uab.PValue = Define.RealTimeData[0];
 					Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
-					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / (double)10, "0.0"));
+					Meters_S1_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[9] / 10d, "0.0"));
 					Meters_S2_Ua.PValue = Define.RealTimeData[14];
 					Meters_S2_Ub.PValue = Define.RealTimeData[15];
 					Meters_S2_Uab.PValue = Define.RealTimeData[11];
 					Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
-					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / (double)10, "0.0"));
+					Meters_S2_Hz.PValue = Conversions.ToSingle(Strings.Format(Define.RealTimeData[20] / 10d, "0.0"));
 					Lbl_View_Ua1.Visible = true;
 					Lbl_View_Ub1.Visible = true;
 					Lbl_View_Uc1.Visible = false;
@@ -464,8 +464,8 @@ namespace HAT16X
 					Lbl_Value_Ub2.Text = SetPhase(Define.JZMonitor1[4]);
 					Lbl_Value_Uc2.Text = SetPhase(Define.JZMonitor1[5]);
 				}
-				Label66.Text = Strings.Format(Define.RealTimeData[31] / (double)10, "0.0");
-				Label58.Text = Strings.Format(Define.RealTimeData[32] / (double)10, "0.0");
+				Label66.Text = Strings.Format(Define.RealTimeData[31] / 10d, "0.0");
+				Label58.Text = Strings.Format(Define.RealTimeData[32] / 10d, "0.0");
 				Label54.Text = "20" + Strings.Format(Define.RealTimeData[33], "00") + "-" + Strings.Format(Define.RealTimeData[34], "00") + "-" + Strings.Format(Define.RealTimeData[35], "00");
 			}
 		}
@@ -482,7 +482,7 @@ namespace HAT16X
 			}
 			else
 			{
-				return Conversions.ToString((int)Common.Cint16(data)) + "°";
+				return Conversions.ToString(Common.Cint16(data)) + "°";
 			}
 		}
 
@@ -600,12 +600,12 @@ namespace HAT16X
 
 		private void Set_Pic_Nothing_MouseEnter(object sender, EventArgs e)
 		{
-			Set_Pic_bk(RuntimeHelpers.GetObjectValue(sender), null);
+			Set_Pic_bk(sender, null);
 		}
 
 		private void Set_Pic_Nothing_MouseLeave(object sender, EventArgs e)
 		{
-			Set_Pic_Nothing(RuntimeHelpers.GetObjectValue(sender), null);
+			Set_Pic_Nothing(sender, null);
 		}
 
 		private void Set_Pic_bk(object sender, MouseEventArgs e)
