@@ -2936,11 +2936,11 @@ public class frmWatch : Form
         }
         else if (Define.RealTimeData[25] == 0)
         {
-            this.lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, checked(Define.RealTimeData[24] - 1)));
+            this.lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1));
         }
         else
         {
-            this.lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, checked(Define.RealTimeData[24] - 1))) + " " + Conversions.ToString(Common.DisplayTime_sec(Define.RealTimeData[25]));
+            this.lbl_Status_ATS.Text = Conversions.ToString(Common.GetDisplayStr(Parameter.ATS_Action_C, Parameter.ATS_Action_E, Define.RealTimeData[24] - 1)) + " " + Conversions.ToString(Common.DisplayTime_sec(Define.RealTimeData[25]));
         }
 
         this.PictureBox7.Visible = Common.BitState(Define.BitData[1], 7);
@@ -2996,11 +2996,11 @@ public class frmWatch : Form
             this.Meters_S2_Uab.PEnabled = false;
             this.Meters_S2_Ubc.PEnabled = false;
             this.Meters_S2_Uca.PEnabled = false;
-            this.Meters_S1_Ua.PValue = (float) Define.RealTimeData[3];
-            this.Meters_S1_CloseVolt.PValue = (float) Define.RealTimeData[6];
+            this.Meters_S1_Ua.PValue = Define.RealTimeData[3];
+            this.Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
             this.Meters_S1_Hz.PValue = s1Hz;
-            this.Meters_S2_Ua.PValue = (float) Define.RealTimeData[14];
-            this.Meters_S2_CloseVolt.PValue = (float) Define.RealTimeData[17];
+            this.Meters_S2_Ua.PValue = Define.RealTimeData[14];
+            this.Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
             this.Meters_S2_Hz.PValue = s2Hz;
         }
         else if (Define.RealTimeData[37] == 2)
@@ -3017,15 +3017,15 @@ public class frmWatch : Form
             this.Meters_S2_Uab.PEnabled = true;
             this.Meters_S2_Ubc.PEnabled = true;
             this.Meters_S2_Uca.PEnabled = true;
-            this.Meters_S1_Uab.PValue = (float) Define.RealTimeData[0];
-            this.Meters_S1_Ubc.PValue = (float) Define.RealTimeData[1];
-            this.Meters_S1_Uca.PValue = (float) Define.RealTimeData[2];
-            this.Meters_S1_CloseVolt.PValue = (float) Define.RealTimeData[6];
+            this.Meters_S1_Uab.PValue = Define.RealTimeData[0];
+            this.Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+            this.Meters_S1_Uca.PValue = Define.RealTimeData[2];
+            this.Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
             this.Meters_S1_Hz.PValue = s1Hz;
-            this.Meters_S2_Uab.PValue = (float) Define.RealTimeData[11];
-            this.Meters_S2_Ubc.PValue = (float) Define.RealTimeData[12];
-            this.Meters_S2_Uca.PValue = (float) Define.RealTimeData[13];
-            this.Meters_S2_CloseVolt.PValue = (float) Define.RealTimeData[17];
+            this.Meters_S2_Uab.PValue = Define.RealTimeData[11];
+            this.Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+            this.Meters_S2_Uca.PValue = Define.RealTimeData[13];
+            this.Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
             this.Meters_S2_Hz.PValue = s2Hz;
         }
         else
@@ -3042,21 +3042,21 @@ public class frmWatch : Form
             this.Meters_S2_Uab.PEnabled = true;
             this.Meters_S2_Ubc.PEnabled = true;
             this.Meters_S2_Uca.PEnabled = true;
-            this.Meters_S1_Ua.PValue = (float) Define.RealTimeData[3];
-            this.Meters_S1_Ub.PValue = (float) Define.RealTimeData[4];
-            this.Meters_S1_Uc.PValue = (float) Define.RealTimeData[5];
-            this.Meters_S1_Uab.PValue = (float) Define.RealTimeData[0];
-            this.Meters_S1_Ubc.PValue = (float) Define.RealTimeData[1];
-            this.Meters_S1_Uca.PValue = (float) Define.RealTimeData[2];
-            this.Meters_S1_CloseVolt.PValue = (float) Define.RealTimeData[6];
+            this.Meters_S1_Ua.PValue = Define.RealTimeData[3];
+            this.Meters_S1_Ub.PValue = Define.RealTimeData[4];
+            this.Meters_S1_Uc.PValue = Define.RealTimeData[5];
+            this.Meters_S1_Uab.PValue = Define.RealTimeData[0];
+            this.Meters_S1_Ubc.PValue = Define.RealTimeData[1];
+            this.Meters_S1_Uca.PValue = Define.RealTimeData[2];
+            this.Meters_S1_CloseVolt.PValue = Define.RealTimeData[6];
             this.Meters_S1_Hz.PValue = s1Hz;
-            this.Meters_S2_Ua.PValue = (float) Define.RealTimeData[14];
-            this.Meters_S2_Ub.PValue = (float) Define.RealTimeData[15];
-            this.Meters_S2_Uc.PValue = (float) Define.RealTimeData[16];
-            this.Meters_S2_Uab.PValue = (float) Define.RealTimeData[11];
-            this.Meters_S2_Ubc.PValue = (float) Define.RealTimeData[12];
-            this.Meters_S2_Uca.PValue = (float) Define.RealTimeData[13];
-            this.Meters_S2_CloseVolt.PValue = (float) Define.RealTimeData[17];
+            this.Meters_S2_Ua.PValue = Define.RealTimeData[14];
+            this.Meters_S2_Ub.PValue = Define.RealTimeData[15];
+            this.Meters_S2_Uc.PValue = Define.RealTimeData[16];
+            this.Meters_S2_Uab.PValue = Define.RealTimeData[11];
+            this.Meters_S2_Ubc.PValue = Define.RealTimeData[12];
+            this.Meters_S2_Uca.PValue = Define.RealTimeData[13];
+            this.Meters_S2_CloseVolt.PValue = Define.RealTimeData[17];
             this.Meters_S2_Hz.PValue = s2Hz;
         }
 
