@@ -3216,7 +3216,7 @@ public class frmWatch : Form
     {
         if (this.Width > this.Panel1.Width)
         {
-            this.Panel1.Left = checked((int) Math.Round((this.Width - this.Panel1.Width) / 2d));
+            this.Panel1.Left = (int) Math.Round((this.Width - this.Panel1.Width) / 2d);
         }
         else
         {

@@ -119,7 +119,7 @@ namespace HAT16X
         {
             if ((Width > Panel1.Width))
             {
-                Panel1.Left = checked((int)System.Math.Round((Width - Panel1.Width) / 2d));
+                Panel1.Left = (int)System.Math.Round((Width - Panel1.Width) / 2d);
             }
             else
             {
