@@ -594,8 +594,8 @@ namespace HAT16X
 		}
 		private void Set_Pic_Nothing(object sender, MouseEventArgs e)
 		{
-			var _PictureBox = (PictureBox)sender;
-			_PictureBox.Image = null;
+			var box = (PictureBox)sender;
+			box.Image = null;
 		}
 
 		private void Set_Pic_Nothing_MouseEnter(object sender, EventArgs e)
@@ -610,8 +610,8 @@ namespace HAT16X
 
 		private void Set_Pic_bk(object sender, MouseEventArgs e)
 		{
-			var _PictureBox = (PictureBox)sender;
-			_PictureBox.Image = global::HAT16X.My.Resources.Resources.bk;
+			var box = (PictureBox)sender;
+			box.Image = global::HAT16X.My.Resources.Resources.bk;
 		}
 		#endregion
 	}

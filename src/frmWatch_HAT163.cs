@@ -671,8 +671,8 @@ namespace HAT16X
 
         private void Set_Pic_Nothing(object sender, MouseEventArgs e)
         {
-            var _PictureBox = (PictureBox)sender;
-            _PictureBox.Image = null;
+            var box = (PictureBox)sender;
+            box.Image = null;
         }
 
         private void Set_Pic_Nothing_MouseEnter(object sender, EventArgs e)
@@ -687,8 +687,8 @@ namespace HAT16X
 
         private void Set_Pic_bk(object sender, MouseEventArgs e)
         {
-            var _PictureBox = (PictureBox)sender;
-            _PictureBox.Image = HAT16X.My.Resources.Resources.bk;
+            var box = (PictureBox)sender;
+            box.Image = HAT16X.My.Resources.Resources.bk;
         }
 
         private void pic_Auto_Click_1(object sender, EventArgs e)
