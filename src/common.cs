@@ -30,15 +30,15 @@ namespace HAT16X
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				ElapsedEventHandler value2 = Tmr_Rxd_Tick;
+				ElapsedEventHandler handler = Tmr_Rxd_Tick;
 				if (_Tmr_Rxd != null)
 				{
-					_Tmr_Rxd.Elapsed -= value2;
+					_Tmr_Rxd.Elapsed -= handler;
 				}
 				_Tmr_Rxd = value;
 				if (_Tmr_Rxd != null)
 				{
-					_Tmr_Rxd.Elapsed += value2;
+					_Tmr_Rxd.Elapsed += handler;
 				}
 			}
 		}
@@ -47,10 +47,9 @@ namespace HAT16X
 		{
 			ToolStripComboBox modAddrToolStripComboBox = My.MyProject.Forms.FrmMain.ModAddrToolStripComboBox;
 			modAddrToolStripComboBox.BeginUpdate();
-			for (short num = 1; num <= 254; num++)
+			for (short addr = 1; addr <= 254; addr++)
 			{
-				ComboBox.ObjectCollection items = modAddrToolStripComboBox.Items;
-				items.Add(num);
+				modAddrToolStripComboBox.Items.Add(addr);
 			}
 			modAddrToolStripComboBox.EndUpdate();
 			try
@@ -68,9 +67,9 @@ namespace HAT16X
 				Define.OperatePW[1, 0] = My.MySettingsProperty.Settings.Admin;
 				Define._BaudRate = My.MySettingsProperty.Settings.波特率;
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(e2);
+				ProjectData.SetProjectError(ex);
 				Define.ModName = Define.Contype.HAT160_Name;
 				Define.ModAddr = 1;
 				Define.ComPort = "COM1";
@@ -104,9 +103,9 @@ namespace HAT16X
 		{
 			checked
 			{
-				int num2 = Strings.Len(FileName) - 3;
+				int extStart = Strings.Len(FileName) - 3;
 				bool result = default(bool);
-				if (Strings.Len(FileName) >= 5 && Operators.CompareString(Strings.LCase(Strings.Mid(FileName, num2, 4)), ".hgm", false) == 0)
+				if (Strings.Len(FileName) >= 5 && Operators.CompareString(Strings.LCase(Strings.Mid(FileName, extStart, 4)), ".hgm", false) == 0)
 				{
 					Define.ReadValueFlag = false;
 					Main_Work.UI_Set_fr_From();
@@ -135,13 +134,12 @@ namespace HAT16X
 			}
 		}
 
-		private static void WriteConfig(XmlWriter writer, string strName, short PY, int Count)
+		private static void WriteConfig(XmlWriter writer, string strName, short PY, int LastIndex)
 		{
 			writer.WriteStartElement(strName);
 			checked
 			{
-				int num = Count;
-				for (int i = 0; i <= num; i++)
+				for (int i = 0; i <= LastIndex; i++)
 				{
 					writer.WriteStartElement("N" + Strings.Format(i, "0000"));
 					writer.WriteAttributeString("Value", Conversions.ToString((uint)Define.IndataConfig[PY + i]));
@@ -162,13 +160,12 @@ namespace HAT16X
 				{
 					xmlDocument.Load(FileName);
 					XmlNode xmlNode = xmlDocument.SelectSingleNode("//ConName");
-					string text = Strings.Trim(xmlNode.InnerText);
-					string text2 = text;
-					if (Operators.CompareString(text2, Define.Contype.HAT160_Name, false) == 0 || Operators.CompareString(text2, Define.Contype.HAT162_Name, false) == 0 || Operators.CompareString(text2, Define.Contype.HAT163_Name, false) == 0)
+					string conName = Strings.Trim(xmlNode.InnerText);
+					if (Operators.CompareString(conName, Define.Contype.HAT160_Name, false) == 0 || Operators.CompareString(conName, Define.Contype.HAT162_Name, false) == 0 || Operators.CompareString(conName, Define.Contype.HAT163_Name, false) == 0)
 					{
-						if (Operators.CompareString(text, Define.ModName, false) != 0)
+						if (Operators.CompareString(conName, Define.ModName, false) != 0)
 						{
-							Define.ModName = text;
+							Define.ModName = conName;
 							My.MyProject.Forms.FrmMain.ChangeLanguage();
 							My.MyProject.Forms.FrmMain.Text = Define.ModName + " V" + Application.ProductVersion;
 							My.MyProject.Forms.FrmMain.Label2.Text = Define.ModName;
@@ -200,24 +197,24 @@ namespace HAT16X
 			}
 		}
 
-		private static void RConfig(XmlDocument xmlDoc, string strName, short PY, int Count)
+		private static void RConfig(XmlDocument xmlDoc, string strName, short PY, int LastIndex)
 		{
 			checked
 			{
-				int num = 0;
+				int index = 0;
 				XmlNode xmlNode = xmlDoc.SelectSingleNode("//" + strName);
 				if (xmlNode != null)
 				{
-					IEnumerator enumerator = default(IEnumerator);
+					IEnumerator children = default(IEnumerator);
 					try
 					{
-						enumerator = xmlNode.ChildNodes.GetEnumerator();
-						while (enumerator.MoveNext())
+						children = xmlNode.ChildNodes.GetEnumerator();
+						while (children.MoveNext())
 						{
-							XmlNode xmlNode2 = (XmlNode)enumerator.Current;
-							Define.IndataConfig[PY + num] = (ushort)Math.Round(Conversion.Val(xmlNode2.Attributes["Value"].Value));
-							num++;
-							if (num > Count)
+							XmlNode child = (XmlNode)children.Current;
+							Define.IndataConfig[PY + index] = (ushort)Math.Round(Conversion.Val(child.Attributes["Value"].Value));
+							index++;
+							if (index > LastIndex)
 							{
 								break;
 							}
@@ -225,9 +222,9 @@ namespace HAT16X
 					}
 					finally
 					{
-						if (enumerator is IDisposable)
+						if (children is IDisposable)
 						{
-							(enumerator as IDisposable).Dispose();
+							(children as IDisposable).Dispose();
 						}
 					}
 				}
@@ -336,11 +333,11 @@ namespace HAT16X
 				buffer[6] = Define.CRCL;
 				buffer[7] = Define.CRCH;
 				int replyLength = FunNum == 3 ? 5 + 2 * Data : 8;
-				bool flag = false;
+				bool ok = false;
 				Define.Com_Hold = true;
 				try
 				{
-					for (int retry = 1; retry <= 3 && !flag && !Define.Com_Err; retry++)
+					for (int retry = 1; retry <= 3 && !ok && !Define.Com_Err; retry++)
 					{
 						Define.COM.DiscardOutBuffer();
 						Define.COM.DiscardInBuffer();
@@ -390,19 +387,19 @@ namespace HAT16X
 						{
 							continue;
 						}
-						flag = true;
+						ok = true;
 					}
 				}
 				catch (Exception e)
 				{
 					ProjectData.SetProjectError(e);
-					flag = false;
+					ok = false;
 					Define.COM.Close(); // a port that went away: OpenCom opens it again
 					ProjectData.ClearProjectError();
 				}
-				Define.ComData_Err = !flag;
+				Define.ComData_Err = !ok;
 				Define.Com_Hold = false;
-				return flag;
+				return ok;
 			}
 		}
 
@@ -411,7 +408,7 @@ namespace HAT16X
 			checked
 			{
 				Define.CRCL = (byte)((uint)Define.CRCL ^ (uint)Va);
-				int num = 0;
+				int bit = 0;
 				do
 				{
 					if ((Define.CRCL & 1) == 1)
@@ -426,9 +423,9 @@ namespace HAT16X
 					{
 						ShiftR(ref Define.CRCH, ref Define.CRCL);
 					}
-					num++;
+					bit++;
 				}
-				while (num <= 7);
+				while (bit <= 7);
 			}
 		}
 
@@ -580,10 +577,10 @@ namespace HAT16X
 		{
 			checked
 			{
-				int num = Com.DropDownWidth;
+				int width = Com.DropDownWidth;
 				Font font = Com.Font;
 				Graphics graphics = Com.CreateGraphics();
-				int num2 = Conversions.ToInteger(Interaction.IIf(Com.Items.Count > Com.MaxDropDownItems, SystemInformation.VerticalScrollBarWidth, 0));
+				int scrollBarWidth = Conversions.ToInteger(Interaction.IIf(Com.Items.Count > Com.MaxDropDownItems, SystemInformation.VerticalScrollBarWidth, 0));
 				try
 				{
 					foreach (object item in Com.Items)
@@ -593,18 +590,18 @@ namespace HAT16X
 						{
 							continue;
 						}
-						int num3 = (int)Math.Round((double)(graphics.MeasureString(text.Trim(), font).Width + (float)num2));
-						if (num < num3)
+						int itemWidth = (int)Math.Round((double)(graphics.MeasureString(text.Trim(), font).Width + (float)scrollBarWidth));
+						if (width < itemWidth)
 						{
-							num = num3;
+							width = itemWidth;
 						}
 					}
-					Com.DropDownWidth = num;
+					Com.DropDownWidth = width;
 				}
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Com.DropDownWidth = num;
+					Com.DropDownWidth = width;
 					ProjectData.ClearProjectError();
 				}
 				graphics.Dispose();
@@ -617,21 +614,21 @@ namespace HAT16X
 			{
 				return "0min";
 			}
-			int value = mins % 60;
-			int value2 = mins / 60 % 24;
-			int value3 = mins / 1440;
+			int minutes = mins % 60;
+			int hours = mins / 60 % 24;
+			int days = mins / 1440;
 			string text = "";
-			if (value3 > 0)
+			if (days > 0)
 			{
-				text = Conversions.ToString(value3) + "d ";
+				text = Conversions.ToString(days) + "d ";
 			}
-			if (value2 > 0)
+			if (hours > 0)
 			{
-				text = text + Conversions.ToString(value2) + "h ";
+				text = text + Conversions.ToString(hours) + "h ";
 			}
-			if (value > 0)
+			if (minutes > 0)
 			{
-				text = text + Conversions.ToString(value) + "min ";
+				text = text + Conversions.ToString(minutes) + "min ";
 			}
 			return text;
 		}
@@ -642,26 +639,26 @@ namespace HAT16X
 			{
 				return "0s";
 			}
-			int value = secs % 60;
-			int value2 = secs / 60 % 60;
-			int value3 = secs / 3600 % 24;
-			int value4 = secs / 86400;
+			int seconds = secs % 60;
+			int minutes = secs / 60 % 60;
+			int hours = secs / 3600 % 24;
+			int days = secs / 86400;
 			string text = "";
-			if (value4 > 0)
+			if (days > 0)
 			{
-				text = Conversions.ToString(value4) + "d ";
+				text = Conversions.ToString(days) + "d ";
 			}
-			if (value3 > 0)
+			if (hours > 0)
 			{
-				text = text + Conversions.ToString(value3) + "h ";
+				text = text + Conversions.ToString(hours) + "h ";
 			}
-			if (value2 > 0)
+			if (minutes > 0)
 			{
-				text = text + Conversions.ToString(value2) + "min ";
+				text = text + Conversions.ToString(minutes) + "min ";
 			}
-			if (value > 0)
+			if (seconds > 0)
 			{
-				text = text + Conversions.ToString(value) + "s ";
+				text = text + Conversions.ToString(seconds) + "s ";
 			}
 			return text;
 		}
@@ -681,13 +678,13 @@ namespace HAT16X
 
 		public static void SetMenuTypeVisible(string ContrName)
 		{
-			IEnumerator enumerator = default(IEnumerator);
+			IEnumerator menuItems = default(IEnumerator);
 			try
 			{
-				enumerator = My.MyProject.Forms.FrmMain.NewToolStripMenuItem.DropDownItems.GetEnumerator();
-				while (enumerator.MoveNext())
+				menuItems = My.MyProject.Forms.FrmMain.NewToolStripMenuItem.DropDownItems.GetEnumerator();
+				while (menuItems.MoveNext())
 				{
-					ToolStripItem toolStripItem = (ToolStripItem)enumerator.Current;
+					ToolStripItem toolStripItem = (ToolStripItem)menuItems.Current;
 					if (toolStripItem is ToolStripMenuItem)
 					{
 						((ToolStripMenuItem)toolStripItem).Checked = false;
@@ -696,44 +693,42 @@ namespace HAT16X
 			}
 			finally
 			{
-				if (enumerator is IDisposable)
+				if (menuItems is IDisposable)
 				{
-					(enumerator as IDisposable).Dispose();
+					(menuItems as IDisposable).Dispose();
 				}
 			}
-			IEnumerator enumerator2 = default(IEnumerator);
+			IEnumerator buttonItems = default(IEnumerator);
 			try
 			{
-				enumerator2 = My.MyProject.Forms.FrmMain.NewToolStripButton.DropDownItems.GetEnumerator();
-				while (enumerator2.MoveNext())
+				buttonItems = My.MyProject.Forms.FrmMain.NewToolStripButton.DropDownItems.GetEnumerator();
+				while (buttonItems.MoveNext())
 				{
-					ToolStripItem toolStripItem2 = (ToolStripItem)enumerator2.Current;
-					if (toolStripItem2 is ToolStripMenuItem)
+					ToolStripItem toolStripItem = (ToolStripItem)buttonItems.Current;
+					if (toolStripItem is ToolStripMenuItem)
 					{
-						((ToolStripMenuItem)toolStripItem2).Checked = false;
+						((ToolStripMenuItem)toolStripItem).Checked = false;
 					}
 				}
 			}
 			finally
 			{
-				if (enumerator2 is IDisposable)
+				if (buttonItems is IDisposable)
 				{
-					(enumerator2 as IDisposable).Dispose();
+					(buttonItems as IDisposable).Dispose();
 				}
 			}
-			string text = ContrName;
-			string text2 = text;
-			if (Operators.CompareString(text2, Define.Contype.HAT160_Name, false) == 0)
+			if (Operators.CompareString(ContrName, Define.Contype.HAT160_Name, false) == 0)
 			{
 				My.MyProject.Forms.FrmMain.HAT160ToolStripMenuItem.Checked = true;
 				My.MyProject.Forms.FrmMain.HAT160ToolStripMenuItem1.Checked = true;
 			}
-			else if (Operators.CompareString(text2, Define.Contype.HAT162_Name, false) == 0)
+			else if (Operators.CompareString(ContrName, Define.Contype.HAT162_Name, false) == 0)
 			{
 				My.MyProject.Forms.FrmMain.HAT162ToolStripMenuItem.Checked = true;
 				My.MyProject.Forms.FrmMain.HAT162ToolStripMenuItem1.Checked = true;
 			}
-			else if (Operators.CompareString(text2, Define.Contype.HAT163_Name, false) == 0)
+			else if (Operators.CompareString(ContrName, Define.Contype.HAT163_Name, false) == 0)
 			{
 				My.MyProject.Forms.FrmMain.HAT163ToolStripMenuItem.Checked = true;
 				My.MyProject.Forms.FrmMain.HAT163ToolStripMenuItem1.Checked = true;

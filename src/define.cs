@@ -220,15 +220,15 @@ namespace HAT16X
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Fr_Click;
+				EventHandler handler = Fr_Click;
 				if (_fr != null)
 				{
-					_fr.Click -= value2;
+					_fr.Click -= handler;
 				}
 				_fr = value;
 				if (_fr != null)
 				{
-					_fr.Click += value2;
+					_fr.Click += handler;
 				}
 			}
 		}
