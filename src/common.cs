@@ -407,17 +407,15 @@ namespace HAT16X
 		{
 			checked
 			{
-				Define.CRCL = (byte)((uint)Define.CRCL ^ (uint)Va);
+				Define.CRCL = (byte)(Define.CRCL ^ Va);
 				int bit = 0;
 				do
 				{
 					if ((Define.CRCL & 1) == 1)
 					{
 						ShiftR(ref Define.CRCH, ref Define.CRCL);
-						byte b = (byte)(Define.CRCH ^ 0xA0);
-						Define.CRCH = b;
-						b = (byte)(Define.CRCL ^ 1);
-						Define.CRCL = b;
+						Define.CRCH = (byte)(Define.CRCH ^ 0xA0);
+						Define.CRCL = (byte)(Define.CRCL ^ 1);
 					}
 					else
 					{
@@ -433,15 +431,12 @@ namespace HAT16X
 		{
 			checked
 			{
-				byte b = (byte)(VL / 2);
-				VL = b;
+				VL = (byte)(VL / 2);
 				if ((VH & 1) == 1)
 				{
-					b = (byte)(VL | 0x80);
-					VL = b;
+					VL = (byte)(VL | 0x80);
 				}
-				b = (byte)((uint)VH / 2u);
-				VH = b;
+				VH = (byte)(VH / 2);
 			}
 		}
 
@@ -475,7 +470,7 @@ namespace HAT16X
 				short result;
 				if (Data >= 32768)
 				{
-					result = (short)((int)Data - 65536);
+					result = (short)(Data - 65536);
 				}
 				else
 				{
@@ -513,7 +508,7 @@ namespace HAT16X
 				}
 				else
 				{
-					result = Strings.Format((int)(Data & 0x7FFF) / 10.0, "0.0");
+					result = Strings.Format((Data & 0x7FFF) / 10.0, "0.0");
 				}
 				return result;
 			}
@@ -521,12 +516,12 @@ namespace HAT16X
 
 		public static bool BitState(ushort Data, ushort D)
 		{
-			return Conversions.ToBoolean(Interaction.IIf(((Data >> (D % 16)) & 1) == 1, true, false));
+			return ((Data >> (D % 16)) & 1) == 1;
 		}
 
 		public static void SetLed(ushort N, ushort N1, ref PictureBox Pic, bool IsShow = false)
 		{
-			if (BitState(Define.BitData[(int)N], N1))
+			if (BitState(Define.BitData[N], N1))
 			{
 				Pic.Visible = true;
 				Pic.Image = My.Resources.Resources.LED亮;
@@ -543,7 +538,7 @@ namespace HAT16X
 
 		public static void SetInput(ushort N, ushort N1, ref PictureBox Pic)
 		{
-			if (BitState(Define.BitData[(int)N], N1))
+			if (BitState(Define.BitData[N], N1))
 			{
 				Pic.Image = My.Resources.Resources.开关_合;
 			}
@@ -580,7 +575,7 @@ namespace HAT16X
 				int width = Com.DropDownWidth;
 				Font font = Com.Font;
 				Graphics graphics = Com.CreateGraphics();
-				int scrollBarWidth = Conversions.ToInteger(Interaction.IIf(Com.Items.Count > Com.MaxDropDownItems, SystemInformation.VerticalScrollBarWidth, 0));
+				int scrollBarWidth = Com.Items.Count > Com.MaxDropDownItems ? SystemInformation.VerticalScrollBarWidth : 0;
 				try
 				{
 					foreach (object item in Com.Items)
@@ -590,7 +585,7 @@ namespace HAT16X
 						{
 							continue;
 						}
-						int itemWidth = (int)Math.Round((double)(graphics.MeasureString(text.Trim(), font).Width + (float)scrollBarWidth));
+						int itemWidth = (int)Math.Round(graphics.MeasureString(text.Trim(), font).Width + scrollBarWidth);
 						if (width < itemWidth)
 						{
 							width = itemWidth;
