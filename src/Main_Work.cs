@@ -204,14 +204,14 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 						}
 						Define.WriteModaddr = 0;
 					}
-					if (!Common.ReadWriteData(Define.ModAddr, 3, 0, 5))
+					if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_JianKong, 5))
 					{
 						Define.WorkNum = 0;
 						return;
 					}
 					Define.InData.CopyTo (Define.BitData,0);
 					
-					if (!Common.ReadWriteData(Define.ModAddr, 3, 5, 38))
+					if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Monitor, 38))
 					{
 						Define.WorkNum = 0;
 						return;
@@ -220,7 +220,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 					if (Define.MonitorModName == Define.Contype.HAT162_Name | Define.MonitorModName == Define.Contype.HAT163_Name)
 					{
 						//读报警状态
-						if (!Common.ReadWriteData(Define.ModAddr, 3, 43, 22))
+						if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Monitor1, 22))
 						{
 							Define.WorkNum = 0;
 							return;
@@ -309,7 +309,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 					{
 						return;
 					}
-					if (!Common.ReadWriteData(Define.ModAddr, 3, 2000, 15))
+					if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_CompanyJZ, 15))
 					{
 
 						Define.WorkNum = 0;
@@ -320,7 +320,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 					
 					if (Define.MonitorModName == Define.Contype.HAT162_Name | Define.MonitorModName == Define.Contype.HAT163_Name)
 					{
-						if (!Common.ReadWriteData(Define.ModAddr, 3, 1700, 12))
+						if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Test, 12))
 						{
 							Define.WorkNum = 0;
 							return;
@@ -462,7 +462,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 						return;
 					}
 					Define.ComCmd.ReadUcode = false;
-					if (!Common.ReadWriteData(Define.ModAddr, 3, 20000, 4))
+					if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)Mod_RWWord.ZK.ChineseUcodeRead_Addr, 4))
 					{
 						Define.WorkNum = 0;
 						return;
@@ -512,8 +512,8 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
     public static void Works()
 	{
 		
-		Define.IndataConfig = new ushort[59];
-		Define.ModConfig = new ushort[59];
+		Define.IndataConfig = new ushort[Define.PY_Total];
+		Define.ModConfig = new ushort[Define.PY_Total];
 		Define.BitData = new ushort[6];
 		Define.RealTimeData = new ushort[38];
 		Define.JZCSData = new ushort[15];
@@ -570,7 +570,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
         }
          
         //读系统配置
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1000, 18))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Switch, 18))
         {
             if (WriteConfigNow)
             {
@@ -580,7 +580,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             {
                 Ev_ProgressBarShowEvent?.Invoke(40);
             }
-            Define.InData.CopyTo(Data1, 0);
+            Define.InData.CopyTo(Data1, Define.PY_Switch);
         }
         else
         {
@@ -589,7 +589,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1100, 23))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_ACConfig, 23))
         {
             if (WriteConfigNow)
             {
@@ -599,7 +599,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             {
                 Ev_ProgressBarShowEvent?.Invoke(80);
             }
-            Define.InData.CopyTo(Data1, 18);
+            Define.InData.CopyTo(Data1, Define.PY_ACConfig);
         }
         else
         {
@@ -608,7 +608,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1600, 4))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Module, 4))
         {
             if (WriteConfigNow)
             {
@@ -619,7 +619,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                 Ev_ProgressBarShowEvent?.Invoke(98);
             }
 
-            Define.InData.CopyTo(Data1, 41);
+            Define.InData.CopyTo(Data1, Define.PY_Module);
         }
         else
         {
@@ -641,7 +641,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             UI_Set_Exitbutton(true);
         }
         
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1000, 18))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Switch, 18))
         {
             if (WriteConfigNow)
             {
@@ -651,7 +651,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             {
                 Ev_ProgressBarShowEvent?.Invoke(20);
             }
-            Define.InData.CopyTo(Data1, 0);
+            Define.InData.CopyTo(Data1, Define.PY_Switch);
         }
         else
         {
@@ -660,7 +660,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1100, 23))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_ACConfig, 23))
         {
             if (WriteConfigNow)
             {
@@ -670,7 +670,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             {
                 Ev_ProgressBarShowEvent?.Invoke(40);
             }
-            Define.InData.CopyTo(Data1, 18);
+            Define.InData.CopyTo(Data1, Define.PY_ACConfig);
         }
         else
         {
@@ -679,7 +679,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1600, 4))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Module, 4))
         {
             if (WriteConfigNow)
             {
@@ -690,7 +690,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                 Ev_ProgressBarShowEvent?.Invoke(60);
             }
 
-            Define.InData.CopyTo(Data1, 41);
+            Define.InData.CopyTo(Data1, Define.PY_Module);
         }
         else
         {
@@ -699,7 +699,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1018, 10))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Switch1, 10))
         {
             if (WriteConfigNow)
             {
@@ -709,7 +709,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             {
                 Ev_ProgressBarShowEvent?.Invoke(80);
             }
-            Define.InData.CopyTo(Data1, 45);
+            Define.InData.CopyTo(Data1, Define.PY_Switch1);
         }
         else
         {
@@ -718,7 +718,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             return ret;
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1500, 4))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Output, 4))
         {
             if (WriteConfigNow)
             {
@@ -729,7 +729,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                 Ev_ProgressBarShowEvent?.Invoke(98);
             }
 
-            Define.InData.CopyTo(Data1, 55);
+            Define.InData.CopyTo(Data1, Define.PY_Output);
         }
         else
         {
@@ -750,7 +750,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
             UI_Set_Exitbutton(true);
         }
 
-        if (Common.ReadWriteData(Define.ModAddr, 3, 1000, 18))
+        if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Switch, 18))
                 {
                     if (WriteConfigNow)
                     {
@@ -760,7 +760,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                     {
                         Ev_ProgressBarShowEvent?.Invoke(20);
                     }
-                    Define.InData.CopyTo (Data1,0);
+                    Define.InData.CopyTo(Data1, Define.PY_Switch);
                 }
                 else
                 {
@@ -769,7 +769,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                     return ret;
                 }
 
-                if (Common.ReadWriteData(Define.ModAddr, 3, 1100, 23))
+                if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_ACConfig, 23))
                 {
                     if (WriteConfigNow)
                     {
@@ -779,7 +779,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                     {
                         Ev_ProgressBarShowEvent?.Invoke(40);
                     }
-                    Define.InData.CopyTo (Data1,18);
+                    Define.InData.CopyTo(Data1, Define.PY_ACConfig);
                 }
                 else
                 {
@@ -790,7 +790,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
 
                
 
-                if (Common.ReadWriteData(Define.ModAddr, 3, 1600, 4))
+                if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Module, 4))
                 {
                     if (WriteConfigNow)
                     {
@@ -801,7 +801,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                         Ev_ProgressBarShowEvent?.Invoke(70);
                     }
 
-                    Define.InData.CopyTo (Data1,41);
+                    Define.InData.CopyTo(Data1, Define.PY_Module);
                 }
                 else
                 {
@@ -810,7 +810,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                     return ret;
                 }
 
-                if (Common.ReadWriteData(Define.ModAddr, 3, 1018, 10))
+                if (Common.ReadWriteData(Define.ModAddr, 3, (ushort)Enums.Addr_Switch1, 10))
                 {
                     if (WriteConfigNow)
                     {
@@ -821,7 +821,7 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
                         Ev_ProgressBarShowEvent?.Invoke(98);
                     }
 
-                    Define.InData.CopyTo (Data1,45);
+                    Define.InData.CopyTo(Data1, Define.PY_Switch1);
                 }
                 else
                 {
@@ -853,36 +853,36 @@ public static event De_ChangeTreeview Ev_ChangeTreeview {
         for (int i = 0; i <= (Define.IndataConfig.GetLongLength(0) - 1); i ++ )
 				{
 					isWrite = false;
-					if (i < 18)
+					if (i < Define.PY_ACConfig)
 					{
 						isWrite = true;
-						addr = (ushort)(1000 + i);
+						addr = (ushort)(Enums.Addr_Switch + i);
 					}
-					else if (i < 41)
+					else if (i < Define.PY_Module)
 					{
 						isWrite = true;
-						addr = (ushort)(1100 + i - 18);
+						addr = (ushort)(Enums.Addr_ACConfig + i - Define.PY_ACConfig);
 					}
-					else if (i < 45)
+					else if (i < Define.PY_Switch1)
 					{
 						isWrite = true;
-						addr = (ushort)(1600 + i - 41);
+						addr = (ushort)(Enums.Addr_Module + i - Define.PY_Module);
 					}
-					else if (i < 55)
+					else if (i < Define.PY_Output)
 					{
 						if (Define.MonitorModName == Define.Contype.HAT160_Name)
 							isWrite = false;
 						else
 							isWrite = true;
-						addr = (ushort)(1018 + i - 45);
+						addr = (ushort)(Enums.Addr_Switch1 + i - Define.PY_Switch1);
 					}
-					else if (i < 59)
+					else if (i < Define.PY_Total)
 					{
 						if (Define.MonitorModName == Define.Contype.HAT160_Name)
 							isWrite = false;
 						else
 							isWrite = true;
-						addr = (ushort)(1500 + i - 55);
+						addr = (ushort)(Enums.Addr_Output + i - Define.PY_Output);
 					}
 					if (!(Define.ModConfig[i] == Define.IndataConfig[i]) && Define.CancelFlag == 1 && isWrite)
 					{

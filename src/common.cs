@@ -119,11 +119,11 @@ namespace HAT16X
 						xmlWriter.WriteElementString("ConName", Define.ModName);
 						xmlWriter.WriteEndElement();
 						xmlWriter.WriteStartElement("Config");
-						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), 0, 17);
-						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), 18, 22);
-						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), 41, 3);
-						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), 45, 9);
-						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), 55, 3);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), Define.PY_Switch, 17);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), Define.PY_ACConfig, 22);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), Define.PY_Module, 3);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), Define.PY_Switch1, 9);
+						WriteConfig(xmlWriter, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), Define.PY_Output, 3);
 						xmlWriter.WriteEndElement();
 						xmlWriter.WriteEndElement();
 						xmlWriter.Flush();
@@ -178,11 +178,11 @@ namespace HAT16X
 						result = false;
 						return result;
 					}
-					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), 0, 17);
-					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), 18, 22);
-					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), 41, 3);
-					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), 45, 9);
-					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), 55, 3);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch), Define.PY_Switch, 17);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_System), Define.PY_ACConfig, 22);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Module), Define.PY_Module, 3);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Switch1), Define.PY_Switch1, 9);
+					RConfig(xmlDocument, Enum.GetName(typeof(Enums.BigConfig), Enums.BigConfig.Config_Output), Define.PY_Output, 3);
 					result = true;
 					return result;
 				}

@@ -4,7 +4,7 @@ namespace HAT16X
     {
         public static void IndataConfig_Init()
         {
-            Define.InitConfig = new ushort[59];
+            Define.InitConfig = new ushort[Define.PY_Total];
             string machineCode = Define.ModName;
 
             switch (machineCode)
