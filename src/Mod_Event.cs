@@ -275,7 +275,7 @@ namespace HAT16X
 		{
 			checked
 			{
-				if (!Common.ReadWriteData(Define.ModAddr, 3, 10000, 2, 0))
+				if (!Common.ReadWriteData(Define.ModAddr, 3, (ushort)EventAddr, 2, 0))
 				{
 					return false;
 				}
@@ -286,13 +286,13 @@ namespace HAT16X
 					EventRecord = new _EventRecord[1];
 					return true;
 				}
-				EventRecord = new _EventRecord[eventCount - 1 + 1];
+				EventRecord = new _EventRecord[eventCount];
 				if (!Common.ReadWriteData(Define.ModAddr, 3, 10002, (ushort)(19 * eventCount), 0))
 				{
 					return false;
 				}
 				short recordIndex = 0;
-				int lastWord = (int)eventCount * 19 - 1;
+				int lastWord = eventCount * 19 - 1;
 				for (int i = 0; i <= lastWord; i += 19)
 				{
 					EventRecord[recordIndex].EventType = Conversions.ToString(Common.GetDisplayStr(Event_Type_C, Event_Type_E, (ushort)(Define.InData[i] >> 8)));
@@ -318,39 +318,35 @@ namespace HAT16X
 					EventRecord[recordIndex].IA = Conversions.ToString(Define.InData[i + 10]);
 					EventRecord[recordIndex].IB = Conversions.ToString(Define.InData[i + 11]);
 					EventRecord[recordIndex].IC = Conversions.ToString(Define.InData[i + 12]);
-					EventRecord[recordIndex].Frequency1 = Strings.Format((double)Define.InData[i + 13] / 100.0, "0.00");
-					EventRecord[recordIndex].Frequency2 = Strings.Format((double)Define.InData[i + 14] / 100.0, "0.00");
-					EventRecord[recordIndex].PF = Strings.Format((double)unchecked((int)Common.Cint16(Define.InData[i + 15])) / 100.0, "0.00");
+					EventRecord[recordIndex].Frequency1 = Strings.Format(Define.InData[i + 13] / 100.0, "0.00");
+					EventRecord[recordIndex].Frequency2 = Strings.Format(Define.InData[i + 14] / 100.0, "0.00");
+					EventRecord[recordIndex].PF = Strings.Format(Common.Cint16(Define.InData[i + 15]) / 100.0, "0.00");
 					EventRecord[recordIndex].kW = Strings.Format((long)Common.Cint32((uint)Math.Round(Conversions.ToDouble(Define.InData[i + 17]) * 65536.0 + Conversions.ToDouble(Define.InData[i + 16]))) / 10.0, "0.0");
 					EventRecord[recordIndex].VoltStatus1 = Conversions.ToString(Common.GetDisplayStr(Volt_status1_C, Volt_status1_E, Define.InData[i + 18] & 0xFF));
 					EventRecord[recordIndex].VoltStatus2 = Conversions.ToString(Common.GetDisplayStr(Volt_status2_C, Volt_status2_E, (ushort)(Define.InData[i + 18] >> 8)));
-					recordIndex = (short)(recordIndex + 1);
+					recordIndex++;
 				}
 				if (eventCount < 99)
 				{
-					Array.Reverse((Array)EventRecord);
+					Array.Reverse(EventRecord);
 				}
 				else if (writePointer == 0)
 				{
-					Array.Reverse((Array)EventRecord);
+					Array.Reverse(EventRecord);
 				}
 				else
 				{
-					Array.Reverse((Array)EventRecord, 0, writePointer);
-					Array.Reverse((Array)EventRecord, writePointer, (short)(eventCount - writePointer));
+					Array.Reverse(EventRecord, 0, writePointer);
+					Array.Reverse(EventRecord, writePointer, eventCount - writePointer);
 				}
-				ReadOverEventEventHandler readOverEventEvent = ReadOverEventEvent;
-				if (readOverEventEvent != null)
-				{
-					readOverEventEvent();
-				}
+				ReadOverEventEvent?.Invoke();
 				return true;
 			}
 		}
 
 		public static bool ClearEvent()
 		{
-			if (!Common.ReadWriteData(0, 6, 10000, 0, 0))
+			if (!Common.ReadWriteData(0, 6, (ushort)EventAddr, 0, 0))
 			{
 				return false;
 			}
@@ -358,11 +354,7 @@ namespace HAT16X
 			{
 				return false;
 			}
-			Clear_EventEventHandler clear_EventEvent = Clear_EventEvent;
-			if (clear_EventEvent != null)
-			{
-				clear_EventEvent();
-			}
+			Clear_EventEvent?.Invoke();
 			return true;
 		}
 	}
