@@ -305,16 +305,16 @@ namespace HAT16X
 			{
 				if (FunNum == 3 && Data > MaxRegisters)
 				{
-					ushort[] array = new ushort[Data];
+					ushort[] registers = new ushort[Data];
 					for (int i = 0; i < Data; i += MaxRegisters)
 					{
 						if (!ReadWriteData(Addr, FunNum, (ushort)(StartAddr + i), (ushort)Math.Min(MaxRegisters, Data - i)))
 						{
 							return false;
 						}
-						Define.InData.CopyTo(array, i);
+						Define.InData.CopyTo(registers, i);
 					}
-					Define.InData = array;
+					Define.InData = registers;
 					return true;
 				}
 				byte[] buffer = new byte[8];
