@@ -79,7 +79,7 @@ namespace HAT16X
 				Define.JZDataBuf[3] = Convert.ToUInt16(DateTimePicker2.Value.Hour);
 				Define.JZDataBuf[4] = Convert.ToUInt16(DateTimePicker2.Value.Minute);
 				Define.JZDataBuf[5] = Convert.ToUInt16(DateTimePicker2.Value.Second);
-				Define.ComCmd.WriteJZData = 1800;
+				Define.ComCmd.WriteJZData = Enums.Addr_ModuleTime;
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace HAT16X
 				Define.JZDataBuf[3] = Convert.ToUInt16(now.Hour);
 				Define.JZDataBuf[4] = Convert.ToUInt16(now.Minute);
 				Define.JZDataBuf[5] = Convert.ToUInt16(now.Second);
-				Define.ComCmd.WriteJZData = 1800;
+				Define.ComCmd.WriteJZData = Enums.Addr_ModuleTime;
 			}
 		}
 	}

@@ -1301,7 +1301,7 @@ namespace HAT16X
 			Define.JZDataBuf[1] = (ushort)Define.Cycle_Select;
 			Define.JZDataBuf[9] = System.Convert.ToUInt16(decimal.Add(decimal.Multiply(NumericUpDown1.Value, 60), NumericUpDown2.Value));
 			Define.JZDataBuf[0] = (ushort)Define.Onload_Select;
-			Define.ComCmd.WriteJZData = (uint)(Define.ModAddr << 16) + 1700u;
+			Define.ComCmd.WriteJZData = (uint)(Define.ModAddr << 16) + Enums.Addr_Test;
 		}
 		/// <summary>
 		/// 周期选择事件 

@@ -1657,7 +1657,7 @@ namespace HAT16X
             Define.JZDataBuf[1] = Define.Cycle_Select;
             Define.JZDataBuf[9] = Convert.ToUInt16(NumericUpDown1.Value * 60 + NumericUpDown2.Value);
             Define.JZDataBuf[0] = Define.Onload_Select;
-            Define.ComCmd.WriteJZData = (uint)(Define.ModAddr << 16) + 1700u;
+            Define.ComCmd.WriteJZData = (uint)(Define.ModAddr << 16) + Enums.Addr_Test;
         }
 
         private void RadioButton1_CheckedChanged(object sender, System.EventArgs e)
