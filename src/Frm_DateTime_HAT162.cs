@@ -2,7 +2,6 @@ namespace HAT16X;
 
 using System;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 using System.Windows.Forms;
 
@@ -76,7 +75,7 @@ public partial class Frm_DateTime_HAT162
     }
     private void TimeSet_Command_Click(object sender, EventArgs e)
     {
-        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Define.ComCmd.WriteJZData, 0, false)))
+        if (Define.ComCmd.WriteJZData > 0)
             return;
         //写模块参数
         Define.JZDataBuf = new ushort[6];
@@ -91,7 +90,7 @@ public partial class Frm_DateTime_HAT162
     }
     private void PCTime_Command_Click(object sender, EventArgs e)
     {
-        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Define.ComCmd.WriteJZData, 0, false)))
+        if (Define.ComCmd.WriteJZData > 0)
             return;
         //写模块参数
         Define.JZDataBuf = new ushort[6];

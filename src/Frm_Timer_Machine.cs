@@ -1096,12 +1096,12 @@ namespace HAT16X
 		/// <param name="e"></param>
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
-			int KZMonth = 0;
-			int KZDay = 0;
+			int KZMonth;
+			int KZDay;
 			string KTimer;
 			string KDate;
-			short KWeek = default(short);
-			int iYear = 0;
+			short KWeek;
+			int iYear;
 			string tmp = null;
 
 			if (Define.ComData_Err | Define.Com_Err) {
@@ -1120,15 +1120,15 @@ namespace HAT16X
 
 			KDate = Strings.Format(Define.JZTest[2], "00"); //年
 			iYear = (int)Math.Round(Conversion.Val("20" + KDate));
-			KZMonth = (int)(Define.JZTest[3]); //月
-			KZDay = (int)(Define.JZTest[4]); //日
+			KZMonth = Define.JZTest[3]; //月
+			KZDay = Define.JZTest[4]; //日
 			if (KZMonth >= 1 & KZMonth <= 12 & KZDay >= 1 & iYear <= 9999 && KZDay <= DateTime.DaysInMonth(iYear, KZMonth)) {
 				DateTime dt = new DateTime(iYear, KZMonth, KZDay);
 				KWeek = (short)dt.DayOfWeek;
 			}
 			this.Label13.Text = iYear + "-" + Strings.Format(KZMonth, "00") + "-" + Strings.Format(KZDay, "00") + GetWeek(KWeek); //显示年月日及星期
 
-			KTimer = ((uint)Define.JZTest[5]).ToString(); //时
+			KTimer = Define.JZTest[5].ToString(); //时
 			KTimer += ":" + Strings.Format(Define.JZTest[6], "00"); //分
 			KTimer += ":" + Strings.Format(Define.JZTest[7], "00"); //秒
 			this.Label14.Text = KTimer; //显示时分秒
@@ -1161,7 +1161,7 @@ namespace HAT16X
 			case 3:
 				this.Label18.Text = this.RadioButton4.Text;
 				this.Label17.Visible = true;
-				KDate = ((uint)Define.JZTest[4]).ToString();
+				KDate = Define.JZTest[4].ToString();
 				if (Define.LanguageSoft == Define.Language.简体中文) {
 					this.Label17.Text = "* 每月" + KDate + "号起动";
 				} else {
@@ -1298,9 +1298,9 @@ namespace HAT16X
 
 			WriteValue();
 
-			Define.JZDataBuf[1] = (ushort)Define.Cycle_Select;
-			Define.JZDataBuf[9] = System.Convert.ToUInt16(decimal.Add(decimal.Multiply(NumericUpDown1.Value, 60), NumericUpDown2.Value));
-			Define.JZDataBuf[0] = (ushort)Define.Onload_Select;
+			Define.JZDataBuf[1] = Define.Cycle_Select;
+			Define.JZDataBuf[9] = System.Convert.ToUInt16(NumericUpDown1.Value * 60 + NumericUpDown2.Value);
+			Define.JZDataBuf[0] = Define.Onload_Select;
 			Define.ComCmd.WriteJZData = (uint)(Define.ModAddr << 16) + Enums.Addr_Test;
 		}
 		/// <summary>

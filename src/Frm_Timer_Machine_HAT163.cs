@@ -1332,25 +1332,25 @@ namespace HAT16X
             {
                 switch (Define.Cycle_Select)
                 {
-                    case (int)0:
+                    case 0:
                         {
                             RadioButton1.Checked = true;
                             break;
                         }
 
-                    case (int)1:
+                    case 1:
                         {
                             RadioButton2.Checked = true;
                             break;
                         }
 
-                    case (int)2:
+                    case 2:
                         {
                             RadioButton3.Checked = true;
                             break;
                         }
 
-                    case (int)3:
+                    case 3:
                         {
                             RadioButton4.Checked = true;
                             break;
@@ -1359,13 +1359,13 @@ namespace HAT16X
 
                 switch (Define.Onload_Select)
                 {
-                    case (int)0:
+                    case 0:
                         {
                             RadioButton6.Checked = true;
                             break;
                         }
 
-                    case (int)1:
+                    case 1:
                         {
                             RadioButton5.Checked = true;
                             break;
@@ -1375,7 +1375,6 @@ namespace HAT16X
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 Interaction.MsgBox(Text + "    error", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
