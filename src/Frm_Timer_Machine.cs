@@ -1102,7 +1102,7 @@ namespace HAT16X
 			string KDate;
 			short KWeek;
 			int iYear;
-			string tmp = null;
+			string sWeek;
 
 			if (Define.ComData_Err | Define.Com_Err) {
 				this.Label13.Text = "XXXX-XX-XX";
@@ -1116,7 +1116,7 @@ namespace HAT16X
 				return;
 			}
 			KWeek = (short)(Define.JZTest[8] % 7);
-			tmp = GetWeek(KWeek); //星期几
+			sWeek = GetWeek(KWeek); //星期几
 
 			KDate = Strings.Format(Define.JZTest[2], "00"); //年
 			iYear = (int)Math.Round(Conversion.Val("20" + KDate));
@@ -1150,9 +1150,9 @@ namespace HAT16X
 				case 2:
 					this.Label17.Visible = true;
 				if (Define.LanguageSoft == Define.Language.简体中文) {
-					this.Label17.Text = "* 每周" + tmp + "起动";
+					this.Label17.Text = "* 每周" + sWeek + "起动";
 				} else {
-					this.Label17.Text = "* Start on " + tmp;
+					this.Label17.Text = "* Start on " + sWeek;
 				}
 				this.Label21.Visible = true;
 				this.Label21.Text = "* " + this.Label2.Text + ": " + this.Label14.Text; //起动时间
@@ -1199,14 +1199,14 @@ namespace HAT16X
 		/// <summary>
 		/// 当前星期的名字
 		/// </summary>
-		/// <param name="tmp"></param>
+		/// <param name="week"></param>
 		/// <returns></returns>
-		private string GetWeek(int tmp)
+		private string GetWeek(int week)
 		{
 			string re = "";
 
 			if (Define.LanguageSoft == Define.Language.简体中文) {
-				switch (tmp) {
+				switch (week) {
 					case 1:
 						re = "(一)";
 						break;
@@ -1230,7 +1230,7 @@ namespace HAT16X
 						break;
 				}
 			} else {
-				switch (tmp) {
+				switch (week) {
 					case 1:
 						re = "(MON)";
 						break;

@@ -1527,12 +1527,12 @@ namespace HAT16X
             }
         }
 
-        private string GetWeek(int tmp)
+        private string GetWeek(int week)
         {
             string sWeek = "";
             if (Define.LanguageSoft == Define.Language.简体中文)
             {
-                switch (tmp)
+                switch (week)
                 {
                     case 1:
                         {
@@ -1573,7 +1573,7 @@ namespace HAT16X
             }
             else
             {
-                switch (tmp)
+                switch (week)
                 {
                     case 1:
                         {
