@@ -85,7 +85,7 @@ public partial class Frm_DateTime_HAT162
         Define.JZDataBuf[3] = (ushort)DateTimePicker2.Value.Hour; //小时
         Define.JZDataBuf[4] = (ushort)DateTimePicker2.Value.Minute; //分
         Define.JZDataBuf[5] = (ushort)DateTimePicker2.Value.Second; //秒
-        Define.ComCmd.WriteJZData = 0x708;
+        Define.ComCmd.WriteJZData = Enums.Addr_ModuleTime;
 
     }
     private void PCTime_Command_Click(object sender, EventArgs e)
@@ -102,7 +102,7 @@ public partial class Frm_DateTime_HAT162
         Define.JZDataBuf[4] = (ushort)now.Minute; //分
         Define.JZDataBuf[5] = (ushort)now.Second; //秒
 
-        Define.ComCmd.WriteJZData = 0x708;
+        Define.ComCmd.WriteJZData = Enums.Addr_ModuleTime;
 
     }
 }

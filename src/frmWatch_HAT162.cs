@@ -3,7 +3,6 @@ using global::System.Collections.Generic;
 using global::System.ComponentModel;
 using global::System.Diagnostics;
 using global::System.Drawing;
-using global::System.Runtime.CompilerServices;
 using global::System.Windows.Forms;
 using global::Microsoft.VisualBasic;
 using global::Microsoft.VisualBasic.CompilerServices;
