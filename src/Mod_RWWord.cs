@@ -530,15 +530,15 @@ namespace HAT16X
         public static bool ReadWriteZiKu(byte Addr, byte FunNum, ulong StartAddr, int ByteLen, string ByteStr = "0")
         {
             byte[] buffer = new byte[1];
-            const int num1 = 1000;
-            ushort index1 = 0;
-            ushort num2 = 0;
-            ushort num3 = 0;
-            const int num4 = 240;
-            byte num7 = 3;
-            const int num9 = 2000;
-            long Ticks;
-            var flag = false;
+            const int writeTimeout = 1000;
+            ushort i = 0;
+            ushort chunkLength = 0;
+            ushort offset = 0;
+            const int maxChunk = 240;
+            byte retries = 3;
+            const int readTimeout = 2000;
+            long startTicks;
+            var ok = false;
             var stop = false;
             Define.Com_Hold = true;
             while (true)
@@ -550,13 +550,13 @@ namespace HAT16X
                     else
                         Main_Work.SetProgressBarValue(checked (Main_Work.ProBarCurrentValue + 5));
                 }
-                if (ByteLen > num4)
-                    num2 = num4;
+                if (ByteLen > maxChunk)
+                    chunkLength = maxChunk;
                 else
-                    num2 = checked ((ushort) ByteLen);
+                    chunkLength = checked ((ushort) ByteLen);
                 while (true)
                 {
-                    flag = false;
+                    ok = false;
                     if (Define.Com_Err)
                     {
                         stop = true;
@@ -571,55 +571,55 @@ namespace HAT16X
                         buffer[3] = checked ((byte) ((long) (StartAddr >> 16) & byte.MaxValue));
                         buffer[4] = checked ((byte) ((long) (StartAddr >> 8) & byte.MaxValue));
                         buffer[5] = checked ((byte) ((long) StartAddr & byte.MaxValue));
-                        buffer[6] = checked ((byte) (num2 >> 8));
-                        buffer[7] = checked ((byte) (num2 & byte.MaxValue));
+                        buffer[6] = checked ((byte) (chunkLength >> 8));
+                        buffer[7] = checked ((byte) (chunkLength & byte.MaxValue));
                         Define.CRCH = byte.MaxValue;
                         Define.CRCL = byte.MaxValue;
-                        index1 = 0;
+                        i = 0;
                         do
                         {
-                            Common.Calc_CRC(buffer[index1]);
-                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
-                        } while (index1 <= 7U);
+                            Common.Calc_CRC(buffer[i]);
+                            checked { i = (ushort) unchecked ((int) i + 1); }
+                        } while (i <= 7U);
                         buffer[8] = Define.CRCL;
                         buffer[9] = Define.CRCH;
                     }
                     else if (FunNum == 10)
                     {
-                        buffer = new byte[checked ((int) unchecked ((uint) (7 + num2 + 1) + 1U))];
+                        buffer = new byte[checked ((int) unchecked ((uint) (7 + chunkLength + 1) + 1U))];
                         buffer[0] = Addr;
                         buffer[1] = FunNum;
-                        buffer[2] = checked ((byte) unchecked (StartAddr + num3 >> 24));
-                        buffer[3] = checked ((byte) ((long) unchecked (StartAddr + num3 >> 16) & byte.MaxValue));
-                        buffer[4] = checked ((byte) ((long) unchecked (StartAddr + num3 >> 8) & byte.MaxValue));
-                        buffer[5] = checked ((byte) ((long) unchecked (StartAddr + num3) & byte.MaxValue));
-                        buffer[6] = checked ((byte) num2);
+                        buffer[2] = checked ((byte) unchecked (StartAddr + offset >> 24));
+                        buffer[3] = checked ((byte) ((long) unchecked (StartAddr + offset >> 16) & byte.MaxValue));
+                        buffer[4] = checked ((byte) ((long) unchecked (StartAddr + offset >> 8) & byte.MaxValue));
+                        buffer[5] = checked ((byte) ((long) unchecked (StartAddr + offset) & byte.MaxValue));
+                        buffer[6] = checked ((byte) chunkLength);
                         int num11 = 0;
-                        ushort num12 = checked ((ushort) unchecked ((int) num2 - 1));
-                        index1 = (ushort) num11;
-                        while (index1 <= num12)
+                        ushort lastData = checked ((ushort) unchecked ((int) chunkLength - 1));
+                        i = (ushort) num11;
+                        while (i <= lastData)
                         {
-                            buffer[7 + index1] = Conversions.ToByte("&h" +
+                            buffer[7 + i] = Conversions.ToByte("&h" +
                                                                     ByteStr.Substring(
-                                                                        checked (2*index1 + num3*2),
+                                                                        checked (2*i + offset*2),
                                                                         2));
-                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                            checked { i = (ushort) unchecked ((int) i + 1); }
                         }
                         Define.CRCH = byte.MaxValue;
                         Define.CRCL = byte.MaxValue;
                         int num13 = 0;
-                        ushort num14 = checked ((ushort) unchecked ((int) num2 + 6));
-                        index1 = (ushort) num13;
-                        while (index1 <= num14)
+                        ushort num14 = checked ((ushort) unchecked ((int) chunkLength + 6));
+                        i = (ushort) num13;
+                        while (i <= num14)
                         {
-                            Common.Calc_CRC(buffer[index1]);
-                            checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                            Common.Calc_CRC(buffer[i]);
+                            checked { i = (ushort) unchecked ((int) i + 1); }
                         }
-                        buffer[7 + num2] = Define.CRCL;
-                        buffer[checked ((int) unchecked ((long) num2 + 8L))] = Define.CRCH;
+                        buffer[7 + chunkLength] = Define.CRCL;
+                        buffer[checked ((int) unchecked ((long) chunkLength + 8L))] = Define.CRCH;
                     }
-                    Define.COM.WriteTimeout = num1;
-                    Define.COM.ReadTimeout = num9;
+                    Define.COM.WriteTimeout = writeTimeout;
+                    Define.COM.ReadTimeout = readTimeout;
                     Define.COM.DiscardOutBuffer();
                     Define.COM.DiscardInBuffer();
                     Define.COM.Write(buffer, 0, buffer.Length);
@@ -627,9 +627,9 @@ namespace HAT16X
                         buffer = new byte[10];
                     else if (FunNum == 10)
                         buffer = new byte[9];
-                    Ticks = DateAndTime.Now.Ticks;
+                    startTicks = DateAndTime.Now.Ticks;
                     while (Define.COM.BytesToRead != buffer.Length &&
-                           checked (DateAndTime.Now.Ticks - Ticks) <= 20000000L)
+                           checked (DateAndTime.Now.Ticks - startTicks) <= 20000000L)
                     {
                     }
                     if (Define.COM.BytesToRead == buffer.Length)
@@ -638,8 +638,8 @@ namespace HAT16X
                     }
                     else
                     {
-                        num7 = checked ((byte) (num7 - 1));
-                        if (num7 <= 0)
+                        retries = checked ((byte) (retries - 1));
+                        if (retries <= 0)
                         {
                             stop = true;
                             break;
@@ -649,35 +649,35 @@ namespace HAT16X
                     Define.CRCH = byte.MaxValue;
                     Define.CRCL = byte.MaxValue;
                     ushort num15 = checked ((ushort) (buffer.Length - 3));
-                    index1 = 0;
-                    while (index1 <= num15)
+                    i = 0;
+                    while (i <= num15)
                     {
-                        Common.Calc_CRC(buffer[index1]);
-                        checked { index1 = (ushort) unchecked ((int) index1 + 1); }
+                        Common.Calc_CRC(buffer[i]);
+                        checked { i = (ushort) unchecked ((int) i + 1); }
                     }
                     if (buffer[buffer.Length - 2] == Define.CRCL & buffer[buffer.Length - 1] == Define.CRCH)
                     {
-                        flag = true;
+                        ok = true;
                         break;
                     }
-                    num7 = checked ((byte) (num7 - 1));
-                    if (num7 <= 0)
+                    retries = checked ((byte) (retries - 1));
+                    if (retries <= 0)
                     {
                         stop = true;
                         break;
                     }
                 }
-                if (stop || ByteLen <= num4)
+                if (stop || ByteLen <= maxChunk)
                     break;
-                num3 = checked ((ushort) (num3 + num4));
-                ByteLen = checked (ByteLen - num4);
+                offset = checked ((ushort) (offset + maxChunk));
+                ByteLen = checked (ByteLen - maxChunk);
             }
-            if (!flag)
+            if (!ok)
                 Define.ComData_Err = true;
             else
                 Define.ComData_Err = false;
             Define.Com_Hold = false;
-            return flag;
+            return ok;
         }
     }
 }
