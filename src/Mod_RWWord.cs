@@ -567,56 +567,50 @@ namespace HAT16X
                         buffer = new byte[10];
                         buffer[0] = Addr;
                         buffer[1] = FunNum;
-                        buffer[2] = checked ((byte) (StartAddr >> 24));
-                        buffer[3] = checked ((byte) ((long) (StartAddr >> 16) & byte.MaxValue));
-                        buffer[4] = checked ((byte) ((long) (StartAddr >> 8) & byte.MaxValue));
-                        buffer[5] = checked ((byte) ((long) StartAddr & byte.MaxValue));
-                        buffer[6] = checked ((byte) (chunkLength >> 8));
-                        buffer[7] = checked ((byte) (chunkLength & byte.MaxValue));
+                        buffer[2] = (byte) (StartAddr >> 24);
+                        buffer[3] = (byte) ((StartAddr >> 16) & byte.MaxValue);
+                        buffer[4] = (byte) ((StartAddr >> 8) & byte.MaxValue);
+                        buffer[5] = (byte) (StartAddr & byte.MaxValue);
+                        buffer[6] = (byte) (chunkLength >> 8);
+                        buffer[7] = (byte) (chunkLength & byte.MaxValue);
                         Define.CRCH = byte.MaxValue;
                         Define.CRCL = byte.MaxValue;
                         i = 0;
                         do
                         {
                             Common.Calc_CRC(buffer[i]);
-                            checked { i = (ushort) unchecked ((int) i + 1); }
-                        } while (i <= 7U);
+                            i++;
+                        } while (i <= 7);
                         buffer[8] = Define.CRCL;
                         buffer[9] = Define.CRCH;
                     }
                     else if (FunNum == 10)
                     {
-                        buffer = new byte[checked ((int) unchecked ((uint) (7 + chunkLength + 1) + 1U))];
+                        buffer = new byte[chunkLength + 9];
                         buffer[0] = Addr;
                         buffer[1] = FunNum;
-                        buffer[2] = checked ((byte) unchecked (StartAddr + offset >> 24));
-                        buffer[3] = checked ((byte) ((long) unchecked (StartAddr + offset >> 16) & byte.MaxValue));
-                        buffer[4] = checked ((byte) ((long) unchecked (StartAddr + offset >> 8) & byte.MaxValue));
-                        buffer[5] = checked ((byte) ((long) unchecked (StartAddr + offset) & byte.MaxValue));
-                        buffer[6] = checked ((byte) chunkLength);
-                        int num11 = 0;
-                        ushort lastData = checked ((ushort) unchecked ((int) chunkLength - 1));
-                        i = (ushort) num11;
+                        buffer[2] = (byte) ((StartAddr + offset) >> 24);
+                        buffer[3] = (byte) (((StartAddr + offset) >> 16) & byte.MaxValue);
+                        buffer[4] = (byte) (((StartAddr + offset) >> 8) & byte.MaxValue);
+                        buffer[5] = (byte) ((StartAddr + offset) & byte.MaxValue);
+                        buffer[6] = (byte) chunkLength;
+                        ushort lastData = checked ((ushort) (chunkLength - 1));
+                        i = 0;
                         while (i <= lastData)
                         {
-                            buffer[7 + i] = Conversions.ToByte("&h" +
-                                                                    ByteStr.Substring(
-                                                                        checked (2*i + offset*2),
-                                                                        2));
-                            checked { i = (ushort) unchecked ((int) i + 1); }
+                            buffer[7 + i] = Conversions.ToByte("&h" + ByteStr.Substring(2 * i + offset * 2, 2));
+                            i++;
                         }
                         Define.CRCH = byte.MaxValue;
                         Define.CRCL = byte.MaxValue;
-                        int num13 = 0;
-                        ushort num14 = checked ((ushort) unchecked ((int) chunkLength + 6));
-                        i = (ushort) num13;
-                        while (i <= num14)
+                        i = 0;
+                        while (i <= chunkLength + 6)
                         {
                             Common.Calc_CRC(buffer[i]);
-                            checked { i = (ushort) unchecked ((int) i + 1); }
+                            i++;
                         }
                         buffer[7 + chunkLength] = Define.CRCL;
-                        buffer[checked ((int) unchecked ((long) chunkLength + 8L))] = Define.CRCH;
+                        buffer[8 + chunkLength] = Define.CRCH;
                     }
                     Define.COM.WriteTimeout = writeTimeout;
                     Define.COM.ReadTimeout = readTimeout;
@@ -629,7 +623,7 @@ namespace HAT16X
                         buffer = new byte[9];
                     startTicks = DateAndTime.Now.Ticks;
                     while (Define.COM.BytesToRead != buffer.Length &&
-                           checked (DateAndTime.Now.Ticks - startTicks) <= 20000000L)
+                           DateAndTime.Now.Ticks - startTicks <= 20000000L)
                     {
                     }
                     if (Define.COM.BytesToRead == buffer.Length)
@@ -638,7 +632,7 @@ namespace HAT16X
                     }
                     else
                     {
-                        retries = checked ((byte) (retries - 1));
+                        retries--;
                         if (retries <= 0)
                         {
                             stop = true;
@@ -648,19 +642,18 @@ namespace HAT16X
                     }
                     Define.CRCH = byte.MaxValue;
                     Define.CRCL = byte.MaxValue;
-                    ushort num15 = checked ((ushort) (buffer.Length - 3));
                     i = 0;
-                    while (i <= num15)
+                    while (i <= buffer.Length - 3)
                     {
                         Common.Calc_CRC(buffer[i]);
-                        checked { i = (ushort) unchecked ((int) i + 1); }
+                        i++;
                     }
                     if (buffer[buffer.Length - 2] == Define.CRCL & buffer[buffer.Length - 1] == Define.CRCH)
                     {
                         ok = true;
                         break;
                     }
-                    retries = checked ((byte) (retries - 1));
+                    retries--;
                     if (retries <= 0)
                     {
                         stop = true;
@@ -670,7 +663,7 @@ namespace HAT16X
                 if (stop || ByteLen <= maxChunk)
                     break;
                 offset = checked ((ushort) (offset + maxChunk));
-                ByteLen = checked (ByteLen - maxChunk);
+                ByteLen -= maxChunk;
             }
             if (!ok)
                 Define.ComData_Err = true;
