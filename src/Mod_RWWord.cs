@@ -436,60 +436,60 @@ namespace HAT16X
         /// <param name="N">需要存储分析后16进制代码的行地址</param>
         public static void string_Conversion_A(string inString, ushort N)
         {
-            string str1 = "";
-            int startIndex1;
-            int num;
+            string hex = "";
+            int reg;
+            int prev;
             if (Strings.Len(inString) > 0)
             {
-                int startIndex2 = 1;
+                int start = 1;
                 int length = Strings.Len(inString);
-                for (int index1 = startIndex2; index1 <= length; index1 = checked(index1 + 1))
+                for (int pos = start; pos <= length; pos = checked(pos + 1))
                 {
-                    string Expression = Strings.Mid(inString, index1, 1);
-                    if (((Strings.AscW(Expression) >= 250 ? 1 : 0) | (Strings.Asc(Expression) < 0 ? 1 : 0)) != 0)
+                    string ch = Strings.Mid(inString, pos, 1);
+                    if (((Strings.AscW(ch) >= 250 ? 1 : 0) | (Strings.Asc(ch) < 0 ? 1 : 0)) != 0)
                     {
-                        int num1 = Strings.InStr(ZK.StrWord, Expression, CompareMethod.Text);
-                        if (num1 > 0)
-                            str1 += Conversion.Hex(checked (64000 + num1 - 1));
+                        int wordIndex = Strings.InStr(ZK.StrWord, ch, CompareMethod.Text);
+                        if (wordIndex > 0)
+                            hex += Conversion.Hex(checked (64000 + wordIndex - 1));
                         else
                         {
-                            ZK.StrWord += Expression;
-                            int num2 = Strings.InStr(ZK.StrWord, Expression, CompareMethod.Text);
-                            str1 += Conversion.Hex(checked (64000 + num2 - 1));
+                            ZK.StrWord += ch;
+                            int newIndex = Strings.InStr(ZK.StrWord, ch, CompareMethod.Text);
+                            hex += Conversion.Hex(checked (64000 + newIndex - 1));
                             ZK.WriteNewChinese = true;
                         }
                     }
                     else
-                        str1 += Strings.Right("0" + Conversion.Hex(Strings.Asc(Expression)), 2);
+                        hex += Strings.Right("0" + Conversion.Hex(Strings.Asc(ch)), 2);
                 }
 
-                if (Strings.Len(str1)/2.0 < 20.0)
+                if (Strings.Len(hex)/2.0 < 20.0)
                 {
-                    startIndex1 = checked ((int) Math.Round(Strings.Len(str1)/2.0 + 1.0));
-                    for (int index2 = startIndex1; index2 <= 20; index2 = checked(index2 + 1))
-                        str1 += "20";
+                    reg = checked ((int) Math.Round(Strings.Len(hex)/2.0 + 1.0));
+                    for (int slot = reg; slot <= 20; slot = checked(slot + 1))
+                        hex += "20";
                 }
 
-                startIndex1 = 0;
+                reg = 0;
                 do
                 {
-                    Define.IndataConfig[checked ((int) N + startIndex1)] =
+                    Define.IndataConfig[checked ((int) N + reg)] =
                         checked ((ushort)
-                                 Math.Round(Conversion.Val("&H" + Strings.Mid(str1, startIndex1*4 + 1 + 2, 2))*256.0 +
-                                            Conversion.Val("&H" + Strings.Mid(str1, startIndex1*4 + 1, 2))));
-                    num = startIndex1;
-                    startIndex1 = checked ((int) unchecked ((long) num + 1L));
-                } while (num != 9);
+                                 Math.Round(Conversion.Val("&H" + Strings.Mid(hex, reg*4 + 1 + 2, 2))*256.0 +
+                                            Conversion.Val("&H" + Strings.Mid(hex, reg*4 + 1, 2))));
+                    prev = reg;
+                    reg = checked ((int) unchecked ((long) prev + 1L));
+                } while (prev != 9);
             }
             else
             {
-                startIndex1 = 0;
+                reg = 0;
                 do
                 {
-                    Define.IndataConfig[checked (N + startIndex1)] = 8224;
-                    num = startIndex1;
-                    startIndex1 = checked ((int) unchecked ((long) num + 1L));
-                } while (num != 9);
+                    Define.IndataConfig[checked (N + reg)] = 8224;
+                    prev = reg;
+                    reg = checked ((int) unchecked ((long) prev + 1L));
+                } while (prev != 9);
             }
         }
 
@@ -501,30 +501,30 @@ namespace HAT16X
         {
             if (Operators.CompareString(ZK.StrWord, "", false) == 0)
                 return "***";
-            var numArray = new byte[20];
-            var num1 = 0;
+            var bytes = new byte[20];
+            var i = 0;
             do
             {
-                numArray[num1*2] = checked ((byte) (Define.IndataConfig[checked ((int) N + num1)] & 255));
-                numArray[num1*2 + 1] = checked ((byte) (Define.IndataConfig[checked ((int) N + num1)] >> 8));
-                checked { ++num1; }
-            } while (num1 <= 9);
-            string str1 = "";
-            int num2;
-            num1 = 0;
+                bytes[i*2] = checked ((byte) (Define.IndataConfig[checked ((int) N + i)] & 255));
+                bytes[i*2 + 1] = checked ((byte) (Define.IndataConfig[checked ((int) N + i)] >> 8));
+                checked { ++i; }
+            } while (i <= 9);
+            string text = "";
+            int wordIndex;
+            i = 0;
             do
             {
-                if (numArray[num1] >= 250 & num1 < 19)
+                if (bytes[i] >= 250 & i < 19)
                 {
-                    num2 = checked ((int) Math.Round((numArray[num1] - 250)*256.0 + numArray[num1 + 1] + 1.0));
-                    str1 += num2 <= Strings.Len(ZK.StrWord) ? Strings.Mid(ZK.StrWord, num2, 1) : " ";
-                    checked { ++num1; }
+                    wordIndex = checked ((int) Math.Round((bytes[i] - 250)*256.0 + bytes[i + 1] + 1.0));
+                    text += wordIndex <= Strings.Len(ZK.StrWord) ? Strings.Mid(ZK.StrWord, wordIndex, 1) : " ";
+                    checked { ++i; }
                 }
-                else if (numArray[num1] < 250)
-                    str1 += Conversions.ToString(Strings.Chr(numArray[num1]));
-                checked { ++num1; }
-            } while (num1 <= 19);
-            return Strings.Trim(str1);
+                else if (bytes[i] < 250)
+                    text += Conversions.ToString(Strings.Chr(bytes[i]));
+                checked { ++i; }
+            } while (i <= 19);
+            return Strings.Trim(text);
         }
 
         public static bool ReadWriteZiKu(byte Addr, byte FunNum, ulong StartAddr, int ByteLen, string ByteStr = "0")
