@@ -438,24 +438,22 @@ namespace HAT16X
         {
             string hex = "";
             int reg;
-            int prev;
             if (Strings.Len(inString) > 0)
             {
-                int start = 1;
                 int length = Strings.Len(inString);
-                for (int pos = start; pos <= length; pos = checked(pos + 1))
+                for (int pos = 1; pos <= length; pos++)
                 {
                     string ch = Strings.Mid(inString, pos, 1);
                     if (((Strings.AscW(ch) >= 250 ? 1 : 0) | (Strings.Asc(ch) < 0 ? 1 : 0)) != 0)
                     {
                         int wordIndex = Strings.InStr(ZK.StrWord, ch, CompareMethod.Text);
                         if (wordIndex > 0)
-                            hex += Conversion.Hex(checked (64000 + wordIndex - 1));
+                            hex += Conversion.Hex(64000 + wordIndex - 1);
                         else
                         {
                             ZK.StrWord += ch;
                             int newIndex = Strings.InStr(ZK.StrWord, ch, CompareMethod.Text);
-                            hex += Conversion.Hex(checked (64000 + newIndex - 1));
+                            hex += Conversion.Hex(64000 + newIndex - 1);
                             ZK.WriteNewChinese = true;
                         }
                     }
@@ -465,31 +463,28 @@ namespace HAT16X
 
                 if (Strings.Len(hex)/2.0 < 20.0)
                 {
-                    reg = checked ((int) Math.Round(Strings.Len(hex)/2.0 + 1.0));
-                    for (int slot = reg; slot <= 20; slot = checked(slot + 1))
+                    for (int slot = checked ((int) Math.Round(Strings.Len(hex)/2.0 + 1.0)); slot <= 20; slot++)
                         hex += "20";
                 }
 
                 reg = 0;
                 do
                 {
-                    Define.IndataConfig[checked ((int) N + reg)] =
+                    Define.IndataConfig[N + reg] =
                         checked ((ushort)
                                  Math.Round(Conversion.Val("&H" + Strings.Mid(hex, reg*4 + 1 + 2, 2))*256.0 +
                                             Conversion.Val("&H" + Strings.Mid(hex, reg*4 + 1, 2))));
-                    prev = reg;
-                    reg = checked ((int) unchecked ((long) prev + 1L));
-                } while (prev != 9);
+                    reg++;
+                } while (reg <= 9);
             }
             else
             {
                 reg = 0;
                 do
                 {
-                    Define.IndataConfig[checked (N + reg)] = 8224;
-                    prev = reg;
-                    reg = checked ((int) unchecked ((long) prev + 1L));
-                } while (prev != 9);
+                    Define.IndataConfig[N + reg] = 8224;
+                    reg++;
+                } while (reg <= 9);
             }
         }
 
@@ -505,24 +500,23 @@ namespace HAT16X
             var i = 0;
             do
             {
-                bytes[i*2] = checked ((byte) (Define.IndataConfig[checked ((int) N + i)] & 255));
-                bytes[i*2 + 1] = checked ((byte) (Define.IndataConfig[checked ((int) N + i)] >> 8));
-                checked { ++i; }
+                bytes[i*2] = (byte) (Define.IndataConfig[N + i] & 255);
+                bytes[i*2 + 1] = (byte) (Define.IndataConfig[N + i] >> 8);
+                ++i;
             } while (i <= 9);
             string text = "";
-            int wordIndex;
             i = 0;
             do
             {
                 if (bytes[i] >= 250 & i < 19)
                 {
-                    wordIndex = checked ((int) Math.Round((bytes[i] - 250)*256.0 + bytes[i + 1] + 1.0));
+                    int wordIndex = (bytes[i] - 250)*256 + bytes[i + 1] + 1;
                     text += wordIndex <= Strings.Len(ZK.StrWord) ? Strings.Mid(ZK.StrWord, wordIndex, 1) : " ";
-                    checked { ++i; }
+                    ++i;
                 }
                 else if (bytes[i] < 250)
                     text += Conversions.ToString(Strings.Chr(bytes[i]));
-                checked { ++i; }
+                ++i;
             } while (i <= 19);
             return Strings.Trim(text);
         }
