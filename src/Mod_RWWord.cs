@@ -120,21 +120,21 @@ namespace HAT16X
         public static string GetZiku(ushort StrUcode)
         {
             StringBuilder stringBuilder = new StringBuilder();
-            byte[] numArray3 = new byte[24];
-            var num3 = 0;
+            byte[] rows = new byte[24];
+            var i = 0;
             if (StrUcode < 12288)
                 return "000000000000000000000000000000000000000000000000";
-            var index1 = (uint)checked ((StrUcode - 12288L) * 24L);
+            var offset = (uint)checked ((StrUcode - 12288L) * 24L);
             string path = Application.StartupPath + "\\hzk12f.dat";
-            byte[] numArray1;
+            byte[] fontFile;
             if (File.Exists(path))
             {
                 var fileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
                 long length = fileStream.Length;
-                numArray1 = new byte[checked ((int) unchecked (length - 1L) + 1)];
-                fileStream.Read(numArray1, 0, numArray1.Length);
+                fontFile = new byte[checked ((int) unchecked (length - 1L) + 1)];
+                fileStream.Read(fontFile, 0, fontFile.Length);
                 fileStream.Close();
-                if (index1 >= numArray1.Length)
+                if (offset >= fontFile.Length)
                     return "000000000000000000000000000000000000000000000000";
             }
             else
@@ -142,92 +142,92 @@ namespace HAT16X
                 Interaction.MsgBox(Common.Info(Parameter.info_Text.缺少字库文件_请与厂家联系));
                 return "000000000000000000000000000000000000000000000000";
             }
-            byte[] numArray2 = new byte[24];
+            byte[] columns = new byte[24];
             do
             {
-                numArray3[num3] = numArray1[checked ((int) unchecked ((long) index1 + num3))];
-                checked { ++num3; }
-            } while (num3 <= 23);
+                rows[i] = fontFile[checked ((int) unchecked ((long) offset + i))];
+                checked { ++i; }
+            } while (i <= 23);
 
-            byte index2 = 0;
+            byte topLeft = 0;
             do
             {
-                numArray2[(int) index2] = 0;
-                var num6 = 0;
+                columns[(int) topLeft] = 0;
+                var bit = 0;
                 do
                 {
-                    numArray2[(int) index2] = checked ((byte) Math.Round(numArray2[(int) index2] * 2.0 +
-                                             (unchecked ((long) numArray3[
-                                                            checked ((int) unchecked ((5 - num6) *
+                    columns[(int) topLeft] = checked ((byte) Math.Round(columns[(int) topLeft] * 2.0 +
+                                             (unchecked ((long) rows[
+                                                            checked ((int) unchecked ((5 - bit) *
                                                                                       2L))]) &
-                                              (long) Math.Round(Math.Pow(2.0, 7 - (int) index2))) /
-                                             Math.Pow(2.0, 7 - (int) index2)));
-                    ++num6;
-                } while (num6 <= 5);
-                numArray2[(int) index2] = checked ((byte) (numArray2[(int) index2] * 4));
-                checked { index2 = (byte)unchecked(index2 + (byte) 1); };
-            } while (index2 <= 7U);
-            int index3 = 8;
+                                              (long) Math.Round(Math.Pow(2.0, 7 - (int) topLeft))) /
+                                             Math.Pow(2.0, 7 - (int) topLeft)));
+                    ++bit;
+                } while (bit <= 5);
+                columns[(int) topLeft] = checked ((byte) (columns[(int) topLeft] * 4));
+                checked { topLeft = (byte)unchecked(topLeft + (byte) 1); };
+            } while (topLeft <= 7U);
+            int topRight = 8;
             do
             {
-                numArray2[index3] = 0;
-                var num6 = 0;
+                columns[topRight] = 0;
+                var bit = 0;
                 do
                 {
-                    numArray2[index3] = checked ((byte) Math.Round(numArray2[index3] * 2.0 +
-                                                                   (unchecked ((long) numArray3[
-                                                                                    checked ((int) unchecked ((5 - num6) *
+                    columns[topRight] = checked ((byte) Math.Round(columns[topRight] * 2.0 +
+                                                                   (unchecked ((long) rows[
+                                                                                    checked ((int) unchecked ((5 - bit) *
                                                                                                               2L + 1L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 15 - index3))) /
-                                                                   Math.Pow(2.0, 15 - index3)));
-                    ++num6;
-                } while (num6 <= 5);
-                numArray2[index3] = checked ((byte) (numArray2[index3] * 4));
-                checked { index3 = (int)unchecked(index3 + 1); };
-            } while (index3 <= 11);
-            int index4 = 12;
+                                                                    (long) Math.Round(Math.Pow(2.0, 15 - topRight))) /
+                                                                   Math.Pow(2.0, 15 - topRight)));
+                    ++bit;
+                } while (bit <= 5);
+                columns[topRight] = checked ((byte) (columns[topRight] * 4));
+                checked { topRight = (int)unchecked(topRight + 1); };
+            } while (topRight <= 11);
+            int bottomLeft = 12;
             do
             {
-                numArray2[index4] = 0;
-                var num6 = 0;
+                columns[bottomLeft] = 0;
+                var bit = 0;
                 do
                 {
-                    numArray2[index4] = checked ((byte) Math.Round(numArray2[index4] * 2.0 +
-                                                                   (unchecked ((long) numArray3[
-                                                                                    checked ((int) unchecked ((3 - num6) *
+                    columns[bottomLeft] = checked ((byte) Math.Round(columns[bottomLeft] * 2.0 +
+                                                                   (unchecked ((long) rows[
+                                                                                    checked ((int) unchecked ((3 - bit) *
                                                                                                               2L + 16L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 19 - index4))) /
-                                                                   Math.Pow(2.0, 19 - index4)));
-                    ++num6;
-                } while (num6 <= 5);
-                checked { index4 = (int)unchecked(index4 + 1); };
-            } while (index4 <= 19);
-            int index5 = 20;
+                                                                    (long) Math.Round(Math.Pow(2.0, 19 - bottomLeft))) /
+                                                                   Math.Pow(2.0, 19 - bottomLeft)));
+                    ++bit;
+                } while (bit <= 5);
+                checked { bottomLeft = (int)unchecked(bottomLeft + 1); };
+            } while (bottomLeft <= 19);
+            int bottomRight = 20;
             do
             {
-                numArray2[index5] = 0;
-                var num6 = 0;
+                columns[bottomRight] = 0;
+                var bit = 0;
                 do
                 {
-                    numArray2[index5] = checked ((byte) Math.Round(numArray2[index5] * 2.0 +
-                                                                   (unchecked ((long) numArray3[
-                                                                                    checked ((int) unchecked ((3 - num6) *
+                    columns[bottomRight] = checked ((byte) Math.Round(columns[bottomRight] * 2.0 +
+                                                                   (unchecked ((long) rows[
+                                                                                    checked ((int) unchecked ((3 - bit) *
                                                                                                               2L + 17L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 27 - index5))) /
-                                                                   Math.Pow(2.0, 27 - index5)));
-                    ++num6;
-                } while (num6 <= 5);
-                checked { index5 = (int)unchecked(index5 + 1); };
-            } while (index5 <= 23);
-            byte index6 = 0;
+                                                                    (long) Math.Round(Math.Pow(2.0, 27 - bottomRight))) /
+                                                                   Math.Pow(2.0, 27 - bottomRight)));
+                    ++bit;
+                } while (bit <= 5);
+                checked { bottomRight = (int)unchecked(bottomRight + 1); };
+            } while (bottomRight <= 23);
+            byte j = 0;
             do
             {
-                if (Strings.Len(Conversion.Hex(numArray2[index6])) == 1)
-                    stringBuilder.Append("0" + Conversion.Hex(numArray2[index6]));
-                else if (Strings.Len(Conversion.Hex(numArray2[index6])) == 2)
-                    stringBuilder.Append(Conversion.Hex(numArray2[index6]));
-                checked { index6 = (byte)unchecked(index6 + 1); };
-            } while (index6 <= 23U);
+                if (Strings.Len(Conversion.Hex(columns[j])) == 1)
+                    stringBuilder.Append("0" + Conversion.Hex(columns[j]));
+                else if (Strings.Len(Conversion.Hex(columns[j])) == 2)
+                    stringBuilder.Append(Conversion.Hex(columns[j]));
+                checked { j = (byte)unchecked(j + 1); };
+            } while (j <= 23U);
             return stringBuilder.ToString();
         }
 
