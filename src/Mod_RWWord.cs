@@ -124,14 +124,13 @@ namespace HAT16X
             var i = 0;
             if (StrUcode < 12288)
                 return "000000000000000000000000000000000000000000000000";
-            var offset = (uint)checked ((StrUcode - 12288L) * 24L);
+            var offset = (uint) ((StrUcode - 12288) * 24);
             string path = Application.StartupPath + "\\hzk12f.dat";
             byte[] fontFile;
             if (File.Exists(path))
             {
                 var fileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
-                long length = fileStream.Length;
-                fontFile = new byte[checked ((int) unchecked (length - 1L) + 1)];
+                fontFile = new byte[checked ((int) fileStream.Length)];
                 fileStream.Read(fontFile, 0, fontFile.Length);
                 fileStream.Close();
                 if (offset >= fontFile.Length)
@@ -145,28 +144,25 @@ namespace HAT16X
             byte[] columns = new byte[24];
             do
             {
-                rows[i] = fontFile[checked ((int) unchecked ((long) offset + i))];
-                checked { ++i; }
+                rows[i] = fontFile[offset + i];
+                ++i;
             } while (i <= 23);
 
             byte topLeft = 0;
             do
             {
-                columns[(int) topLeft] = 0;
+                columns[topLeft] = 0;
                 var bit = 0;
                 do
                 {
-                    columns[(int) topLeft] = checked ((byte) Math.Round(columns[(int) topLeft] * 2.0 +
-                                             (unchecked ((long) rows[
-                                                            checked ((int) unchecked ((5 - bit) *
-                                                                                      2L))]) &
-                                              (long) Math.Round(Math.Pow(2.0, 7 - (int) topLeft))) /
-                                             Math.Pow(2.0, 7 - (int) topLeft)));
+                    columns[topLeft] = (byte) Math.Round(columns[topLeft] * 2.0 +
+                                                         (rows[(5 - bit) * 2] & (long) Math.Round(Math.Pow(2.0, 7 - topLeft))) /
+                                                         Math.Pow(2.0, 7 - topLeft));
                     ++bit;
                 } while (bit <= 5);
-                columns[(int) topLeft] = checked ((byte) (columns[(int) topLeft] * 4));
-                checked { topLeft = (byte)unchecked(topLeft + (byte) 1); };
-            } while (topLeft <= 7U);
+                columns[topLeft] = (byte) (columns[topLeft] * 4);
+                ++topLeft;
+            } while (topLeft <= 7);
             int topRight = 8;
             do
             {
@@ -174,16 +170,13 @@ namespace HAT16X
                 var bit = 0;
                 do
                 {
-                    columns[topRight] = checked ((byte) Math.Round(columns[topRight] * 2.0 +
-                                                                   (unchecked ((long) rows[
-                                                                                    checked ((int) unchecked ((5 - bit) *
-                                                                                                              2L + 1L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 15 - topRight))) /
-                                                                   Math.Pow(2.0, 15 - topRight)));
+                    columns[topRight] = (byte) Math.Round(columns[topRight] * 2.0 +
+                                                          (rows[(5 - bit) * 2 + 1] & (long) Math.Round(Math.Pow(2.0, 15 - topRight))) /
+                                                          Math.Pow(2.0, 15 - topRight));
                     ++bit;
                 } while (bit <= 5);
-                columns[topRight] = checked ((byte) (columns[topRight] * 4));
-                checked { topRight = (int)unchecked(topRight + 1); };
+                columns[topRight] = (byte) (columns[topRight] * 4);
+                ++topRight;
             } while (topRight <= 11);
             int bottomLeft = 12;
             do
@@ -192,15 +185,12 @@ namespace HAT16X
                 var bit = 0;
                 do
                 {
-                    columns[bottomLeft] = checked ((byte) Math.Round(columns[bottomLeft] * 2.0 +
-                                                                   (unchecked ((long) rows[
-                                                                                    checked ((int) unchecked ((3 - bit) *
-                                                                                                              2L + 16L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 19 - bottomLeft))) /
-                                                                   Math.Pow(2.0, 19 - bottomLeft)));
+                    columns[bottomLeft] = (byte) Math.Round(columns[bottomLeft] * 2.0 +
+                                                            (rows[(3 - bit) * 2 + 16] & (long) Math.Round(Math.Pow(2.0, 19 - bottomLeft))) /
+                                                            Math.Pow(2.0, 19 - bottomLeft));
                     ++bit;
                 } while (bit <= 5);
-                checked { bottomLeft = (int)unchecked(bottomLeft + 1); };
+                ++bottomLeft;
             } while (bottomLeft <= 19);
             int bottomRight = 20;
             do
@@ -209,15 +199,12 @@ namespace HAT16X
                 var bit = 0;
                 do
                 {
-                    columns[bottomRight] = checked ((byte) Math.Round(columns[bottomRight] * 2.0 +
-                                                                   (unchecked ((long) rows[
-                                                                                    checked ((int) unchecked ((3 - bit) *
-                                                                                                              2L + 17L))]) &
-                                                                    (long) Math.Round(Math.Pow(2.0, 27 - bottomRight))) /
-                                                                   Math.Pow(2.0, 27 - bottomRight)));
+                    columns[bottomRight] = (byte) Math.Round(columns[bottomRight] * 2.0 +
+                                                             (rows[(3 - bit) * 2 + 17] & (long) Math.Round(Math.Pow(2.0, 27 - bottomRight))) /
+                                                             Math.Pow(2.0, 27 - bottomRight));
                     ++bit;
                 } while (bit <= 5);
-                checked { bottomRight = (int)unchecked(bottomRight + 1); };
+                ++bottomRight;
             } while (bottomRight <= 23);
             byte j = 0;
             do
@@ -226,8 +213,8 @@ namespace HAT16X
                     stringBuilder.Append("0" + Conversion.Hex(columns[j]));
                 else if (Strings.Len(Conversion.Hex(columns[j])) == 2)
                     stringBuilder.Append(Conversion.Hex(columns[j]));
-                checked { j = (byte)unchecked(j + 1); };
-            } while (j <= 23U);
+                ++j;
+            } while (j <= 23);
             return stringBuilder.ToString();
         }
 
