@@ -387,25 +387,25 @@ namespace HAT16X
                 }
 
                 int startIndex = 1;
-                int length1 = Strings.Len(DataGridstr);
-                for (int idx = startIndex; idx <= length1; idx = checked(idx + 1))
+                int charCount = Strings.Len(DataGridstr);
+                for (int idx = startIndex; idx <= charCount; idx = checked(idx + 1))
                 {
-                    string stringValue1 = Strings.Mid(DataGridstr, idx, 1);
-                    if (((Strings.Asc(stringValue1) < 0 ? 1 : 0) | (Strings.AscW(stringValue1) >= 128 ? 1 : 0)) != 0 && (Strings.Asc(stringValue1) != 128 & Strings.AscW(stringValue1) >= 247))
+                    string ch = Strings.Mid(DataGridstr, idx, 1);
+                    if (((Strings.Asc(ch) < 0 ? 1 : 0) | (Strings.AscW(ch) >= 128 ? 1 : 0)) != 0 && (Strings.Asc(ch) != 128 & Strings.AscW(ch) >= 247))
                     {
-                        if (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) == 0)
+                        if (Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) == 0)
                         {
-                            ZK.StrWord += stringValue1;
+                            ZK.StrWord += ch;
                             ZK.WriteNewChinese = true;
                         }
                     }
 
                     if (!LabelStr)
                     {
-                        if (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) > 0)
-                            ZK.MenuString += Conversion.Hex(checked (Strings.InStr(ZK.StrWord, stringValue1, CompareMethod.Text) + 64000 - 1));
+                        if (Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) > 0)
+                            ZK.MenuString += Conversion.Hex(checked (Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) + 64000 - 1));
                         else
-                            ZK.MenuString += Strings.Right("0" + Conversion.Hex(Strings.Asc(stringValue1)), 2);
+                            ZK.MenuString += Strings.Right("0" + Conversion.Hex(Strings.Asc(ch)), 2);
                     }
                 }
             }
