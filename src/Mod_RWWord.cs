@@ -369,11 +369,11 @@ namespace HAT16X
 
                         if (length > 22)
                         {
-                            DataGridstr = Strings.Left(DataGridstr, checked (index - 1));
+                            DataGridstr = Strings.Left(DataGridstr, index - 1);
                             break;
                         }
 
-                        checked { ++index; }
+                        ++index;
                         if (index <= 22) continue;
                         break;
                     }
@@ -382,13 +382,12 @@ namespace HAT16X
                 {
                     for (index = Encoding.Default.GetBytes(DataGridstr).Length;
                         index <= 21;
-                        index = checked(index + 1))
+                        index++)
                         DataGridstr += " ";
                 }
 
-                int startIndex = 1;
                 int charCount = Strings.Len(DataGridstr);
-                for (int idx = startIndex; idx <= charCount; idx = checked(idx + 1))
+                for (int idx = 1; idx <= charCount; idx++)
                 {
                     string ch = Strings.Mid(DataGridstr, idx, 1);
                     if (((Strings.Asc(ch) < 0 ? 1 : 0) | (Strings.AscW(ch) >= 128 ? 1 : 0)) != 0 && (Strings.Asc(ch) != 128 & Strings.AscW(ch) >= 247))
@@ -403,7 +402,7 @@ namespace HAT16X
                     if (!LabelStr)
                     {
                         if (Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) > 0)
-                            ZK.MenuString += Conversion.Hex(checked (Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) + 64000 - 1));
+                            ZK.MenuString += Conversion.Hex(Strings.InStr(ZK.StrWord, ch, CompareMethod.Text) + 64000 - 1);
                         else
                             ZK.MenuString += Strings.Right("0" + Conversion.Hex(Strings.Asc(ch)), 2);
                     }
@@ -413,8 +412,7 @@ namespace HAT16X
             {
                 if (LabelStr)
                     return;
-                int index;
-                for (index = 1; index <= 22; index = checked (index + 1))
+                for (int index = 1; index <= 22; index++)
                     ZK.MenuString += "20";
             }
         }
