@@ -223,20 +223,20 @@ namespace HAT16X
             Common.ReadWriteData(0, 6, 20001,
                 checked ((ushort) Strings.Len(ZK.StrWord)), 0);
             ZK.StrWordUcode = "";
-            string Left = "";
+            string hex = "";
             int startIndex1 = 1;
             int length = Strings.Len(ZK.StrWord);
             for (int index = startIndex1; index <= length; index = checked(index + 1))
             {
-                Left = Strings.Right("0000" + Conversion.Hex(Strings.AscW(Strings.Mid(ZK.StrWord, index, 1))), 4);
-                Left = Strings.Right(Left, 2) + Strings.Left(Left, 2);
-                ZK.StrWordUcode += Left;
+                hex = Strings.Right("0000" + Conversion.Hex(Strings.AscW(Strings.Mid(ZK.StrWord, index, 1))), 4);
+                hex = Strings.Right(hex, 2) + Strings.Left(hex, 2);
+                ZK.StrWordUcode += hex;
             }
             if (Strings.Len(ZK.StrWordUcode) > 0)
             {
-                int num = checked((int) ((long) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)/2048L));
+                int sectors = checked((int) ((long) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)/2048L));
                 if (Strings.Len(ZK.StrWordUcode)/2.0%2048.0 != 0.0)
-                    num = checked(num + 1);
+                    sectors = checked(sectors + 1);
                 if (!ReadWriteZiKu(0, 9, 134463488UL, 0, "0"))
                 {
                     Define.WorkNum = 0;
@@ -244,7 +244,7 @@ namespace HAT16X
                 else
                 {
                     int startIndex2 = 0;
-                    int num2 = checked (num - 1);
+                    int num2 = checked (sectors - 1);
                     for (int index = startIndex2; index <= num2; index = checked(index + 1))
                     {
                         if (!ReadWriteZiKu(0, 9,
@@ -278,7 +278,7 @@ namespace HAT16X
 
         public static void WriteFlashString()
         {
-            int num = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0/2048.0));
+            int sectors = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0/2048.0));
             if (Strings.Len(ZK.MenuString)/2.0%2048.0 == 0.0)
             {
                 if (!ReadWriteZiKu(0, 9, 134447104UL, 0, "0"))
@@ -289,7 +289,7 @@ namespace HAT16X
                 else
                 {
                     int startIndex = 0;
-                    int num2 = checked (num - 1);
+                    int num2 = checked (sectors - 1);
                     for (int index = startIndex; index <= num2; index = checked(index + 1))
                     {
                         if (!ReadWriteZiKu(0, 9,
@@ -312,7 +312,7 @@ namespace HAT16X
                 else
                 {
                     int startIndex = 0;
-                    int num2 = checked (num - 1);
+                    int num2 = checked (sectors - 1);
                     for (int index = startIndex; index <= num2; index = checked(index + 1))
                     {
                         if (!ReadWriteZiKu(0, 9,
@@ -324,7 +324,7 @@ namespace HAT16X
                         }
                     }
                     if (!ReadWriteZiKu(0, 9,
-                        Convert.ToUInt64(decimal.Add(134447104, new decimal(checked ((num - 0)*2048)))),
+                        Convert.ToUInt64(decimal.Add(134447104, new decimal(checked ((sectors - 0)*2048)))),
                         1, "0"))
                     {
                         Define.WorkNum = 0;
