@@ -224,9 +224,8 @@ namespace HAT16X
                 checked ((ushort) Strings.Len(ZK.StrWord)), 0);
             ZK.StrWordUcode = "";
             string hex = "";
-            int startIndex1 = 1;
             int length = Strings.Len(ZK.StrWord);
-            for (int index = startIndex1; index <= length; index = checked(index + 1))
+            for (int index = 1; index <= length; index++)
             {
                 hex = Strings.Right("0000" + Conversion.Hex(Strings.AscW(Strings.Mid(ZK.StrWord, index, 1))), 4);
                 hex = Strings.Right(hex, 2) + Strings.Left(hex, 2);
@@ -236,19 +235,17 @@ namespace HAT16X
             {
                 int sectors = checked((int) ((long) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)/2048L));
                 if (Strings.Len(ZK.StrWordUcode)/2.0%2048.0 != 0.0)
-                    sectors = checked(sectors + 1);
+                    sectors++;
                 if (!ReadWriteZiKu(0, 9, 134463488UL, 0, "0"))
                 {
                     Define.WorkNum = 0;
                 }
                 else
                 {
-                    int startIndex2 = 0;
-                    int num2 = checked (sectors - 1);
-                    for (int index = startIndex2; index <= num2; index = checked(index + 1))
+                    for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            Convert.ToUInt64(decimal.Add(134463488, new decimal(checked (2048*index)))), 1, "0"))
+                            134463488UL + (ulong) (2048*index), 1, "0"))
                         {
                             Define.WorkNum = 0;
                             return;
@@ -288,12 +285,10 @@ namespace HAT16X
                 }
                 else
                 {
-                    int startIndex = 0;
-                    int num2 = checked (sectors - 1);
-                    for (int index = startIndex; index <= num2; index = checked(index + 1))
+                    for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            Convert.ToUInt64(decimal.Add(134447104, new decimal(checked (2048*index)))),
+                            134447104UL + (ulong) (2048*index),
                             1, "0"))
                         {
                             Define.WorkNum = 0;
@@ -311,12 +306,10 @@ namespace HAT16X
                 }
                 else
                 {
-                    int startIndex = 0;
-                    int num2 = checked (sectors - 1);
-                    for (int index = startIndex; index <= num2; index = checked(index + 1))
+                    for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            Convert.ToUInt64(decimal.Add(134447104, new decimal(checked (2048*index)))),
+                            134447104UL + (ulong) (2048*index),
                             1, "0"))
                         {
                             Define.WorkNum = 0;
@@ -324,7 +317,7 @@ namespace HAT16X
                         }
                     }
                     if (!ReadWriteZiKu(0, 9,
-                        Convert.ToUInt64(decimal.Add(134447104, new decimal(checked ((sectors - 0)*2048)))),
+                        134447104UL + (ulong) (sectors*2048),
                         1, "0"))
                     {
                         Define.WorkNum = 0;
