@@ -60,17 +60,17 @@ namespace HAT16X
                 }
                 else
                 {
-                    var num = 0;
+                    var sector = 0;
                     do
                     {
-                        if (!ReadWriteZiKu(0, 9, Convert.ToUInt64(134471680.0 + 1024.0 * 2.0 * num), 1, "0"))
+                        if (!ReadWriteZiKu(0, 9, Convert.ToUInt64(134471680.0 + 1024.0 * 2.0 * sector), 1, "0"))
                         {
                             Define.WorkNum = 0;
                             break;
                         }
 
-                        ++num;
-                    } while (num <= 2);
+                        ++sector;
+                    } while (sector <= 2);
                 }
             }
         }
@@ -82,11 +82,11 @@ namespace HAT16X
             {
                 ZK.ByteNum = "";
                 var num = 257;
-                ushort index1 = checked((ushort) Strings.Len(ZK.StrWord));
-                for (var index2 = (ushort) num;
-                    index2 <= (int) index1;
-                    index2 = checked((ushort)(index2 + 1)))
-                    ZK.ByteNum += GetZiku((ushort)Strings.AscW(Strings.Mid(ZK.StrWord, (int) index2, 1)));
+                ushort wordCount = checked((ushort) Strings.Len(ZK.StrWord));
+                for (var pos = (ushort) num;
+                    pos <= (int) wordCount;
+                    pos = checked((ushort)(pos + 1)))
+                    ZK.ByteNum += GetZiku((ushort)Strings.AscW(Strings.Mid(ZK.StrWord, (int) pos, 1)));
                 if (!ReadWriteZiKu(0, 10, 134471680UL, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
                 {
                     Define.WorkNum = 0;
