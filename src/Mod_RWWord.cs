@@ -63,7 +63,7 @@ namespace HAT16X
                     var sector = 0;
                     do
                     {
-                        if (!ReadWriteZiKu(0, 9, Convert.ToUInt64(134471680.0 + 1024.0 * 2.0 * sector), 1, "0"))
+                        if (!ReadWriteZiKu(0, 9, 134471680UL + (ulong) (2048 * sector), 1, "0"))
                         {
                             Define.WorkNum = 0;
                             break;
@@ -81,12 +81,11 @@ namespace HAT16X
             if (ZK.WriteNewChinese)
             {
                 ZK.ByteNum = "";
-                var num = 257;
                 ushort wordCount = checked((ushort) Strings.Len(ZK.StrWord));
-                for (var pos = (ushort) num;
-                    pos <= (int) wordCount;
+                for (ushort pos = 257;
+                    pos <= wordCount;
                     pos = checked((ushort)(pos + 1)))
-                    ZK.ByteNum += GetZiku((ushort)Strings.AscW(Strings.Mid(ZK.StrWord, (int) pos, 1)));
+                    ZK.ByteNum += GetZiku((ushort)Strings.AscW(Strings.Mid(ZK.StrWord, pos, 1)));
                 if (!ReadWriteZiKu(0, 10, 134471680UL, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
                 {
                     Define.WorkNum = 0;
