@@ -40,13 +40,13 @@ namespace HAT16X
             {
                 if (!ZK.WriteOther)
                     return;
-                if (!ReadWriteZiKu(0, 9, 134473728UL, 0, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.OtherChar_Addr, 0, "0"))
                 {
                     Define.WorkNum = 0;
                     return;
                 }
 
-                if (!ReadWriteZiKu(0, 9, 134473728UL, 1, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.OtherChar_Addr, 1, "0"))
                 {
                     Define.WorkNum = 0;
                     return;
@@ -54,7 +54,7 @@ namespace HAT16X
             }
             else
             {
-                if (!ReadWriteZiKu(0, 9, 134465536UL, 0, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.ChinesePoint_Addr, 0, "0"))
                 {
                     Define.WorkNum = 0;
                 }
@@ -100,13 +100,13 @@ namespace HAT16X
             }
             else if (ZK.WriteOther)
             {
-                if (!ReadWriteZiKu(0, 10, 134473728UL, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
+                if (!ReadWriteZiKu(0, 10, ZK.OtherChar_Addr, checked ((int)Math.Round(Strings.Len(ZK.ByteNum) / 2.0)), ZK.ByteNum))
                 {
                     Define.WorkNum = 0;
                     return;
                 }
 
-                if (!ReadWriteZiKu(0, 9, 134473728UL, 2, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.OtherChar_Addr, 2, "0"))
                 {
                     Define.WorkNum = 0;
                     return;
@@ -235,7 +235,7 @@ namespace HAT16X
                 int sectors = checked((int) ((long) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)/2048L));
                 if (Strings.Len(ZK.StrWordUcode)/2.0%2048.0 != 0.0)
                     sectors++;
-                if (!ReadWriteZiKu(0, 9, 134463488UL, 0, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.ChineseUcodeWrite_Addr, 0, "0"))
                 {
                     Define.WorkNum = 0;
                 }
@@ -244,19 +244,19 @@ namespace HAT16X
                     for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            134463488UL + (ulong) (2048*index), 1, "0"))
+                            ZK.ChineseUcodeWrite_Addr + (ulong) (2048*index), 1, "0"))
                         {
                             Define.WorkNum = 0;
                             return;
                         }
                     }
-                    if (!ReadWriteZiKu(0, 10, 134463488UL,
+                    if (!ReadWriteZiKu(0, 10, ZK.ChineseUcodeWrite_Addr,
                         checked ((int) Math.Round(Strings.Len(ZK.StrWordUcode)/2.0)), ZK.StrWordUcode))
                     {
                         Interaction.MsgBox(Common.Info(Parameter.info_Text.写入数据失败));
                         Define.WorkNum = 0;
                     }
-                    else if (!ReadWriteZiKu(0, 9, 134463488UL, 2, "0"))
+                    else if (!ReadWriteZiKu(0, 9, ZK.ChineseUcodeWrite_Addr, 2, "0"))
                         Define.WorkNum = 0;
                     else
                     {
@@ -277,7 +277,7 @@ namespace HAT16X
             int sectors = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0/2048.0));
             if (Strings.Len(ZK.MenuString)/2.0%2048.0 == 0.0)
             {
-                if (!ReadWriteZiKu(0, 9, 134447104UL, 0, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.StringPosition_Addr, 0, "0"))
                 {
                     Define.WorkNum = 0;
                     return;
@@ -287,7 +287,7 @@ namespace HAT16X
                     for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            134447104UL + (ulong) (2048*index),
+                            ZK.StringPosition_Addr + (ulong) (2048*index),
                             1, "0"))
                         {
                             Define.WorkNum = 0;
@@ -298,7 +298,7 @@ namespace HAT16X
             }
             else
             {
-                if (!ReadWriteZiKu(0, 9, 134447104UL, 0, "0"))
+                if (!ReadWriteZiKu(0, 9, ZK.StringPosition_Addr, 0, "0"))
                 {
                     Define.WorkNum = 0;
                     return;
@@ -308,7 +308,7 @@ namespace HAT16X
                     for (int index = 0; index < sectors; index++)
                     {
                         if (!ReadWriteZiKu(0, 9,
-                            134447104UL + (ulong) (2048*index),
+                            ZK.StringPosition_Addr + (ulong) (2048*index),
                             1, "0"))
                         {
                             Define.WorkNum = 0;
@@ -316,7 +316,7 @@ namespace HAT16X
                         }
                     }
                     if (!ReadWriteZiKu(0, 9,
-                        134447104UL + (ulong) (sectors*2048),
+                        ZK.StringPosition_Addr + (ulong) (sectors*2048),
                         1, "0"))
                     {
                         Define.WorkNum = 0;
@@ -326,7 +326,7 @@ namespace HAT16X
             }
 
             int intLen = checked ((int) Math.Round(Strings.Len(ZK.MenuString)/2.0));
-            if (!ReadWriteZiKu(0, 10, 134447104UL, intLen, ZK.MenuString))
+            if (!ReadWriteZiKu(0, 10, ZK.StringPosition_Addr, intLen, ZK.MenuString))
             {
                 Interaction.MsgBox(Common.Info(Parameter.info_Text.写入数据失败));
                 Define.WorkNum = 0;
