@@ -517,9 +517,9 @@ namespace HAT16X
                 if (Main_Work.ProBarCurrentValue < 95)
                 {
                     if (Define.ComCmd.WriteLangString)
-                        Main_Work.SetProgressBarValue(checked (Main_Work.ProBarCurrentValue + 3));
+                        Main_Work.SetProgressBarValue(Main_Work.ProBarCurrentValue + 3);
                     else
-                        Main_Work.SetProgressBarValue(checked (Main_Work.ProBarCurrentValue + 5));
+                        Main_Work.SetProgressBarValue(Main_Work.ProBarCurrentValue + 5);
                 }
                 if (ByteLen > maxChunk)
                     chunkLength = maxChunk;
