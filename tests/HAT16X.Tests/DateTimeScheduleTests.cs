@@ -107,7 +107,7 @@ namespace HAT16X.Tests
 			Assert.True(Define.ComCmd.ReadJZData);
 
 			Step(5);
-			Dialogs.Until(() => C<Label>(f, "Label18").Text == "每周起动");
+			Dialogs.Until(() => C<Label>(f, "Label18").Text == "每周起动" && C<Label>(f, "Label13").Text == "2025-01-06(一)");
 			Assert.Equal("每周起动", C<Label>(f, "Label18").Text);
 			Assert.Equal("* 每周(一)起动", C<Label>(f, "Label17").Text);
 			Assert.Equal("2025-01-06(一)", C<Label>(f, "Label13").Text);
