@@ -6,7 +6,6 @@ namespace HAT16X
 
     public partial class Frm_Power : Form
     {
-        // Methods
         [DebuggerStepThrough]
         private void InitializeComponent()
         {
